@@ -1,0 +1,521 @@
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml.Xsl.XslCompiledTransform", "4.0.0.0")]
+public static partial class cadenaoriginal_3_3 {
+private static void cc(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
+System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
+System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes1);
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail1 = attributes1;
+System.Xml.XPath.XPathNavigator attribute1 = default(System.Xml.XPath.XPathNavigator);
+attribute1 = SyncToNavigator(attribute1, current);
+if (attribute1.MoveToAttribute(runtime.GetAtomizedName(0), runtime.GetAtomizedName(1))) {
+tail1.AddClone(attribute1);
+tail1 = attributes1;
+}
+b(runtime1, attributes1);
+System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes2);
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail2 = attributes2;
+System.Xml.XPath.XPathNavigator attribute2 = default(System.Xml.XPath.XPathNavigator);
+attribute2 = SyncToNavigator(attribute2, current);
+if (attribute2.MoveToAttribute(runtime.GetAtomizedName(264), runtime.GetAtomizedName(1))) {
+tail2.AddClone(attribute2);
+tail2 = attributes2;
+}
+c(runtime2, attributes2);
+System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = runtime;
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+attributes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes3);
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail3 = attributes3;
+System.Xml.XPath.XPathNavigator attribute3 = default(System.Xml.XPath.XPathNavigator);
+attribute3 = SyncToNavigator(attribute3, current);
+if (attribute3.MoveToAttribute(runtime.GetAtomizedName(2), runtime.GetAtomizedName(1))) {
+tail3.AddClone(attribute3);
+tail3 = attributes3;
+}
+b(runtime3, attributes3);
+System.Xml.Xsl.Runtime.XmlQueryRuntime runtime4 = runtime;
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+attributes4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes4);
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail4 = attributes4;
+System.Xml.XPath.XPathNavigator attribute4 = default(System.Xml.XPath.XPathNavigator);
+attribute4 = SyncToNavigator(attribute4, current);
+if (attribute4.MoveToAttribute(runtime.GetAtomizedName(265), runtime.GetAtomizedName(1))) {
+tail4.AddClone(attribute4);
+tail4 = attributes4;
+}
+c(runtime4, attributes4);
+System.Xml.Xsl.Runtime.XmlQueryRuntime runtime5 = runtime;
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes5 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+attributes5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes5);
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail5 = attributes5;
+System.Xml.XPath.XPathNavigator attribute5 = default(System.Xml.XPath.XPathNavigator);
+attribute5 = SyncToNavigator(attribute5, current);
+if (attribute5.MoveToAttribute(runtime.GetAtomizedName(266), runtime.GetAtomizedName(1))) {
+tail5.AddClone(attribute5);
+tail5 = attributes5;
+}
+c(runtime5, attributes5);
+System.Xml.Xsl.Runtime.XmlQueryRuntime runtime6 = runtime;
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes6 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+attributes6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes6);
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail6 = attributes6;
+System.Xml.XPath.XPathNavigator attribute6 = default(System.Xml.XPath.XPathNavigator);
+attribute6 = SyncToNavigator(attribute6, current);
+if (attribute6.MoveToAttribute(runtime.GetAtomizedName(267), runtime.GetAtomizedName(1))) {
+tail6.AddClone(attribute6);
+tail6 = attributes6;
+}
+c(runtime6, attributes6);
+System.Xml.Xsl.Runtime.XmlQueryRuntime runtime7 = runtime;
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes7 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+attributes7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes7);
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail7 = attributes7;
+System.Xml.XPath.XPathNavigator attribute7 = default(System.Xml.XPath.XPathNavigator);
+attribute7 = SyncToNavigator(attribute7, current);
+if (attribute7.MoveToAttribute(runtime.GetAtomizedName(268), runtime.GetAtomizedName(1))) {
+tail7.AddClone(attribute7);
+tail7 = attributes7;
+}
+c(runtime7, attributes7);
+System.Xml.Xsl.Runtime.XmlQueryRuntime runtime8 = runtime;
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes8 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+attributes8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes8);
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail8 = attributes8;
+System.Xml.XPath.XPathNavigator attribute8 = default(System.Xml.XPath.XPathNavigator);
+attribute8 = SyncToNavigator(attribute8, current);
+if (attribute8.MoveToAttribute(runtime.GetAtomizedName(269), runtime.GetAtomizedName(1))) {
+tail8.AddClone(attribute8);
+tail8 = attributes8;
+}
+c(runtime8, attributes8);
+System.Xml.Xsl.Runtime.XmlQueryRuntime runtime9 = runtime;
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes9 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+attributes9 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes9);
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail9 = attributes9;
+System.Xml.XPath.XPathNavigator attribute9 = default(System.Xml.XPath.XPathNavigator);
+attribute9 = SyncToNavigator(attribute9, current);
+if (attribute9.MoveToAttribute(runtime.GetAtomizedName(270), runtime.GetAtomizedName(1))) {
+tail9.AddClone(attribute9);
+tail9 = attributes9;
+}
+c(runtime9, attributes9);
+System.Xml.Xsl.Runtime.XmlQueryRuntime runtime10 = runtime;
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes10 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+attributes10 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes10);
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail10 = attributes10;
+System.Xml.XPath.XPathNavigator attribute10 = default(System.Xml.XPath.XPathNavigator);
+attribute10 = SyncToNavigator(attribute10, current);
+if (attribute10.MoveToAttribute(runtime.GetAtomizedName(271), runtime.GetAtomizedName(1))) {
+tail10.AddClone(attribute10);
+tail10 = attributes10;
+}
+c(runtime10, attributes10);
+System.Xml.Xsl.Runtime.XmlQueryRuntime runtime11 = runtime;
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes11 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+attributes11 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes11);
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail11 = attributes11;
+System.Xml.XPath.XPathNavigator attribute11 = default(System.Xml.XPath.XPathNavigator);
+attribute11 = SyncToNavigator(attribute11, current);
+if (attribute11.MoveToAttribute(runtime.GetAtomizedName(272), runtime.GetAtomizedName(1))) {
+tail11.AddClone(attribute11);
+tail11 = attributes11;
+}
+c(runtime11, attributes11);
+System.Xml.Xsl.Runtime.XmlQueryRuntime runtime12 = runtime;
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes12 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+attributes12 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes12);
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail12 = attributes12;
+System.Xml.XPath.XPathNavigator attribute12 = default(System.Xml.XPath.XPathNavigator);
+attribute12 = SyncToNavigator(attribute12, current);
+if (attribute12.MoveToAttribute(runtime.GetAtomizedName(273), runtime.GetAtomizedName(1))) {
+tail12.AddClone(attribute12);
+tail12 = attributes12;
+}
+c(runtime12, attributes12);
+System.Xml.Xsl.Runtime.ElementContentIterator children1 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
+children1.Create(current, runtime.GetAtomizedName(65), runtime.GetAtomizedName(274));
+while (true) {
+if (!children1.MoveNext()) {
+break;
+}
+dz(runtime, children1.Current);
+}
+System.Xml.Xsl.Runtime.ElementContentIterator children2 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
+children2.Create(current, runtime.GetAtomizedName(275), runtime.GetAtomizedName(274));
+while (true) {
+if (!children2.MoveNext()) {
+break;
+}
+dz(runtime, children2.Current);
+}
+System.Xml.Xsl.Runtime.ElementContentIterator children3 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
+children3.Create(current, runtime.GetAtomizedName(67), runtime.GetAtomizedName(274));
+while (true) {
+if (!children3.MoveNext()) {
+break;
+}
+dz(runtime, children3.Current);
+}
+System.Xml.Xsl.Runtime.ElementContentIterator children4 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
+children4.Create(current, runtime.GetAtomizedName(276), runtime.GetAtomizedName(274));
+while (true) {
+if (!children4.MoveNext()) {
+break;
+}
+dz(runtime, children4.Current);
+}
+dw(runtime, current);
+}
+private static void cd(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
+System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
+System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes1);
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail1 = attributes1;
+System.Xml.XPath.XPathNavigator attribute1 = default(System.Xml.XPath.XPathNavigator);
+attribute1 = SyncToNavigator(attribute1, current);
+if (attribute1.MoveToAttribute(runtime.GetAtomizedName(71), runtime.GetAtomizedName(1))) {
+tail1.AddClone(attribute1);
+tail1 = attributes1;
+}
+c(runtime1, attributes1);
+System.Xml.Xsl.Runtime.ElementContentIterator children1 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
+children1.Create(current, runtime.GetAtomizedName(277), runtime.GetAtomizedName(274));
+while (true) {
+if (!children1.MoveNext()) {
+break;
+}
+dz(runtime, children1.Current);
+}
+}
+private static void ce(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
+System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
+System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes1);
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail1 = attributes1;
+System.Xml.XPath.XPathNavigator attribute1 = default(System.Xml.XPath.XPathNavigator);
+attribute1 = SyncToNavigator(attribute1, current);
+if (attribute1.MoveToAttribute(runtime.GetAtomizedName(278), runtime.GetAtomizedName(1))) {
+tail1.AddClone(attribute1);
+tail1 = attributes1;
+}
+b(runtime1, attributes1);
+System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes2);
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail2 = attributes2;
+System.Xml.XPath.XPathNavigator attribute2 = default(System.Xml.XPath.XPathNavigator);
+attribute2 = SyncToNavigator(attribute2, current);
+if (attribute2.MoveToAttribute(runtime.GetAtomizedName(279), runtime.GetAtomizedName(1))) {
+tail2.AddClone(attribute2);
+tail2 = attributes2;
+}
+b(runtime2, attributes2);
+}
+private static void cf(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
+System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
+System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes1);
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail1 = attributes1;
+System.Xml.XPath.XPathNavigator attribute1 = default(System.Xml.XPath.XPathNavigator);
+attribute1 = SyncToNavigator(attribute1, current);
+if (attribute1.MoveToAttribute(runtime.GetAtomizedName(278), runtime.GetAtomizedName(1))) {
+tail1.AddClone(attribute1);
+tail1 = attributes1;
+}
+c(runtime1, attributes1);
+System.Xml.Xsl.Runtime.ElementContentIterator children1 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
+children1.Create(current, runtime.GetAtomizedName(277), runtime.GetAtomizedName(274));
+while (true) {
+if (!children1.MoveNext()) {
+break;
+}
+dz(runtime, children1.Current);
+}
+}
+private static void cg(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
+System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
+System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes1);
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail1 = attributes1;
+System.Xml.XPath.XPathNavigator attribute1 = default(System.Xml.XPath.XPathNavigator);
+attribute1 = SyncToNavigator(attribute1, current);
+if (attribute1.MoveToAttribute(runtime.GetAtomizedName(278), runtime.GetAtomizedName(1))) {
+tail1.AddClone(attribute1);
+tail1 = attributes1;
+}
+c(runtime1, attributes1);
+System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes2);
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail2 = attributes2;
+System.Xml.XPath.XPathNavigator attribute2 = default(System.Xml.XPath.XPathNavigator);
+attribute2 = SyncToNavigator(attribute2, current);
+if (attribute2.MoveToAttribute(runtime.GetAtomizedName(204), runtime.GetAtomizedName(1))) {
+tail2.AddClone(attribute2);
+tail2 = attributes2;
+}
+c(runtime2, attributes2);
+System.Xml.Xsl.Runtime.ElementContentIterator children1 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
+children1.Create(current, runtime.GetAtomizedName(277), runtime.GetAtomizedName(274));
+while (true) {
+if (!children1.MoveNext()) {
+break;
+}
+dz(runtime, children1.Current);
+}
+}
+private static void ch(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
+System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
+System.Xml.Xsl.Runtime.ElementContentIterator children1 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
+children1.Create(current, runtime.GetAtomizedName(280), runtime.GetAtomizedName(274));
+while (true) {
+if (!children1.MoveNext()) {
+break;
+}
+dz(runtime, children1.Current);
+}
+}
+private static void ci(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
+System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
+System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes1);
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail1 = attributes1;
+System.Xml.XPath.XPathNavigator attribute1 = default(System.Xml.XPath.XPathNavigator);
+attribute1 = SyncToNavigator(attribute1, current);
+if (attribute1.MoveToAttribute(runtime.GetAtomizedName(182), runtime.GetAtomizedName(1))) {
+tail1.AddClone(attribute1);
+tail1 = attributes1;
+}
+b(runtime1, attributes1);
+System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes2);
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail2 = attributes2;
+System.Xml.XPath.XPathNavigator attribute2 = default(System.Xml.XPath.XPathNavigator);
+attribute2 = SyncToNavigator(attribute2, current);
+if (attribute2.MoveToAttribute(runtime.GetAtomizedName(281), runtime.GetAtomizedName(1))) {
+tail2.AddClone(attribute2);
+tail2 = attributes2;
+}
+c(runtime2, attributes2);
+System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = runtime;
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+attributes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes3);
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail3 = attributes3;
+System.Xml.XPath.XPathNavigator attribute3 = default(System.Xml.XPath.XPathNavigator);
+attribute3 = SyncToNavigator(attribute3, current);
+if (attribute3.MoveToAttribute(runtime.GetAtomizedName(282), runtime.GetAtomizedName(1))) {
+tail3.AddClone(attribute3);
+tail3 = attributes3;
+}
+c(runtime3, attributes3);
+System.Xml.Xsl.Runtime.XmlQueryRuntime runtime4 = runtime;
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+attributes4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes4);
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail4 = attributes4;
+System.Xml.XPath.XPathNavigator attribute4 = default(System.Xml.XPath.XPathNavigator);
+attribute4 = SyncToNavigator(attribute4, current);
+if (attribute4.MoveToAttribute(runtime.GetAtomizedName(185), runtime.GetAtomizedName(1))) {
+tail4.AddClone(attribute4);
+tail4 = attributes4;
+}
+c(runtime4, attributes4);
+System.Xml.Xsl.Runtime.XmlQueryRuntime runtime5 = runtime;
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes5 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+attributes5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes5);
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail5 = attributes5;
+System.Xml.XPath.XPathNavigator attribute5 = default(System.Xml.XPath.XPathNavigator);
+attribute5 = SyncToNavigator(attribute5, current);
+if (attribute5.MoveToAttribute(runtime.GetAtomizedName(186), runtime.GetAtomizedName(1))) {
+tail5.AddClone(attribute5);
+tail5 = attributes5;
+}
+c(runtime5, attributes5);
+System.Xml.Xsl.Runtime.XmlQueryRuntime runtime6 = runtime;
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes6 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+attributes6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes6);
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail6 = attributes6;
+System.Xml.XPath.XPathNavigator attribute6 = default(System.Xml.XPath.XPathNavigator);
+attribute6 = SyncToNavigator(attribute6, current);
+if (attribute6.MoveToAttribute(runtime.GetAtomizedName(187), runtime.GetAtomizedName(1))) {
+tail6.AddClone(attribute6);
+tail6 = attributes6;
+}
+c(runtime6, attributes6);
+System.Xml.Xsl.Runtime.XmlQueryRuntime runtime7 = runtime;
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes7 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+attributes7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes7);
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail7 = attributes7;
+System.Xml.XPath.XPathNavigator attribute7 = default(System.Xml.XPath.XPathNavigator);
+attribute7 = SyncToNavigator(attribute7, current);
+if (attribute7.MoveToAttribute(runtime.GetAtomizedName(188), runtime.GetAtomizedName(1))) {
+tail7.AddClone(attribute7);
+tail7 = attributes7;
+}
+c(runtime7, attributes7);
+System.Xml.Xsl.Runtime.XmlQueryRuntime runtime8 = runtime;
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes8 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+attributes8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes8);
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail8 = attributes8;
+System.Xml.XPath.XPathNavigator attribute8 = default(System.Xml.XPath.XPathNavigator);
+attribute8 = SyncToNavigator(attribute8, current);
+if (attribute8.MoveToAttribute(runtime.GetAtomizedName(189), runtime.GetAtomizedName(1))) {
+tail8.AddClone(attribute8);
+tail8 = attributes8;
+}
+b(runtime8, attributes8);
+System.Xml.Xsl.Runtime.XmlQueryRuntime runtime9 = runtime;
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes9 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+attributes9 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes9);
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail9 = attributes9;
+System.Xml.XPath.XPathNavigator attribute9 = default(System.Xml.XPath.XPathNavigator);
+attribute9 = SyncToNavigator(attribute9, current);
+if (attribute9.MoveToAttribute(runtime.GetAtomizedName(190), runtime.GetAtomizedName(1))) {
+tail9.AddClone(attribute9);
+tail9 = attributes9;
+}
+b(runtime9, attributes9);
+System.Xml.Xsl.Runtime.XmlQueryRuntime runtime10 = runtime;
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes10 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+attributes10 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes10);
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail10 = attributes10;
+System.Xml.XPath.XPathNavigator attribute10 = default(System.Xml.XPath.XPathNavigator);
+attribute10 = SyncToNavigator(attribute10, current);
+if (attribute10.MoveToAttribute(runtime.GetAtomizedName(191), runtime.GetAtomizedName(1))) {
+tail10.AddClone(attribute10);
+tail10 = attributes10;
+}
+b(runtime10, attributes10);
+}
+private static void cj(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
+System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
+System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes1);
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail1 = attributes1;
+System.Xml.XPath.XPathNavigator attribute1 = default(System.Xml.XPath.XPathNavigator);
+attribute1 = SyncToNavigator(attribute1, current);
+if (attribute1.MoveToAttribute(runtime.GetAtomizedName(16), runtime.GetAtomizedName(1))) {
+tail1.AddClone(attribute1);
+tail1 = attributes1;
+}
+b(runtime1, attributes1);
+System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes2);
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail2 = attributes2;
+System.Xml.XPath.XPathNavigator attribute2 = default(System.Xml.XPath.XPathNavigator);
+attribute2 = SyncToNavigator(attribute2, current);
+if (attribute2.MoveToAttribute(runtime.GetAtomizedName(283), runtime.GetAtomizedName(1))) {
+tail2.AddClone(attribute2);
+tail2 = attributes2;
+}
+c(runtime2, attributes2);
+System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = runtime;
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+attributes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes3);
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail3 = attributes3;
+System.Xml.XPath.XPathNavigator attribute3 = default(System.Xml.XPath.XPathNavigator);
+attribute3 = SyncToNavigator(attribute3, current);
+if (attribute3.MoveToAttribute(runtime.GetAtomizedName(284), runtime.GetAtomizedName(1))) {
+tail3.AddClone(attribute3);
+tail3 = attributes3;
+}
+c(runtime3, attributes3);
+System.Xml.Xsl.Runtime.XmlQueryRuntime runtime4 = runtime;
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+attributes4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes4);
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail4 = attributes4;
+System.Xml.XPath.XPathNavigator attribute4 = default(System.Xml.XPath.XPathNavigator);
+attribute4 = SyncToNavigator(attribute4, current);
+if (attribute4.MoveToAttribute(runtime.GetAtomizedName(285), runtime.GetAtomizedName(1))) {
+tail4.AddClone(attribute4);
+tail4 = attributes4;
+}
+c(runtime4, attributes4);
+System.Xml.Xsl.Runtime.XmlQueryRuntime runtime5 = runtime;
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes5 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+attributes5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes5);
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail5 = attributes5;
+System.Xml.XPath.XPathNavigator attribute5 = default(System.Xml.XPath.XPathNavigator);
+attribute5 = SyncToNavigator(attribute5, current);
+if (attribute5.MoveToAttribute(runtime.GetAtomizedName(286), runtime.GetAtomizedName(1))) {
+tail5.AddClone(attribute5);
+tail5 = attributes5;
+}
+c(runtime5, attributes5);
+System.Xml.Xsl.Runtime.XmlQueryRuntime runtime6 = runtime;
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes6 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+attributes6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes6);
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail6 = attributes6;
+System.Xml.XPath.XPathNavigator attribute6 = default(System.Xml.XPath.XPathNavigator);
+attribute6 = SyncToNavigator(attribute6, current);
+if (attribute6.MoveToAttribute(runtime.GetAtomizedName(287), runtime.GetAtomizedName(1))) {
+tail6.AddClone(attribute6);
+tail6 = attributes6;
+}
+b(runtime6, attributes6);
+System.Xml.Xsl.Runtime.ElementContentIterator children1 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
+children1.Create(current, runtime.GetAtomizedName(288), runtime.GetAtomizedName(274));
+while (true) {
+if (!children1.MoveNext()) {
+break;
+}
+dz(runtime, children1.Current);
+}
+}
+private static void ck(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
+System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
+System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes1);
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail1 = attributes1;
+System.Xml.XPath.XPathNavigator attribute1 = default(System.Xml.XPath.XPathNavigator);
+attribute1 = SyncToNavigator(attribute1, current);
+if (attribute1.MoveToAttribute(runtime.GetAtomizedName(241), runtime.GetAtomizedName(1))) {
+tail1.AddClone(attribute1);
+tail1 = attributes1;
+}
+b(runtime1, attributes1);
+System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes2);
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail2 = attributes2;
+System.Xml.XPath.XPathNavigator attribute2 = default(System.Xml.XPath.XPathNavigator);
+attribute2 = SyncToNavigator(attribute2, current);
+if (attribute2.MoveToAttribute(runtime.GetAtomizedName(243), runtime.GetAtomizedName(1))) {
+tail2.AddClone(attribute2);
+tail2 = attributes2;
+}
+c(runtime2, attributes2);
+System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = runtime;
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+attributes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes3);
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail3 = attributes3;
+System.Xml.XPath.XPathNavigator attribute3 = default(System.Xml.XPath.XPathNavigator);
+attribute3 = SyncToNavigator(attribute3, current);
+if (attribute3.MoveToAttribute(runtime.GetAtomizedName(289), runtime.GetAtomizedName(1))) {
+tail3.AddClone(attribute3);
+tail3 = attributes3;
+}
+c(runtime3, attributes3);
+System.Xml.Xsl.Runtime.XmlQueryRuntime runtime4 = runtime;
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+attributes4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes4);
+System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail4 = attributes4;
+System.Xml.XPath.XPathNavigator attribute4 = default(System.Xml.XPath.XPathNavigator);
+attribute4 = SyncToNavigator(attribute4, current);
+if (attribute4.MoveToAttribute(runtime.GetAtomizedName(290), runtime.GetAtomizedName(1))) {
+tail4.AddClone(attribute4);
+tail4 = attributes4;
+}
+c(runtime4, attributes4);
+}
+}

@@ -1,0 +1,566 @@
+using System.Xml;
+using System.Xml.Schema;
+using System.Xml.Xsl;
+using System.Xml.Xsl.Runtime;
+
+public static partial class cadenaoriginal_3_3 {
+
+    // Functions
+    static void bw(XmlQueryRuntime s, System.Xml.XPath.XPathNavigator @as) {
+        XmlQueryOutput by = s.Output;
+        {
+            XmlQueryRuntime ff = s;
+            XmlQueryNodeSequence @do = null;
+            @do = XmlQueryNodeSequence.CreateOrReuse(@do);
+            XmlQueryNodeSequence fg = @do;
+            System.Xml.XPath.XPathNavigator ea = null;
+            ea = SyncToNavigator(ea, @as);
+            if (ea.MoveToAttribute(s.GetAtomizedName(239), s.GetAtomizedName(1))) {
+                fg.AddClone(ea);
+                fg = @do;
+            }
+            b(ff, @do);
+        }
+        {
+            XmlQueryRuntime fh = s;
+            XmlQueryNodeSequence eb = null;
+            eb = XmlQueryNodeSequence.CreateOrReuse(eb);
+            XmlQueryNodeSequence fi = eb;
+            System.Xml.XPath.XPathNavigator ec = null;
+            ec = SyncToNavigator(ec, @as);
+            if (ec.MoveToAttribute(s.GetAtomizedName(240), s.GetAtomizedName(1))) {
+                fi.AddClone(ec);
+                fi = eb;
+            }
+            b(fh, eb);
+        }
+        {
+            XmlQueryRuntime fj = s;
+            XmlQueryNodeSequence ed = null;
+            ed = XmlQueryNodeSequence.CreateOrReuse(ed);
+            XmlQueryNodeSequence fk = ed;
+            System.Xml.XPath.XPathNavigator ee = null;
+            ee = SyncToNavigator(ee, @as);
+            if (ee.MoveToAttribute(s.GetAtomizedName(241), s.GetAtomizedName(1))) {
+                fk.AddClone(ee);
+                fk = ed;
+            }
+            b(fj, ed);
+        }
+        {
+            XmlQueryRuntime fl = s;
+            XmlQueryNodeSequence ef = null;
+            ef = XmlQueryNodeSequence.CreateOrReuse(ef);
+            XmlQueryNodeSequence fm = ef;
+            System.Xml.XPath.XPathNavigator eg = null;
+            eg = SyncToNavigator(eg, @as);
+            if (eg.MoveToAttribute(s.GetAtomizedName(242), s.GetAtomizedName(1))) {
+                fm.AddClone(eg);
+                fm = ef;
+            }
+            b(fl, ef);
+        }
+        {
+            XmlQueryRuntime fn = s;
+            XmlQueryNodeSequence eh = null;
+            eh = XmlQueryNodeSequence.CreateOrReuse(eh);
+            XmlQueryNodeSequence fo = eh;
+            System.Xml.XPath.XPathNavigator ei = null;
+            ei = SyncToNavigator(ei, @as);
+            if (ei.MoveToAttribute(s.GetAtomizedName(132), s.GetAtomizedName(1))) {
+                fo.AddClone(ei);
+                fo = eh;
+            }
+            b(fn, eh);
+        }
+        {
+            XmlQueryRuntime fp = s;
+            XmlQueryNodeSequence ej = null;
+            ej = XmlQueryNodeSequence.CreateOrReuse(ej);
+            XmlQueryNodeSequence fq = ej;
+            System.Xml.XPath.XPathNavigator ek = null;
+            ek = SyncToNavigator(ek, @as);
+            if (ek.MoveToAttribute(s.GetAtomizedName(243), s.GetAtomizedName(1))) {
+                fq.AddClone(ek);
+                fq = ej;
+            }
+            c(fp, ej);
+        }
+        {
+            XmlQueryRuntime fr = s;
+            XmlQueryNodeSequence el = null;
+            el = XmlQueryNodeSequence.CreateOrReuse(el);
+            XmlQueryNodeSequence fs = el;
+            System.Xml.XPath.XPathNavigator em = null;
+            em = SyncToNavigator(em, @as);
+            if (em.MoveToAttribute(s.GetAtomizedName(223), s.GetAtomizedName(1))) {
+                fs.AddClone(em);
+                fs = el;
+            }
+            c(fr, el);
+        }
+        {
+            XmlQueryRuntime ft = s;
+            XmlQueryNodeSequence en = null;
+            en = XmlQueryNodeSequence.CreateOrReuse(en);
+            XmlQueryNodeSequence fu = en;
+            System.Xml.XPath.XPathNavigator eo = null;
+            eo = SyncToNavigator(eo, @as);
+            if (eo.MoveToAttribute(s.GetAtomizedName(244), s.GetAtomizedName(1))) {
+                fu.AddClone(eo);
+                fu = en;
+            }
+            c(ft, en);
+        }
+        {
+            XmlQueryRuntime fv = s;
+            XmlQueryNodeSequence ep = null;
+            ep = XmlQueryNodeSequence.CreateOrReuse(ep);
+            XmlQueryNodeSequence fw = ep;
+            System.Xml.XPath.XPathNavigator eq = null;
+            eq = SyncToNavigator(eq, @as);
+            if (eq.MoveToAttribute(s.GetAtomizedName(245), s.GetAtomizedName(1))) {
+                fw.AddClone(eq);
+                fw = ep;
+            }
+            b(fv, ep);
+        }
+        {
+            XmlQueryRuntime fx = s;
+            XmlQueryNodeSequence er = null;
+            er = XmlQueryNodeSequence.CreateOrReuse(er);
+            XmlQueryNodeSequence fy = er;
+            System.Xml.XPath.XPathNavigator es = null;
+            es = SyncToNavigator(es, @as);
+            if (es.MoveToAttribute(s.GetAtomizedName(246), s.GetAtomizedName(1))) {
+                fy.AddClone(es);
+                fy = er;
+            }
+            c(fx, er);
+        }
+        {
+            XmlQueryRuntime fz = s;
+            XmlQueryNodeSequence et = null;
+            et = XmlQueryNodeSequence.CreateOrReuse(et);
+            XmlQueryNodeSequence ga = et;
+            System.Xml.XPath.XPathNavigator eu = null;
+            eu = SyncToNavigator(eu, @as);
+            if (eu.MoveToAttribute(s.GetAtomizedName(247), s.GetAtomizedName(1))) {
+                ga.AddClone(eu);
+                ga = et;
+            }
+            b(fz, et);
+        }
+        {
+            XmlQueryRuntime gb = s;
+            XmlQueryNodeSequence ev = null;
+            ev = XmlQueryNodeSequence.CreateOrReuse(ev);
+            XmlQueryNodeSequence gc = ev;
+            System.Xml.XPath.XPathNavigator ew = null;
+            ew = SyncToNavigator(ew, @as);
+            if (ew.MoveToAttribute(s.GetAtomizedName(252), s.GetAtomizedName(1))) {
+                gc.AddClone(ew);
+                gc = ev;
+            }
+            b(gb, ev);
+        }
+        {
+            XmlQueryRuntime gd = s;
+            XmlQueryNodeSequence ex = null;
+            ex = XmlQueryNodeSequence.CreateOrReuse(ex);
+            XmlQueryNodeSequence ge = ex;
+            System.Xml.XPath.XPathNavigator ey = null;
+            ey = SyncToNavigator(ey, @as);
+            if (ey.MoveToAttribute(s.GetAtomizedName(248), s.GetAtomizedName(1))) {
+                ge.AddClone(ey);
+                ge = ex;
+            }
+            b(gd, ex);
+        }
+        {
+            XmlQueryRuntime gf = s;
+            XmlQueryNodeSequence ez = null;
+            ez = XmlQueryNodeSequence.CreateOrReuse(ez);
+            XmlQueryNodeSequence gg = ez;
+            System.Xml.XPath.XPathNavigator fa = null;
+            fa = SyncToNavigator(fa, @as);
+            if (fa.MoveToAttribute(s.GetAtomizedName(249), s.GetAtomizedName(1))) {
+                gg.AddClone(fa);
+                gg = ez;
+            }
+            b(gf, ez);
+        }
+        {
+            XmlQueryRuntime gh = s;
+            XmlQueryNodeSequence fb = null;
+            fb = XmlQueryNodeSequence.CreateOrReuse(fb);
+            XmlQueryNodeSequence gi = fb;
+            System.Xml.XPath.XPathNavigator fc = null;
+            fc = SyncToNavigator(fc, @as);
+            if (fc.MoveToAttribute(s.GetAtomizedName(250), s.GetAtomizedName(1))) {
+                gi.AddClone(fc);
+                gi = fb;
+            }
+            b(gh, fb);
+        }
+        {
+            XmlQueryRuntime gj = s;
+            XmlQueryNodeSequence fd = null;
+            fd = XmlQueryNodeSequence.CreateOrReuse(fd);
+            XmlQueryNodeSequence gk = fd;
+            System.Xml.XPath.XPathNavigator fe = null;
+            fe = SyncToNavigator(fe, @as);
+            if (fe.MoveToAttribute(s.GetAtomizedName(251), s.GetAtomizedName(1))) {
+                gk.AddClone(fe);
+                gk = fd;
+            }
+            b(gj, fd);
+        }
+    }
+
+    // Functions
+    static void bx(XmlQueryRuntime s, System.Xml.XPath.XPathNavigator @as) {
+        XmlQueryOutput by = s.Output;
+        {
+            XmlQueryRuntime eh = s;
+            XmlQueryNodeSequence @do = null;
+            @do = XmlQueryNodeSequence.CreateOrReuse(@do);
+            XmlQueryNodeSequence ei = @do;
+            System.Xml.XPath.XPathNavigator ea = null;
+            ea = SyncToNavigator(ea, @as);
+            if (ea.MoveToAttribute(s.GetAtomizedName(0), s.GetAtomizedName(1))) {
+                ei.AddClone(ea);
+                ei = @do;
+            }
+            b(eh, @do);
+        }
+        {
+            XmlQueryRuntime ej = s;
+            XmlQueryNodeSequence eb = null;
+            eb = XmlQueryNodeSequence.CreateOrReuse(eb);
+            XmlQueryNodeSequence ek = eb;
+            System.Xml.XPath.XPathNavigator ec = null;
+            ec = SyncToNavigator(ec, @as);
+            if (ec.MoveToAttribute(s.GetAtomizedName(253), s.GetAtomizedName(1))) {
+                ek.AddClone(ec);
+                ek = eb;
+            }
+            b(ej, eb);
+        }
+        {
+            XmlQueryRuntime el = s;
+            XmlQueryNodeSequence ed = null;
+            ed = XmlQueryNodeSequence.CreateOrReuse(ed);
+            XmlQueryNodeSequence em = ed;
+            System.Xml.XPath.XPathNavigator ee = null;
+            ee = SyncToNavigator(ee, @as);
+            if (ee.MoveToAttribute(s.GetAtomizedName(254), s.GetAtomizedName(1))) {
+                em.AddClone(ee);
+                em = ed;
+            }
+            b(el, ed);
+        }
+        {
+            ElementContentIterator ef = new ElementContentIterator();
+            ef.Create(@as, s.GetAtomizedName(255), s.GetAtomizedName(256));
+            while (ef.MoveNext()) {
+                dz(s, ef.Current);
+            }
+        }
+        {
+            ElementContentIterator eg = new ElementContentIterator();
+            eg.Create(@as, s.GetAtomizedName(225), s.GetAtomizedName(256));
+            while (eg.MoveNext()) {
+                dz(s, eg.Current);
+            }
+        }
+    }
+
+    // Functions
+    static void bz(XmlQueryRuntime s, System.Xml.XPath.XPathNavigator @as) {
+        XmlQueryOutput by = s.Output;
+        {
+            XmlQueryRuntime er = s;
+            XmlQueryNodeSequence @do = null;
+            @do = XmlQueryNodeSequence.CreateOrReuse(@do);
+            XmlQueryNodeSequence es = @do;
+            System.Xml.XPath.XPathNavigator ea = null;
+            ea = SyncToNavigator(ea, @as);
+            if (ea.MoveToAttribute(s.GetAtomizedName(241), s.GetAtomizedName(1))) {
+                es.AddClone(ea);
+                es = @do;
+            }
+            b(er, @do);
+        }
+        {
+            XmlQueryRuntime et = s;
+            XmlQueryNodeSequence eb = null;
+            eb = XmlQueryNodeSequence.CreateOrReuse(eb);
+            XmlQueryNodeSequence eu = eb;
+            System.Xml.XPath.XPathNavigator ec = null;
+            ec = SyncToNavigator(ec, @as);
+            if (ec.MoveToAttribute(s.GetAtomizedName(242), s.GetAtomizedName(1))) {
+                eu.AddClone(ec);
+                eu = eb;
+            }
+            b(et, eb);
+        }
+        {
+            XmlQueryRuntime ev = s;
+            XmlQueryNodeSequence ed = null;
+            ed = XmlQueryNodeSequence.CreateOrReuse(ed);
+            XmlQueryNodeSequence ew = ed;
+            System.Xml.XPath.XPathNavigator ee = null;
+            ee = SyncToNavigator(ee, @as);
+            if (ee.MoveToAttribute(s.GetAtomizedName(132), s.GetAtomizedName(1))) {
+                ew.AddClone(ee);
+                ew = ed;
+            }
+            b(ev, ed);
+        }
+        {
+            XmlQueryRuntime ex = s;
+            XmlQueryNodeSequence ef = null;
+            ef = XmlQueryNodeSequence.CreateOrReuse(ef);
+            XmlQueryNodeSequence ey = ef;
+            System.Xml.XPath.XPathNavigator eg = null;
+            eg = SyncToNavigator(eg, @as);
+            if (eg.MoveToAttribute(s.GetAtomizedName(243), s.GetAtomizedName(1))) {
+                ey.AddClone(eg);
+                ey = ef;
+            }
+            c(ex, ef);
+        }
+        {
+            XmlQueryRuntime ez = s;
+            XmlQueryNodeSequence eh = null;
+            eh = XmlQueryNodeSequence.CreateOrReuse(eh);
+            XmlQueryNodeSequence fa = eh;
+            System.Xml.XPath.XPathNavigator ei = null;
+            ei = SyncToNavigator(ei, @as);
+            if (ei.MoveToAttribute(s.GetAtomizedName(223), s.GetAtomizedName(1))) {
+                fa.AddClone(ei);
+                fa = eh;
+            }
+            c(ez, eh);
+        }
+        {
+            XmlQueryRuntime fb = s;
+            XmlQueryNodeSequence ej = null;
+            ej = XmlQueryNodeSequence.CreateOrReuse(ej);
+            XmlQueryNodeSequence fc = ej;
+            System.Xml.XPath.XPathNavigator ek = null;
+            ek = SyncToNavigator(ek, @as);
+            if (ek.MoveToAttribute(s.GetAtomizedName(244), s.GetAtomizedName(1))) {
+                fc.AddClone(ek);
+                fc = ej;
+            }
+            c(fb, ej);
+        }
+        {
+            XmlQueryRuntime fd = s;
+            XmlQueryNodeSequence el = null;
+            el = XmlQueryNodeSequence.CreateOrReuse(el);
+            XmlQueryNodeSequence fe = el;
+            System.Xml.XPath.XPathNavigator em = null;
+            em = SyncToNavigator(em, @as);
+            if (em.MoveToAttribute(s.GetAtomizedName(245), s.GetAtomizedName(1))) {
+                fe.AddClone(em);
+                fe = el;
+            }
+            b(fd, el);
+        }
+        {
+            XmlQueryRuntime ff = s;
+            XmlQueryNodeSequence en = null;
+            en = XmlQueryNodeSequence.CreateOrReuse(en);
+            XmlQueryNodeSequence fg = en;
+            System.Xml.XPath.XPathNavigator eo = null;
+            eo = SyncToNavigator(eo, @as);
+            if (eo.MoveToAttribute(s.GetAtomizedName(246), s.GetAtomizedName(1))) {
+                fg.AddClone(eo);
+                fg = en;
+            }
+            c(ff, en);
+        }
+        {
+            XmlQueryRuntime fh = s;
+            XmlQueryNodeSequence ep = null;
+            ep = XmlQueryNodeSequence.CreateOrReuse(ep);
+            XmlQueryNodeSequence fi = ep;
+            System.Xml.XPath.XPathNavigator eq = null;
+            eq = SyncToNavigator(eq, @as);
+            if (eq.MoveToAttribute(s.GetAtomizedName(247), s.GetAtomizedName(1))) {
+                fi.AddClone(eq);
+                fi = ep;
+            }
+            b(fh, ep);
+        }
+    }
+
+    // Functions
+    static void ca(XmlQueryRuntime s, System.Xml.XPath.XPathNavigator @as) {
+        XmlQueryOutput by = s.Output;
+        {
+            XmlQueryRuntime ef = s;
+            XmlQueryNodeSequence @do = null;
+            @do = XmlQueryNodeSequence.CreateOrReuse(@do);
+            XmlQueryNodeSequence eg = @do;
+            System.Xml.XPath.XPathNavigator ea = null;
+            ea = SyncToNavigator(ea, @as);
+            if (ea.MoveToAttribute(s.GetAtomizedName(257), s.GetAtomizedName(1))) {
+                eg.AddClone(ea);
+                eg = @do;
+            }
+            b(ef, @do);
+        }
+        {
+            XmlQueryRuntime eh = s;
+            XmlQueryNodeSequence eb = null;
+            eb = XmlQueryNodeSequence.CreateOrReuse(eb);
+            XmlQueryNodeSequence ei = eb;
+            System.Xml.XPath.XPathNavigator ec = null;
+            ec = SyncToNavigator(ec, @as);
+            if (ec.MoveToAttribute(s.GetAtomizedName(11), s.GetAtomizedName(1))) {
+                ei.AddClone(ec);
+                ei = eb;
+            }
+            b(eh, eb);
+        }
+        {
+            XmlQueryRuntime ej = s;
+            XmlQueryNodeSequence ed = null;
+            ed = XmlQueryNodeSequence.CreateOrReuse(ed);
+            XmlQueryNodeSequence ek = ed;
+            System.Xml.XPath.XPathNavigator ee = null;
+            ee = SyncToNavigator(ee, @as);
+            if (ee.MoveToAttribute(s.GetAtomizedName(249), s.GetAtomizedName(1))) {
+                ek.AddClone(ee);
+                ek = ed;
+            }
+            b(ej, ed);
+        }
+    }
+
+    // Functions
+    static void cb(XmlQueryRuntime s, System.Xml.XPath.XPathNavigator @as) {
+        XmlQueryOutput by = s.Output;
+        {
+            XmlQueryRuntime er = s;
+            XmlQueryNodeSequence @do = null;
+            @do = XmlQueryNodeSequence.CreateOrReuse(@do);
+            XmlQueryNodeSequence es = @do;
+            System.Xml.XPath.XPathNavigator ea = null;
+            ea = SyncToNavigator(ea, @as);
+            if (ea.MoveToAttribute(s.GetAtomizedName(0), s.GetAtomizedName(1))) {
+                es.AddClone(ea);
+                es = @do;
+            }
+            b(er, @do);
+        }
+        {
+            XmlQueryRuntime et = s;
+            XmlQueryNodeSequence eb = null;
+            eb = XmlQueryNodeSequence.CreateOrReuse(eb);
+            XmlQueryNodeSequence eu = eb;
+            System.Xml.XPath.XPathNavigator ec = null;
+            ec = SyncToNavigator(ec, @as);
+            if (ec.MoveToAttribute(s.GetAtomizedName(258), s.GetAtomizedName(1))) {
+                eu.AddClone(ec);
+                eu = eb;
+            }
+            b(et, eb);
+        }
+        {
+            XmlQueryRuntime ev = s;
+            XmlQueryNodeSequence ed = null;
+            ed = XmlQueryNodeSequence.CreateOrReuse(ed);
+            XmlQueryNodeSequence ew = ed;
+            System.Xml.XPath.XPathNavigator ee = null;
+            ee = SyncToNavigator(ee, @as);
+            if (ee.MoveToAttribute(s.GetAtomizedName(259), s.GetAtomizedName(1))) {
+                ew.AddClone(ee);
+                ew = ed;
+            }
+            c(ev, ed);
+        }
+        {
+            XmlQueryRuntime ex = s;
+            XmlQueryNodeSequence ef = null;
+            ef = XmlQueryNodeSequence.CreateOrReuse(ef);
+            XmlQueryNodeSequence ey = ef;
+            System.Xml.XPath.XPathNavigator eg = null;
+            eg = SyncToNavigator(eg, @as);
+            if (eg.MoveToAttribute(s.GetAtomizedName(260), s.GetAtomizedName(1))) {
+                ey.AddClone(eg);
+                ey = ef;
+            }
+            b(ex, ef);
+        }
+        {
+            XmlQueryRuntime ez = s;
+            XmlQueryNodeSequence eh = null;
+            eh = XmlQueryNodeSequence.CreateOrReuse(eh);
+            XmlQueryNodeSequence fa = eh;
+            System.Xml.XPath.XPathNavigator ei = null;
+            ei = SyncToNavigator(ei, @as);
+            if (ei.MoveToAttribute(s.GetAtomizedName(261), s.GetAtomizedName(1))) {
+                fa.AddClone(ei);
+                fa = eh;
+            }
+            c(ez, eh);
+        }
+        {
+            XmlQueryRuntime fb = s;
+            XmlQueryNodeSequence ej = null;
+            ej = XmlQueryNodeSequence.CreateOrReuse(ej);
+            XmlQueryNodeSequence fc = ej;
+            System.Xml.XPath.XPathNavigator ek = null;
+            ek = SyncToNavigator(ek, @as);
+            if (ek.MoveToAttribute(s.GetAtomizedName(195), s.GetAtomizedName(1))) {
+                fc.AddClone(ek);
+                fc = ej;
+            }
+            c(fb, ej);
+        }
+        {
+            XmlQueryRuntime fd = s;
+            XmlQueryNodeSequence el = null;
+            el = XmlQueryNodeSequence.CreateOrReuse(el);
+            XmlQueryNodeSequence fe = el;
+            System.Xml.XPath.XPathNavigator em = null;
+            em = SyncToNavigator(em, @as);
+            if (em.MoveToAttribute(s.GetAtomizedName(196), s.GetAtomizedName(1))) {
+                fe.AddClone(em);
+                fe = el;
+            }
+            c(fd, el);
+        }
+        {
+            XmlQueryRuntime ff = s;
+            XmlQueryNodeSequence en = null;
+            en = XmlQueryNodeSequence.CreateOrReuse(en);
+            XmlQueryNodeSequence fg = en;
+            System.Xml.XPath.XPathNavigator eo = null;
+            eo = SyncToNavigator(eo, @as);
+            if (eo.MoveToAttribute(s.GetAtomizedName(262), s.GetAtomizedName(1))) {
+                fg.AddClone(eo);
+                fg = en;
+            }
+            b(ff, en);
+        }
+        {
+            XmlQueryRuntime fh = s;
+            XmlQueryNodeSequence ep = null;
+            ep = XmlQueryNodeSequence.CreateOrReuse(ep);
+            XmlQueryNodeSequence fi = ep;
+            System.Xml.XPath.XPathNavigator eq = null;
+            eq = SyncToNavigator(eq, @as);
+            if (eq.MoveToAttribute(s.GetAtomizedName(263), s.GetAtomizedName(1))) {
+                fi.AddClone(eq);
+                fi = ep;
+            }
+            b(fh, ep);
+        }
+    }
+}

@@ -1,0 +1,656 @@
+#pragma warning disable 1591
+
+using System.Xml.Schema;
+using System.Xml.XPath;
+using System.Xml.Xsl;
+using System.Xml.Xsl.Runtime;
+
+
+public static partial class cadenaoriginal_3_3
+{
+    
+    private static void Execute0(XmlQueryRuntime runtime, XPathNavigator contextNode)
+    {
+        XmlQueryOutput output = runtime.Output;
+        {
+            {
+                XmlQueryRuntime runtime1 = runtime;
+                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence args = contextNode1;
+                XPathNavigator node1 = null;
+                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                if (node1.MoveToAttribute(runtime.GetAtomizedName(0), runtime.GetAtomizedName(1)))
+                {
+                    args.AddClone(node1);
+                    args = contextNode1;
+                }
+                Execute1(runtime1, contextNode1);
+            }
+            {
+                XmlQueryRuntime runtime1 = runtime;
+                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence args = contextNode1;
+                XPathNavigator node1 = null;
+                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                if (node1.MoveToAttribute(runtime.GetAtomizedName(253), runtime.GetAtomizedName(1)))
+                {
+                    args.AddClone(node1);
+                    args = contextNode1;
+                }
+                Execute2(runtime1, contextNode1);
+            }
+            {
+                XmlQueryRuntime runtime1 = runtime;
+                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence args = contextNode1;
+                XPathNavigator node1 = null;
+                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                if (node1.MoveToAttribute(runtime.GetAtomizedName(138), runtime.GetAtomizedName(1)))
+                {
+                    args.AddClone(node1);
+                    args = contextNode1;
+                }
+                Execute2(runtime1, contextNode1);
+            }
+            {
+                XmlQueryRuntime runtime1 = runtime;
+                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence args = contextNode1;
+                XPathNavigator node1 = null;
+                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                if (node1.MoveToAttribute(runtime.GetAtomizedName(11), runtime.GetAtomizedName(1)))
+                {
+                    args.AddClone(node1);
+                    args = contextNode1;
+                }
+                Execute1(runtime1, contextNode1);
+            }
+            {
+                XmlQueryRuntime runtime1 = runtime;
+                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence args = contextNode1;
+                XPathNavigator node1 = null;
+                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                if (node1.MoveToAttribute(runtime.GetAtomizedName(350), runtime.GetAtomizedName(1)))
+                {
+                    args.AddClone(node1);
+                    args = contextNode1;
+                }
+                Execute2(runtime1, contextNode1);
+            }
+            {
+                XmlQueryRuntime runtime1 = runtime;
+                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence args = contextNode1;
+                XPathNavigator node1 = null;
+                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                if (node1.MoveToAttribute(runtime.GetAtomizedName(351), runtime.GetAtomizedName(1)))
+                {
+                    args.AddClone(node1);
+                    args = contextNode1;
+                }
+                Execute1(runtime1, contextNode1);
+            }
+            {
+                XmlQueryRuntime runtime1 = runtime;
+                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence args = contextNode1;
+                XPathNavigator node1 = null;
+                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                if (node1.MoveToAttribute(runtime.GetAtomizedName(352), runtime.GetAtomizedName(1)))
+                {
+                    args.AddClone(node1);
+                    args = contextNode1;
+                }
+                Execute2(runtime1, contextNode1);
+            }
+            {
+                XmlQueryRuntime runtime1 = runtime;
+                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence args = contextNode1;
+                XPathNavigator node1 = null;
+                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                if (node1.MoveToAttribute(runtime.GetAtomizedName(4), runtime.GetAtomizedName(1)))
+                {
+                    args.AddClone(node1);
+                    args = contextNode1;
+                }
+                Execute1(runtime1, contextNode1);
+            }
+            {
+                XmlQueryRuntime runtime1 = runtime;
+                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence args = contextNode1;
+                XPathNavigator node1 = null;
+                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                if (node1.MoveToAttribute(runtime.GetAtomizedName(353), runtime.GetAtomizedName(1)))
+                {
+                    args.AddClone(node1);
+                    args = contextNode1;
+                }
+                Execute2(runtime1, contextNode1);
+            }
+            {
+                XmlQueryRuntime runtime1 = runtime;
+                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence args = contextNode1;
+                XPathNavigator node1 = null;
+                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                if (node1.MoveToAttribute(runtime.GetAtomizedName(354), runtime.GetAtomizedName(1)))
+                {
+                    args.AddClone(node1);
+                    args = contextNode1;
+                }
+                Execute1(runtime1, contextNode1);
+            }
+            {
+                XmlQueryRuntime runtime1 = runtime;
+                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence args = contextNode1;
+                XPathNavigator node1 = null;
+                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                if (node1.MoveToAttribute(runtime.GetAtomizedName(355), runtime.GetAtomizedName(1)))
+                {
+                    args.AddClone(node1);
+                    args = contextNode1;
+                }
+                Execute2(runtime1, contextNode1);
+            }
+            {
+                XmlQueryRuntime runtime1 = runtime;
+                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence args = contextNode1;
+                XPathNavigator node1 = null;
+                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                if (node1.MoveToAttribute(runtime.GetAtomizedName(5), runtime.GetAtomizedName(1)))
+                {
+                    args.AddClone(node1);
+                    args = contextNode1;
+                }
+                Execute1(runtime1, contextNode1);
+            }
+            {
+                XmlQueryRuntime runtime1 = runtime;
+                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence args = contextNode1;
+                XPathNavigator node1 = null;
+                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                if (node1.MoveToAttribute(runtime.GetAtomizedName(356), runtime.GetAtomizedName(1)))
+                {
+                    args.AddClone(node1);
+                    args = contextNode1;
+                }
+                Execute1(runtime1, contextNode1);
+            }
+            {
+                XmlQueryRuntime runtime1 = runtime;
+                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence args = contextNode1;
+                XPathNavigator node1 = null;
+                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                if (node1.MoveToAttribute(runtime.GetAtomizedName(357), runtime.GetAtomizedName(1)))
+                {
+                    args.AddClone(node1);
+                    args = contextNode1;
+                }
+                Execute2(runtime1, contextNode1);
+            }
+            {
+                XmlQueryRuntime runtime1 = runtime;
+                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence args = contextNode1;
+                XPathNavigator node1 = null;
+                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                if (node1.MoveToAttribute(runtime.GetAtomizedName(358), runtime.GetAtomizedName(1)))
+                {
+                    args.AddClone(node1);
+                    args = contextNode1;
+                }
+                Execute1(runtime1, contextNode1);
+            }
+            {
+                XmlQueryRuntime runtime1 = runtime;
+                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence args = contextNode1;
+                XPathNavigator node1 = null;
+                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                if (node1.MoveToAttribute(runtime.GetAtomizedName(359), runtime.GetAtomizedName(1)))
+                {
+                    args.AddClone(node1);
+                    args = contextNode1;
+                }
+                Execute2(runtime1, contextNode1);
+            }
+            Execute18(runtime, contextNode);
+        }
+    }
+    
+    private static void Execute3(XmlQueryRuntime runtime, XPathNavigator contextNode)
+    {
+        XmlQueryOutput output = runtime.Output;
+        {
+            XmlQueryRuntime runtime1 = runtime;
+            XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
+            XmlQueryNodeSequence args = contextNode1;
+            XPathNavigator node1 = null;
+            node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+            if (node1.MoveToAttribute(runtime.GetAtomizedName(360), runtime.GetAtomizedName(1)))
+            {
+                args.AddClone(node1);
+                args = contextNode1;
+            }
+            Execute1(runtime1, contextNode1);
+        }
+        ElementContentIterator iter = default(ElementContentIterator);
+        iter.Create(contextNode, runtime.GetAtomizedName(361), runtime.GetAtomizedName(349));
+        XmlQueryNodeSequence contextNode1_1 = null;
+        XPathNavigator node1_1 = null;
+        while (iter.MoveNext())
+        {
+            {
+                XmlQueryRuntime runtime1 = runtime;
+                contextNode1_1 = XmlQueryNodeSequence.CreateOrReuse(contextNode1_1);
+                XmlQueryNodeSequence args = contextNode1_1;
+                node1_1 = XmlQueryRuntime.SyncToNavigator(node1_1, iter.Current);
+                if (node1_1.MoveToAttribute(runtime.GetAtomizedName(362), runtime.GetAtomizedName(1)))
+                {
+                    args.AddClone(node1_1);
+                    args = contextNode1_1;
+                }
+                Execute1(runtime1, contextNode1_1);
+            }
+        }
+    }
+    
+    private static void Execute4(XmlQueryRuntime runtime, XPathNavigator contextNode)
+    {
+        XmlQueryOutput output = runtime.Output;
+        {
+            {
+                XmlQueryRuntime runtime1 = runtime;
+                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence args = contextNode1;
+                XPathNavigator node1 = null;
+                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                if (node1.MoveToAttribute(runtime.GetAtomizedName(12), runtime.GetAtomizedName(1)))
+                {
+                    args.AddClone(node1);
+                    args = contextNode1;
+                }
+                Execute1(runtime1, contextNode1);
+            }
+            {
+                XmlQueryRuntime runtime1 = runtime;
+                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence args = contextNode1;
+                XPathNavigator node1 = null;
+                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                if (node1.MoveToAttribute(runtime.GetAtomizedName(204), runtime.GetAtomizedName(1)))
+                {
+                    args.AddClone(node1);
+                    args = contextNode1;
+                }
+                Execute2(runtime1, contextNode1);
+            }
+            {
+                XmlQueryRuntime runtime1 = runtime;
+                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence args = contextNode1;
+                XPathNavigator node1 = null;
+                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                if (node1.MoveToAttribute(runtime.GetAtomizedName(363), runtime.GetAtomizedName(1)))
+                {
+                    args.AddClone(node1);
+                    args = contextNode1;
+                }
+                Execute1(runtime1, contextNode1);
+            }
+        }
+    }
+    
+    private static void Execute5(XmlQueryRuntime runtime, XPathNavigator contextNode)
+    {
+        XmlQueryOutput output = runtime.Output;
+        {
+            {
+                XmlQueryRuntime runtime1 = runtime;
+                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence args = contextNode1;
+                XPathNavigator node1 = null;
+                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                if (node1.MoveToAttribute(runtime.GetAtomizedName(12), runtime.GetAtomizedName(1)))
+                {
+                    args.AddClone(node1);
+                    args = contextNode1;
+                }
+                Execute1(runtime1, contextNode1);
+            }
+            {
+                XmlQueryRuntime runtime1 = runtime;
+                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence args = contextNode1;
+                XPathNavigator node1 = null;
+                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                if (node1.MoveToAttribute(runtime.GetAtomizedName(204), runtime.GetAtomizedName(1)))
+                {
+                    args.AddClone(node1);
+                    args = contextNode1;
+                }
+                Execute2(runtime1, contextNode1);
+            }
+            {
+                XmlQueryRuntime runtime1 = runtime;
+                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence args = contextNode1;
+                XPathNavigator node1 = null;
+                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                if (node1.MoveToAttribute(runtime.GetAtomizedName(279), runtime.GetAtomizedName(1)))
+                {
+                    args.AddClone(node1);
+                    args = contextNode1;
+                }
+                Execute2(runtime1, contextNode1);
+            }
+            {
+                XmlQueryRuntime runtime1 = runtime;
+                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence args = contextNode1;
+                XPathNavigator node1 = null;
+                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                if (node1.MoveToAttribute(runtime.GetAtomizedName(278), runtime.GetAtomizedName(1)))
+                {
+                    args.AddClone(node1);
+                    args = contextNode1;
+                }
+                Execute2(runtime1, contextNode1);
+            }
+            {
+                XmlQueryRuntime runtime1 = runtime;
+                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence args = contextNode1;
+                XPathNavigator node1 = null;
+                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                if (node1.MoveToAttribute(runtime.GetAtomizedName(364), runtime.GetAtomizedName(1)))
+                {
+                    args.AddClone(node1);
+                    args = contextNode1;
+                }
+                Execute1(runtime1, contextNode1);
+            }
+        }
+    }
+    
+    private static void Execute10(XmlQueryRuntime runtime, XPathNavigator contextNode)
+    {
+        XmlQueryOutput output = runtime.Output;
+        {
+            ElementContentIterator iter = default(ElementContentIterator);
+            iter.Create(contextNode, runtime.GetAtomizedName(104), runtime.GetAtomizedName(349));
+            while (iter.MoveNext())
+            {
+                Execute16(runtime, iter.Current);
+            }
+        }
+    }
+    
+    private static void Execute11(XmlQueryRuntime runtime, XPathNavigator contextNode)
+    {
+        XmlQueryNodeSequence itemSequence1 = null;
+        XPathNavigator itemNode1 = null;
+        XmlQueryNodeSequence itemSequence2 = null;
+        XPathNavigator itemNode2 = null;
+        XmlQueryNodeSequence itemSequence3 = null;
+        XPathNavigator itemNode3 = null;
+        XmlQueryNodeSequence itemSequence4 = null;
+        XPathNavigator itemNode4 = null;
+        XmlQueryNodeSequence itemSequence5 = null;
+        XPathNavigator itemNode5 = null;
+        XmlQueryOutput output = runtime.Output;
+        {
+            {
+                XmlQueryRuntime runtime1 = runtime;
+                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence args = contextNode1;
+                XPathNavigator node1 = null;
+                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                if (node1.MoveToAttribute(runtime.GetAtomizedName(365), runtime.GetAtomizedName(1)))
+                {
+                    args.AddClone(node1);
+                    args = contextNode1;
+                }
+                Execute1(runtime1, contextNode1);
+            }
+            {
+                XmlQueryRuntime runtime1 = runtime;
+                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence args = contextNode1;
+                XPathNavigator node1 = null;
+                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                if (node1.MoveToAttribute(runtime.GetAtomizedName(16), runtime.GetAtomizedName(1)))
+                {
+                    args.AddClone(node1);
+                    args = contextNode1;
+                }
+                Execute2(runtime1, contextNode1);
+            }
+            {
+                XmlQueryRuntime runtime1 = runtime;
+                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence args = contextNode1;
+                XPathNavigator node1 = null;
+                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                if (node1.MoveToAttribute(runtime.GetAtomizedName(15), runtime.GetAtomizedName(1)))
+                {
+                    args.AddClone(node1);
+                    args = contextNode1;
+                }
+                Execute1(runtime1, contextNode1);
+            }
+            {
+                XmlQueryRuntime runtime1 = runtime;
+                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence args = contextNode1;
+                XPathNavigator node1 = null;
+                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                if (node1.MoveToAttribute(runtime.GetAtomizedName(366), runtime.GetAtomizedName(1)))
+                {
+                    args.AddClone(node1);
+                    args = contextNode1;
+                }
+                Execute1(runtime1, contextNode1);
+            }
+            {
+                XmlQueryRuntime runtime1 = runtime;
+                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence args = contextNode1;
+                XPathNavigator node1 = null;
+                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                if (node1.MoveToAttribute(runtime.GetAtomizedName(17), runtime.GetAtomizedName(1)))
+                {
+                    args.AddClone(node1);
+                    args = contextNode1;
+                }
+                Execute2(runtime1, contextNode1);
+            }
+            {
+                XmlQueryRuntime runtime1 = runtime;
+                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence args = contextNode1;
+                XPathNavigator node1 = null;
+                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                if (node1.MoveToAttribute(runtime.GetAtomizedName(367), runtime.GetAtomizedName(1)))
+                {
+                    args.AddClone(node1);
+                    args = contextNode1;
+                }
+                Execute1(runtime1, contextNode1);
+            }
+            {
+                XmlQueryRuntime runtime1 = runtime;
+                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence args = contextNode1;
+                XPathNavigator node1 = null;
+                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                if (node1.MoveToAttribute(runtime.GetAtomizedName(20), runtime.GetAtomizedName(1)))
+                {
+                    args.AddClone(node1);
+                    args = contextNode1;
+                }
+                Execute1(runtime1, contextNode1);
+            }
+            {
+                XmlQueryRuntime runtime1 = runtime;
+                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence args = contextNode1;
+                XPathNavigator node1 = null;
+                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                if (node1.MoveToAttribute(runtime.GetAtomizedName(21), runtime.GetAtomizedName(1)))
+                {
+                    args.AddClone(node1);
+                    args = contextNode1;
+                }
+                Execute1(runtime1, contextNode1);
+            }
+            {
+                XmlQueryRuntime runtime1 = runtime;
+                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence args = contextNode1;
+                XPathNavigator node1 = null;
+                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                if (node1.MoveToAttribute(runtime.GetAtomizedName(353), runtime.GetAtomizedName(1)))
+                {
+                    args.AddClone(node1);
+                    args = contextNode1;
+                }
+                Execute2(runtime1, contextNode1);
+            }
+            {
+                ElementContentIterator outerIter = default(ElementContentIterator);
+                ElementContentIterator middleIter = default(ElementContentIterator);
+                ElementContentIterator iter = default(ElementContentIterator);
+                outerIter.Create(contextNode, runtime.GetAtomizedName(368), runtime.GetAtomizedName(349));
+                while (outerIter.MoveNext())
+                {
+                    middleIter.Create(outerIter.Current, runtime.GetAtomizedName(22), runtime.GetAtomizedName(349));
+                    while (middleIter.MoveNext())
+                    {
+                        iter.Create(middleIter.Current, runtime.GetAtomizedName(9), runtime.GetAtomizedName(349));
+                        while (iter.MoveNext())
+                        {
+                            {
+                                XmlQueryRuntime runtime1 = runtime;
+                                itemSequence1 = XmlQueryNodeSequence.CreateOrReuse(itemSequence1);
+                                XmlQueryNodeSequence args = itemSequence1;
+                                itemNode1 = XmlQueryRuntime.SyncToNavigator(itemNode1, iter.Current);
+                                if (itemNode1.MoveToAttribute(runtime.GetAtomizedName(369), runtime.GetAtomizedName(1)))
+                                {
+                                    args.AddClone(itemNode1);
+                                    args = itemSequence1;
+                                }
+                                Execute1(runtime1, itemSequence1);
+                            }
+                            {
+                                XmlQueryRuntime runtime1 = runtime;
+                                itemSequence2 = XmlQueryNodeSequence.CreateOrReuse(itemSequence2);
+                                XmlQueryNodeSequence args = itemSequence2;
+                                itemNode2 = XmlQueryRuntime.SyncToNavigator(itemNode2, iter.Current);
+                                if (itemNode2.MoveToAttribute(runtime.GetAtomizedName(23), runtime.GetAtomizedName(1)))
+                                {
+                                    args.AddClone(itemNode2);
+                                    args = itemSequence2;
+                                }
+                                Execute1(runtime1, itemSequence2);
+                            }
+                            {
+                                XmlQueryRuntime runtime1 = runtime;
+                                itemSequence3 = XmlQueryNodeSequence.CreateOrReuse(itemSequence3);
+                                XmlQueryNodeSequence args = itemSequence3;
+                                itemNode3 = XmlQueryRuntime.SyncToNavigator(itemNode3, iter.Current);
+                                if (itemNode3.MoveToAttribute(runtime.GetAtomizedName(346), runtime.GetAtomizedName(1)))
+                                {
+                                    args.AddClone(itemNode3);
+                                    args = itemSequence3;
+                                }
+                                Execute1(runtime1, itemSequence3);
+                            }
+                            {
+                                XmlQueryRuntime runtime1 = runtime;
+                                itemSequence4 = XmlQueryNodeSequence.CreateOrReuse(itemSequence4);
+                                XmlQueryNodeSequence args = itemSequence4;
+                                itemNode4 = XmlQueryRuntime.SyncToNavigator(itemNode4, iter.Current);
+                                if (itemNode4.MoveToAttribute(runtime.GetAtomizedName(347), runtime.GetAtomizedName(1)))
+                                {
+                                    args.AddClone(itemNode4);
+                                    args = itemSequence4;
+                                }
+                                Execute2(runtime1, itemSequence4);
+                            }
+                            {
+                                XmlQueryRuntime runtime1 = runtime;
+                                itemSequence5 = XmlQueryNodeSequence.CreateOrReuse(itemSequence5);
+                                XmlQueryNodeSequence args = itemSequence5;
+                                itemNode5 = XmlQueryRuntime.SyncToNavigator(itemNode5, iter.Current);
+                                if (itemNode5.MoveToAttribute(runtime.GetAtomizedName(21), runtime.GetAtomizedName(1)))
+                                {
+                                    args.AddClone(itemNode5);
+                                    args = itemSequence5;
+                                }
+                                Execute2(runtime1, itemSequence5);
+                            }
+                        }
+                    }
+                }
+            }
+            Execute17(runtime, contextNode);
+        }
+    }
+    
+    private static void Execute12(XmlQueryRuntime runtime, XPathNavigator contextNode)
+    {
+        XmlQueryOutput output = runtime.Output;
+        {
+            XmlQueryRuntime runtime1 = runtime;
+            XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
+            XmlQueryNodeSequence args = contextNode1;
+            XPathNavigator node1 = null;
+            node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+            if (node1.MoveToAttribute(runtime.GetAtomizedName(370), runtime.GetAtomizedName(1)))
+            {
+                args.AddClone(node1);
+                args = contextNode1;
+            }
+            Execute1(runtime1, contextNode1);
+        }
+    }
+    
+    private static void Execute13(XmlQueryRuntime runtime, XPathNavigator contextNode)
+    {
+        XmlQueryOutput output = runtime.Output;
+        {
+            XmlQueryRuntime runtime1 = runtime;
+            XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
+            XmlQueryNodeSequence args = contextNode1;
+            XPathNavigator node1 = null;
+            node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+            if (node1.MoveToAttribute(runtime.GetAtomizedName(371), runtime.GetAtomizedName(1)))
+            {
+                args.AddClone(node1);
+                args = contextNode1;
+            }
+            Execute1(runtime1, contextNode1);
+        }
+    }
+    
+    private static void Execute15(XmlQueryRuntime runtime, XPathNavigator contextNode)
+    {
+        XmlQueryOutput output = runtime.Output;
+        NodeKindContentIterator iter = default(NodeKindContentIterator);
+        iter.Create(contextNode, XPathNodeType.Element);
+        while (iter.MoveNext())
+        {
+            Execute16(runtime, iter.Current);
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,531 @@
+using System.Xml.Schema;
+using System.Xml.XPath;
+using System.Xml.Xsl;
+using System.Xml.Xsl.Runtime;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.CodeDom.Compiler;
+public static partial class cadenaoriginal_3_3 {
+    
+    private static void w(XmlQueryRuntime s, XPathNavigator a) {
+        XmlQueryOutput output = s.Output;
+        XmlQueryRuntime runtime = s;
+        XmlQueryNodeSequence argSeq2 = null;
+        argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
+        XmlQueryNodeSequence resultSeq = argSeq2;
+        XPathNavigator t2 = null;
+        t2 = SyncToNavigator(t2, a);
+        if (t2.MoveToAttribute(s.GetAtomizedName(92), s.GetAtomizedName(1))) {
+            resultSeq.AddClone(t2);
+            resultSeq = argSeq2;
+        }
+        b(runtime, argSeq2);
+        XmlQueryRuntime runtime1 = s;
+        XmlQueryNodeSequence argSeq3 = null;
+        argSeq3 = XmlQueryNodeSequence.CreateOrReuse(argSeq3);
+        XmlQueryNodeSequence resultSeq1 = argSeq3;
+        XPathNavigator t3 = null;
+        t3 = SyncToNavigator(t3, a);
+        if (t3.MoveToAttribute(s.GetAtomizedName(93), s.GetAtomizedName(1))) {
+            resultSeq1.AddClone(t3);
+            resultSeq1 = argSeq3;
+        }
+        b(runtime1, argSeq3);
+    }
+    
+    private static void x(XmlQueryRuntime s, XPathNavigator a) {
+        XmlQueryOutput output = s.Output;
+        XmlQueryRuntime runtime = s;
+        XmlQueryNodeSequence argSeq2 = null;
+        argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
+        XmlQueryNodeSequence resultSeq = argSeq2;
+        XPathNavigator t2 = null;
+        t2 = SyncToNavigator(t2, a);
+        if (t2.MoveToAttribute(s.GetAtomizedName(94), s.GetAtomizedName(1))) {
+            resultSeq.AddClone(t2);
+            resultSeq = argSeq2;
+        }
+        c(runtime, argSeq2);
+        XmlQueryRuntime runtime1 = s;
+        XmlQueryNodeSequence argSeq3 = null;
+        argSeq3 = XmlQueryNodeSequence.CreateOrReuse(argSeq3);
+        XmlQueryNodeSequence resultSeq1 = argSeq3;
+        XPathNavigator t3 = null;
+        t3 = SyncToNavigator(t3, a);
+        if (t3.MoveToAttribute(s.GetAtomizedName(95), s.GetAtomizedName(1))) {
+            resultSeq1.AddClone(t3);
+            resultSeq1 = argSeq3;
+        }
+        c(runtime1, argSeq3);
+        XmlQueryRuntime runtime2 = s;
+        XmlQueryNodeSequence argSeq4 = null;
+        argSeq4 = XmlQueryNodeSequence.CreateOrReuse(argSeq4);
+        XmlQueryNodeSequence resultSeq2 = argSeq4;
+        XPathNavigator t4 = null;
+        t4 = SyncToNavigator(t4, a);
+        if (t4.MoveToAttribute(s.GetAtomizedName(96), s.GetAtomizedName(1))) {
+            resultSeq2.AddClone(t4);
+            resultSeq2 = argSeq4;
+        }
+        c(runtime2, argSeq4);
+        XmlQueryRuntime runtime3 = s;
+        XmlQueryNodeSequence argSeq5 = null;
+        argSeq5 = XmlQueryNodeSequence.CreateOrReuse(argSeq5);
+        XmlQueryNodeSequence resultSeq3 = argSeq5;
+        XPathNavigator t5 = null;
+        t5 = SyncToNavigator(t5, a);
+        if (t5.MoveToAttribute(s.GetAtomizedName(97), s.GetAtomizedName(1))) {
+            resultSeq3.AddClone(t5);
+            resultSeq3 = argSeq5;
+        }
+        b(runtime3, argSeq5);
+        XmlQueryRuntime runtime4 = s;
+        XmlQueryNodeSequence argSeq6 = null;
+        argSeq6 = XmlQueryNodeSequence.CreateOrReuse(argSeq6);
+        XmlQueryNodeSequence resultSeq4 = argSeq6;
+        XPathNavigator t6 = null;
+        t6 = SyncToNavigator(t6, a);
+        if (t6.MoveToAttribute(s.GetAtomizedName(98), s.GetAtomizedName(1))) {
+            resultSeq4.AddClone(t6);
+            resultSeq4 = argSeq6;
+        }
+        b(runtime4, argSeq6);
+        ElementContentIterator iterCurr = default(ElementContentIterator);
+        iterCurr.Create(a, s.GetAtomizedName(99), s.GetAtomizedName(66));
+        while (iterCurr.MoveNext()) {
+            dz(s, iterCurr.Current);
+        }
+        ElementContentIterator iterCurr1 = default(ElementContentIterator);
+        iterCurr1.Create(a, s.GetAtomizedName(100), s.GetAtomizedName(66));
+        while (iterCurr1.MoveNext()) {
+            dz(s, iterCurr1.Current);
+        }
+        ElementContentIterator iterCurr2 = default(ElementContentIterator);
+        iterCurr2.Create(a, s.GetAtomizedName(101), s.GetAtomizedName(66));
+        while (iterCurr2.MoveNext()) {
+            dz(s, iterCurr2.Current);
+        }
+    }
+    
+    private static void y(XmlQueryRuntime s, XPathNavigator a) {
+        XmlQueryOutput output = s.Output;
+        XmlQueryRuntime runtime = s;
+        XmlQueryNodeSequence argSeq2 = null;
+        argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
+        XmlQueryNodeSequence resultSeq = argSeq2;
+        XPathNavigator t2 = null;
+        t2 = SyncToNavigator(t2, a);
+        if (t2.MoveToAttribute(s.GetAtomizedName(102), s.GetAtomizedName(1))) {
+            resultSeq.AddClone(t2);
+            resultSeq = argSeq2;
+        }
+        b(runtime, argSeq2);
+        XmlQueryRuntime runtime1 = s;
+        XmlQueryNodeSequence argSeq3 = null;
+        argSeq3 = XmlQueryNodeSequence.CreateOrReuse(argSeq3);
+        XmlQueryNodeSequence resultSeq1 = argSeq3;
+        XPathNavigator t3 = null;
+        t3 = SyncToNavigator(t3, a);
+        if (t3.MoveToAttribute(s.GetAtomizedName(103), s.GetAtomizedName(1))) {
+            resultSeq1.AddClone(t3);
+            resultSeq1 = argSeq3;
+        }
+        b(runtime1, argSeq3);
+        XmlQueryRuntime runtime2 = s;
+        XmlQueryNodeSequence argSeq4 = null;
+        argSeq4 = XmlQueryNodeSequence.CreateOrReuse(argSeq4);
+        XmlQueryNodeSequence resultSeq2 = argSeq4;
+        XPathNavigator t4 = null;
+        t4 = SyncToNavigator(t4, a);
+        if (t4.MoveToAttribute(s.GetAtomizedName(104), s.GetAtomizedName(1))) {
+            resultSeq2.AddClone(t4);
+            resultSeq2 = argSeq4;
+        }
+        b(runtime2, argSeq4);
+        XmlQueryRuntime runtime3 = s;
+        XmlQueryNodeSequence argSeq5 = null;
+        argSeq5 = XmlQueryNodeSequence.CreateOrReuse(argSeq5);
+        XmlQueryNodeSequence resultSeq3 = argSeq5;
+        XPathNavigator t5 = null;
+        t5 = SyncToNavigator(t5, a);
+        if (t5.MoveToAttribute(s.GetAtomizedName(105), s.GetAtomizedName(1))) {
+            resultSeq3.AddClone(t5);
+            resultSeq3 = argSeq5;
+        }
+        b(runtime3, argSeq5);
+        XmlQueryRuntime runtime4 = s;
+        XmlQueryNodeSequence argSeq6 = null;
+        argSeq6 = XmlQueryNodeSequence.CreateOrReuse(argSeq6);
+        XmlQueryNodeSequence resultSeq4 = argSeq6;
+        XPathNavigator t6 = null;
+        t6 = SyncToNavigator(t6, a);
+        if (t6.MoveToAttribute(s.GetAtomizedName(106), s.GetAtomizedName(1))) {
+            resultSeq4.AddClone(t6);
+            resultSeq4 = argSeq6;
+        }
+        b(runtime4, argSeq6);
+        ElementContentIterator iterCurr = default(ElementContentIterator);
+        iterCurr.Create(a, s.GetAtomizedName(107), s.GetAtomizedName(66));
+        while (iterCurr.MoveNext()) {
+            dz(s, iterCurr.Current);
+        }
+        ElementContentIterator iterCurr1 = default(ElementContentIterator);
+        iterCurr1.Create(a, s.GetAtomizedName(108), s.GetAtomizedName(66));
+        while (iterCurr1.MoveNext()) {
+            dz(s, iterCurr1.Current);
+        }
+    }
+    
+    private static void z(XmlQueryRuntime s, XPathNavigator a) {
+        XmlQueryOutput output = s.Output;
+        XmlQueryRuntime runtime = s;
+        XmlQueryNodeSequence argSeq2 = null;
+        argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
+        XmlQueryNodeSequence resultSeq = argSeq2;
+        XPathNavigator t2 = null;
+        t2 = SyncToNavigator(t2, a);
+        if (t2.MoveToAttribute(s.GetAtomizedName(109), s.GetAtomizedName(1))) {
+            resultSeq.AddClone(t2);
+            resultSeq = argSeq2;
+        }
+        b(runtime, argSeq2);
+        XmlQueryRuntime runtime1 = s;
+        XmlQueryNodeSequence argSeq3 = null;
+        argSeq3 = XmlQueryNodeSequence.CreateOrReuse(argSeq3);
+        XmlQueryNodeSequence resultSeq1 = argSeq3;
+        XPathNavigator t3 = null;
+        t3 = SyncToNavigator(t3, a);
+        if (t3.MoveToAttribute(s.GetAtomizedName(110), s.GetAtomizedName(1))) {
+            resultSeq1.AddClone(t3);
+            resultSeq1 = argSeq3;
+        }
+        b(runtime1, argSeq3);
+    }
+    
+    private static void aa(XmlQueryRuntime s, XPathNavigator a) {
+        XmlQueryOutput output = s.Output;
+        XmlQueryRuntime runtime = s;
+        XmlQueryNodeSequence argSeq2 = null;
+        argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
+        XmlQueryNodeSequence resultSeq = argSeq2;
+        XPathNavigator t2 = null;
+        t2 = SyncToNavigator(t2, a);
+        if (t2.MoveToAttribute(s.GetAtomizedName(111), s.GetAtomizedName(1))) {
+            resultSeq.AddClone(t2);
+            resultSeq = argSeq2;
+        }
+        b(runtime, argSeq2);
+        XmlQueryRuntime runtime1 = s;
+        XmlQueryNodeSequence argSeq3 = null;
+        argSeq3 = XmlQueryNodeSequence.CreateOrReuse(argSeq3);
+        XmlQueryNodeSequence resultSeq1 = argSeq3;
+        XPathNavigator t3 = null;
+        t3 = SyncToNavigator(t3, a);
+        if (t3.MoveToAttribute(s.GetAtomizedName(112), s.GetAtomizedName(1))) {
+            resultSeq1.AddClone(t3);
+            resultSeq1 = argSeq3;
+        }
+        b(runtime1, argSeq3);
+        XmlQueryRuntime runtime2 = s;
+        XmlQueryNodeSequence argSeq4 = null;
+        argSeq4 = XmlQueryNodeSequence.CreateOrReuse(argSeq4);
+        XmlQueryNodeSequence resultSeq2 = argSeq4;
+        XPathNavigator t4 = null;
+        t4 = SyncToNavigator(t4, a);
+        if (t4.MoveToAttribute(s.GetAtomizedName(108), s.GetAtomizedName(1))) {
+            resultSeq2.AddClone(t4);
+            resultSeq2 = argSeq4;
+        }
+        b(runtime2, argSeq4);
+        XmlQueryRuntime runtime3 = s;
+        XmlQueryNodeSequence argSeq5 = null;
+        argSeq5 = XmlQueryNodeSequence.CreateOrReuse(argSeq5);
+        XmlQueryNodeSequence resultSeq3 = argSeq5;
+        XPathNavigator t5 = null;
+        t5 = SyncToNavigator(t5, a);
+        if (t5.MoveToAttribute(s.GetAtomizedName(113), s.GetAtomizedName(1))) {
+            resultSeq3.AddClone(t5);
+            resultSeq3 = argSeq5;
+        }
+        b(runtime3, argSeq5);
+    }
+    
+    private static void ab(XmlQueryRuntime s, XPathNavigator a) {
+        XmlQueryOutput output = s.Output;
+        XmlQueryRuntime runtime = s;
+        XmlQueryNodeSequence argSeq2 = null;
+        argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
+        XmlQueryNodeSequence resultSeq = argSeq2;
+        XPathNavigator t2 = null;
+        t2 = SyncToNavigator(t2, a);
+        if (t2.MoveToAttribute(s.GetAtomizedName(114), s.GetAtomizedName(1))) {
+            resultSeq.AddClone(t2);
+            resultSeq = argSeq2;
+        }
+        c(runtime, argSeq2);
+        XmlQueryRuntime runtime1 = s;
+        XmlQueryNodeSequence argSeq3 = null;
+        argSeq3 = XmlQueryNodeSequence.CreateOrReuse(argSeq3);
+        XmlQueryNodeSequence resultSeq1 = argSeq3;
+        XPathNavigator t3 = null;
+        t3 = SyncToNavigator(t3, a);
+        if (t3.MoveToAttribute(s.GetAtomizedName(115), s.GetAtomizedName(1))) {
+            resultSeq1.AddClone(t3);
+            resultSeq1 = argSeq3;
+        }
+        c(runtime1, argSeq3);
+        XmlQueryRuntime runtime2 = s;
+        XmlQueryNodeSequence argSeq4 = null;
+        argSeq4 = XmlQueryNodeSequence.CreateOrReuse(argSeq4);
+        XmlQueryNodeSequence resultSeq2 = argSeq4;
+        XPathNavigator t4 = null;
+        t4 = SyncToNavigator(t4, a);
+        if (t4.MoveToAttribute(s.GetAtomizedName(116), s.GetAtomizedName(1))) {
+            resultSeq2.AddClone(t4);
+            resultSeq2 = argSeq4;
+        }
+        c(runtime2, argSeq4);
+        XmlQueryRuntime runtime3 = s;
+        XmlQueryNodeSequence argSeq5 = null;
+        argSeq5 = XmlQueryNodeSequence.CreateOrReuse(argSeq5);
+        XmlQueryNodeSequence resultSeq3 = argSeq5;
+        XPathNavigator t5 = null;
+        t5 = SyncToNavigator(t5, a);
+        if (t5.MoveToAttribute(s.GetAtomizedName(117), s.GetAtomizedName(1))) {
+            resultSeq3.AddClone(t5);
+            resultSeq3 = argSeq5;
+        }
+        b(runtime3, argSeq5);
+        XmlQueryRuntime runtime4 = s;
+        XmlQueryNodeSequence argSeq6 = null;
+        argSeq6 = XmlQueryNodeSequence.CreateOrReuse(argSeq6);
+        XmlQueryNodeSequence resultSeq4 = argSeq6;
+        XPathNavigator t6 = null;
+        t6 = SyncToNavigator(t6, a);
+        if (t6.MoveToAttribute(s.GetAtomizedName(118), s.GetAtomizedName(1))) {
+            resultSeq4.AddClone(t6);
+            resultSeq4 = argSeq6;
+        }
+        b(runtime4, argSeq6);
+    }
+    
+    private static void ac(XmlQueryRuntime s, XPathNavigator a) {
+        XmlQueryOutput output = s.Output;
+        XmlQueryRuntime runtime = s;
+        XmlQueryNodeSequence argSeq2 = null;
+        argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
+        XmlQueryNodeSequence resultSeq = argSeq2;
+        XPathNavigator t2 = null;
+        t2 = SyncToNavigator(t2, a);
+        if (t2.MoveToAttribute(s.GetAtomizedName(119), s.GetAtomizedName(1))) {
+            resultSeq.AddClone(t2);
+            resultSeq = argSeq2;
+        }
+        b(runtime, argSeq2);
+        XmlQueryRuntime runtime1 = s;
+        XmlQueryNodeSequence argSeq3 = null;
+        argSeq3 = XmlQueryNodeSequence.CreateOrReuse(argSeq3);
+        XmlQueryNodeSequence resultSeq1 = argSeq3;
+        XPathNavigator t3 = null;
+        t3 = SyncToNavigator(t3, a);
+        if (t3.MoveToAttribute(s.GetAtomizedName(120), s.GetAtomizedName(1))) {
+            resultSeq1.AddClone(t3);
+            resultSeq1 = argSeq3;
+        }
+        b(runtime1, argSeq3);
+        XmlQueryRuntime runtime2 = s;
+        XmlQueryNodeSequence argSeq4 = null;
+        argSeq4 = XmlQueryNodeSequence.CreateOrReuse(argSeq4);
+        XmlQueryNodeSequence resultSeq2 = argSeq4;
+        XPathNavigator t4 = null;
+        t4 = SyncToNavigator(t4, a);
+        if (t4.MoveToAttribute(s.GetAtomizedName(121), s.GetAtomizedName(1))) {
+            resultSeq2.AddClone(t4);
+            resultSeq2 = argSeq4;
+        }
+        b(runtime2, argSeq4);
+        XmlQueryRuntime runtime3 = s;
+        XmlQueryNodeSequence argSeq5 = null;
+        argSeq5 = XmlQueryNodeSequence.CreateOrReuse(argSeq5);
+        XmlQueryNodeSequence resultSeq3 = argSeq5;
+        XPathNavigator t5 = null;
+        t5 = SyncToNavigator(t5, a);
+        if (t5.MoveToAttribute(s.GetAtomizedName(117), s.GetAtomizedName(1))) {
+            resultSeq3.AddClone(t5);
+            resultSeq3 = argSeq5;
+        }
+        b(runtime3, argSeq5);
+        XmlQueryRuntime runtime4 = s;
+        XmlQueryNodeSequence argSeq6 = null;
+        argSeq6 = XmlQueryNodeSequence.CreateOrReuse(argSeq6);
+        XmlQueryNodeSequence resultSeq4 = argSeq6;
+        XPathNavigator t6 = null;
+        t6 = SyncToNavigator(t6, a);
+        if (t6.MoveToAttribute(s.GetAtomizedName(118), s.GetAtomizedName(1))) {
+            resultSeq4.AddClone(t6);
+            resultSeq4 = argSeq6;
+        }
+        b(runtime4, argSeq6);
+    }
+    
+    private static void ad(XmlQueryRuntime s, XPathNavigator a) {
+        XmlQueryOutput output = s.Output;
+        XmlQueryRuntime runtime = s;
+        XmlQueryNodeSequence argSeq2 = null;
+        argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
+        XmlQueryNodeSequence resultSeq = argSeq2;
+        XPathNavigator t2 = null;
+        t2 = SyncToNavigator(t2, a);
+        if (t2.MoveToAttribute(s.GetAtomizedName(122), s.GetAtomizedName(1))) {
+            resultSeq.AddClone(t2);
+            resultSeq = argSeq2;
+        }
+        c(runtime, argSeq2);
+        XmlQueryRuntime runtime1 = s;
+        XmlQueryNodeSequence argSeq3 = null;
+        argSeq3 = XmlQueryNodeSequence.CreateOrReuse(argSeq3);
+        XmlQueryNodeSequence resultSeq1 = argSeq3;
+        XPathNavigator t3 = null;
+        t3 = SyncToNavigator(t3, a);
+        if (t3.MoveToAttribute(s.GetAtomizedName(123), s.GetAtomizedName(1))) {
+            resultSeq1.AddClone(t3);
+            resultSeq1 = argSeq3;
+        }
+        c(runtime1, argSeq3);
+        ElementContentIterator iterCurr = default(ElementContentIterator);
+        iterCurr.Create(a, s.GetAtomizedName(124), s.GetAtomizedName(66));
+        while (iterCurr.MoveNext()) {
+            dz(s, iterCurr.Current);
+        }
+    }
+    
+    private static void ae(XmlQueryRuntime s, XPathNavigator a) {
+        XmlQueryOutput output = s.Output;
+        XmlQueryRuntime runtime = s;
+        XmlQueryNodeSequence argSeq2 = null;
+        argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
+        XmlQueryNodeSequence resultSeq = argSeq2;
+        XPathNavigator t2 = null;
+        t2 = SyncToNavigator(t2, a);
+        if (t2.MoveToAttribute(s.GetAtomizedName(125), s.GetAtomizedName(1))) {
+            resultSeq.AddClone(t2);
+            resultSeq = argSeq2;
+        }
+        b(runtime, argSeq2);
+        XmlQueryRuntime runtime1 = s;
+        XmlQueryNodeSequence argSeq3 = null;
+        argSeq3 = XmlQueryNodeSequence.CreateOrReuse(argSeq3);
+        XmlQueryNodeSequence resultSeq1 = argSeq3;
+        XPathNavigator t3 = null;
+        t3 = SyncToNavigator(t3, a);
+        if (t3.MoveToAttribute(s.GetAtomizedName(103), s.GetAtomizedName(1))) {
+            resultSeq1.AddClone(t3);
+            resultSeq1 = argSeq3;
+        }
+        b(runtime1, argSeq3);
+        XmlQueryRuntime runtime2 = s;
+        XmlQueryNodeSequence argSeq4 = null;
+        argSeq4 = XmlQueryNodeSequence.CreateOrReuse(argSeq4);
+        XmlQueryNodeSequence resultSeq2 = argSeq4;
+        XPathNavigator t4 = null;
+        t4 = SyncToNavigator(t4, a);
+        if (t4.MoveToAttribute(s.GetAtomizedName(104), s.GetAtomizedName(1))) {
+            resultSeq2.AddClone(t4);
+            resultSeq2 = argSeq4;
+        }
+        b(runtime2, argSeq4);
+        XmlQueryRuntime runtime3 = s;
+        XmlQueryNodeSequence argSeq5 = null;
+        argSeq5 = XmlQueryNodeSequence.CreateOrReuse(argSeq5);
+        XmlQueryNodeSequence resultSeq3 = argSeq5;
+        XPathNavigator t5 = null;
+        t5 = SyncToNavigator(t5, a);
+        if (t5.MoveToAttribute(s.GetAtomizedName(21), s.GetAtomizedName(1))) {
+            resultSeq3.AddClone(t5);
+            resultSeq3 = argSeq5;
+        }
+        b(runtime3, argSeq5);
+    }
+    
+    private static void af(XmlQueryRuntime s, XPathNavigator a) {
+        XmlQueryOutput output = s.Output;
+        ElementContentIterator iterCurr = default(ElementContentIterator);
+        iterCurr.Create(a, s.GetAtomizedName(126), s.GetAtomizedName(66));
+        while (iterCurr.MoveNext()) {
+            dz(s, iterCurr.Current);
+        }
+    }
+    
+    private static void ag(XmlQueryRuntime s, XPathNavigator a) {
+        XmlQueryOutput output = s.Output;
+        XmlQueryRuntime runtime = s;
+        XmlQueryNodeSequence argSeq2 = null;
+        argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
+        XmlQueryNodeSequence resultSeq = argSeq2;
+        XPathNavigator t2 = null;
+        t2 = SyncToNavigator(t2, a);
+        if (t2.MoveToAttribute(s.GetAtomizedName(127), s.GetAtomizedName(1))) {
+            resultSeq.AddClone(t2);
+            resultSeq = argSeq2;
+        }
+        b(runtime, argSeq2);
+        XmlQueryRuntime runtime1 = s;
+        XmlQueryNodeSequence argSeq3 = null;
+        argSeq3 = XmlQueryNodeSequence.CreateOrReuse(argSeq3);
+        XmlQueryNodeSequence resultSeq1 = argSeq3;
+        XPathNavigator t3 = null;
+        t3 = SyncToNavigator(t3, a);
+        if (t3.MoveToAttribute(s.GetAtomizedName(103), s.GetAtomizedName(1))) {
+            resultSeq1.AddClone(t3);
+            resultSeq1 = argSeq3;
+        }
+        b(runtime1, argSeq3);
+        XmlQueryRuntime runtime2 = s;
+        XmlQueryNodeSequence argSeq4 = null;
+        argSeq4 = XmlQueryNodeSequence.CreateOrReuse(argSeq4);
+        XmlQueryNodeSequence resultSeq2 = argSeq4;
+        XPathNavigator t4 = null;
+        t4 = SyncToNavigator(t4, a);
+        if (t4.MoveToAttribute(s.GetAtomizedName(104), s.GetAtomizedName(1))) {
+            resultSeq2.AddClone(t4);
+            resultSeq2 = argSeq4;
+        }
+        b(runtime2, argSeq4);
+        XmlQueryRuntime runtime3 = s;
+        XmlQueryNodeSequence argSeq5 = null;
+        argSeq5 = XmlQueryNodeSequence.CreateOrReuse(argSeq5);
+        XmlQueryNodeSequence resultSeq3 = argSeq5;
+        XPathNavigator t5 = null;
+        t5 = SyncToNavigator(t5, a);
+        if (t5.MoveToAttribute(s.GetAtomizedName(21), s.GetAtomizedName(1))) {
+            resultSeq3.AddClone(t5);
+            resultSeq3 = argSeq5;
+        }
+        b(runtime3, argSeq5);
+        ElementContentIterator iterCurr = default(ElementContentIterator);
+        iterCurr.Create(a, s.GetAtomizedName(128), s.GetAtomizedName(66));
+        while (iterCurr.MoveNext()) {
+            dz(s, iterCurr.Current);
+        }
+        ElementContentIterator iterCurr1 = default(ElementContentIterator);
+        iterCurr1.Create(a, s.GetAtomizedName(129), s.GetAtomizedName(66));
+        while (iterCurr1.MoveNext()) {
+            dz(s, iterCurr1.Current);
+        }
+    }
+    
+    private static void ah(XmlQueryRuntime s, XPathNavigator a) {
+        XmlQueryOutput output = s.Output;
+        XmlQueryRuntime runtime = s;
+        XmlQueryNodeSequence argSeq2 = null;
+        argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
+        XmlQueryNodeSequence resultSeq = argSeq2;
+        XPathNavigator t2 = null;
+        t2 = SyncToNavigator(t2, a);
+        if (t2.MoveToAttribute(s.GetAtomizedName(130), s.GetAtomizedName(1))) {
+            resultSeq.AddClone(t2);
+            resultSeq = argSeq2;
+        }
+        b(runtime, argSeq2);
+    }
+}
