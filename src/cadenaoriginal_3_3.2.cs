@@ -205,6 +205,76 @@ public static partial class cadenaoriginal_3_3 {
         if (currentNode1.MoveToAttribute(s.GetAtomizedName(227), s.GetAtomizedName(1))) { newNodes1.AddClone(currentNode1); newNodes1 = callArg1; }
         c(runtime1, callArg1);
     }
+    private static void cr(XmlQueryRuntime s, XPathNavigator navigator) {
+        
+        XmlQueryOutput return_value = s.Output;
+        XmlQueryRuntime runtime = s;
+        XmlQueryNodeSequence callArg = null;
+        callArg = XmlQueryNodeSequence.CreateOrReuse(callArg);
+        XmlQueryNodeSequence newNodes = callArg;
+        XPathNavigator currentNode = null;
+        currentNode = SyncToNavigator(currentNode, navigator);
+        if (currentNode.MoveToAttribute(s.GetAtomizedName(25), s.GetAtomizedName(1))) { newNodes.AddClone(currentNode); newNodes = callArg; }
+        b(runtime, callArg);
+        XmlQueryRuntime runtime0 = s;
+        XmlQueryNodeSequence callArg0 = null;
+        callArg0 = XmlQueryNodeSequence.CreateOrReuse(callArg0);
+        XmlQueryNodeSequence newNodes0 = callArg0;
+        XPathNavigator currentNode0 = null;
+        currentNode0 = SyncToNavigator(currentNode0, navigator);
+        if (currentNode0.MoveToAttribute(s.GetAtomizedName(157), s.GetAtomizedName(1))) { newNodes0.AddClone(currentNode0); newNodes0 = callArg0; }
+        b(runtime0, callArg0);
+        XmlQueryRuntime runtime1 = s;
+        XmlQueryNodeSequence callArg1 = null;
+        callArg1 = XmlQueryNodeSequence.CreateOrReuse(callArg1);
+        XmlQueryNodeSequence newNodes1 = callArg1;
+        XPathNavigator currentNode1 = null;
+        currentNode1 = SyncToNavigator(currentNode1, navigator);
+        if (currentNode1.MoveToAttribute(s.GetAtomizedName(159), s.GetAtomizedName(1))) { newNodes1.AddClone(currentNode1); newNodes1 = callArg1; }
+        c(runtime1, callArg1);
+        DescendantIterator iter = new DescendantIterator(); 
+        iter.Create(navigator, s.GetNameFilter(1), false);
+        while (iter.MoveNext()) { 
+            XPathNavigator currentNode2 = iter.Current;
+            dz(s, currentNode2);
+        }
+        DescendantIterator iter0 = new DescendantIterator(); 
+        iter0.Create(navigator, s.GetNameFilter(2), false);
+        while (iter0.MoveNext()) { 
+            XPathNavigator currentNode3 = iter0.Current;
+            dz(s, currentNode3);
+        }
+        ElementContentIterator probe = new ElementContentIterator(); 
+        probe.Create(navigator, s.GetAtomizedName(307), s.GetAtomizedName(306));
+        if (probe.MoveNext()) {
+            ElementContentIterator iter1 = new ElementContentIterator(); 
+            iter1.Create(navigator, s.GetAtomizedName(307), s.GetAtomizedName(306));
+            while (iter1.MoveNext()) { 
+                XPathNavigator currentNode4 = iter1.Current;
+                dz(s, currentNode4);
+            }
+        }
+        DescendantIterator iter2 = new DescendantIterator(); 
+        iter2.Create(navigator, s.GetNameFilter(4), false);
+        while (iter2.MoveNext()) { 
+            XPathNavigator currentNode5 = iter2.Current.Clone();
+            if (s.GetNameFilter(3).MoveToContent(currentNode5)) {
+                do {
+                    dz(s, currentNode5);
+                } while (s.GetNameFilter(3).MoveToNextContent(currentNode5));
+            }
+        }
+        DescendantIterator iter3 = new DescendantIterator(); 
+        iter3.Create(navigator, s.GetNameFilter(6), false);
+        while (iter3.MoveNext()) { 
+            XPathNavigator currentNode6 = iter3.Current.Clone();
+            if (s.GetNameFilter(5).MoveToContent(currentNode6)) {
+                do {
+                    dz(s, currentNode6);
+                } while (s.GetNameFilter(5).MoveToNextContent(currentNode6));
+            }
+        }
+    }
     private static void cs(XmlQueryRuntime s, XPathNavigator navigator) {
         
         XmlQueryOutput return_value = s.Output;

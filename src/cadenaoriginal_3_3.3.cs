@@ -1,4 +1,3 @@
-namespace cadenaoriginal_3_3 {
     public static partial class cadenaoriginal_3_3 {
         
         private static void cy(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s, global::System.Xml.XPath.XPathNavigator a) {
@@ -452,5 +451,16 @@ namespace cadenaoriginal_3_3 {
 
             w.WriteString("||");
         }
+        
+        private static void dv(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s, global::System.Xml.XPath.XPathNavigator a) {
+            global::System.Xml.Xsl.Runtime.XmlQueryOutput w = s.Output;
+            global::System.Xml.Xsl.Runtime.ElementContentIterator v = default(global::System.Xml.Xsl.Runtime.ElementContentIterator);
+            v.Create(a, s.GetAtomizedName(368), s.GetAtomizedName(321));
+            while (true) {
+                if ((v.MoveNext() == false)) {
+                    return;
+                }
+                dz(s, v.Current);
+            }
+        }
     }
-}

@@ -528,4 +528,425 @@ public static partial class cadenaoriginal_3_3 {
         }
         b(runtime, argSeq2);
     }
+    
+    private static void ai(XmlQueryRuntime s, XPathNavigator a) {
+        XmlQueryOutput output = s.Output;
+        XmlQueryRuntime runtime = s;
+        XmlQueryNodeSequence argSeq2 = null;
+        argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
+        XmlQueryNodeSequence resultSeq = argSeq2;
+        XPathNavigator t2 = null;
+        t2 = SyncToNavigator(t2, a);
+        if (t2.MoveToAttribute(s.GetAtomizedName(131), s.GetAtomizedName(1))) {
+            resultSeq.AddClone(t2);
+            resultSeq = argSeq2;
+        }
+        b(runtime, argSeq2);
+        XmlQueryRuntime runtime1 = s;
+        XmlQueryNodeSequence argSeq3 = null;
+        argSeq3 = XmlQueryNodeSequence.CreateOrReuse(argSeq3);
+        XmlQueryNodeSequence resultSeq1 = argSeq3;
+        XPathNavigator t3 = null;
+        t3 = SyncToNavigator(t3, a);
+        if (t3.MoveToAttribute(s.GetAtomizedName(132), s.GetAtomizedName(1))) {
+            resultSeq1.AddClone(t3);
+            resultSeq1 = argSeq3;
+        }
+        b(runtime1, argSeq3);
+        XmlQueryRuntime runtime2 = s;
+        XmlQueryNodeSequence argSeq4 = null;
+        argSeq4 = XmlQueryNodeSequence.CreateOrReuse(argSeq4);
+        XmlQueryNodeSequence resultSeq2 = argSeq4;
+        XPathNavigator t4 = null;
+        t4 = SyncToNavigator(t4, a);
+        if (t4.MoveToAttribute(s.GetAtomizedName(133), s.GetAtomizedName(1))) {
+            resultSeq2.AddClone(t4);
+            resultSeq2 = argSeq4;
+        }
+        b(runtime2, argSeq4);
+    }
+    
+    private static void aj(XmlQueryRuntime s, XPathNavigator a) {
+        XmlQueryOutput output = s.Output;
+        ElementContentIterator iterCurr = default(ElementContentIterator);
+        iterCurr.Create(a, s.GetAtomizedName(134), s.GetAtomizedName(66));
+        while (iterCurr.MoveNext()) {
+            dz(s, iterCurr.Current);
+        }
+    }
+    
+    private static void ak(XmlQueryRuntime s, XPathNavigator a) {
+        XmlQueryOutput output = s.Output;
+        XmlQueryRuntime runtime = s;
+        XmlQueryNodeSequence argSeq2 = null;
+        argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
+        XmlQueryNodeSequence resultSeq = argSeq2;
+        XPathNavigator t2 = null;
+        t2 = SyncToNavigator(t2, a);
+        if (t2.MoveToAttribute(s.GetAtomizedName(135), s.GetAtomizedName(1))) {
+            resultSeq.AddClone(t2);
+            resultSeq = argSeq2;
+        }
+        b(runtime, argSeq2);
+        XmlQueryRuntime runtime1 = s;
+        XmlQueryNodeSequence argSeq3 = null;
+        argSeq3 = XmlQueryNodeSequence.CreateOrReuse(argSeq3);
+        XmlQueryNodeSequence resultSeq1 = argSeq3;
+        XPathNavigator t3 = null;
+        t3 = SyncToNavigator(t3, a);
+        if (t3.MoveToAttribute(s.GetAtomizedName(136), s.GetAtomizedName(1))) {
+            resultSeq1.AddClone(t3);
+            resultSeq1 = argSeq3;
+        }
+        b(runtime1, argSeq3);
+        XmlQueryRuntime runtime2 = s;
+        XmlQueryNodeSequence argSeq4 = null;
+        argSeq4 = XmlQueryNodeSequence.CreateOrReuse(argSeq4);
+        XmlQueryNodeSequence resultSeq2 = argSeq4;
+        XPathNavigator t4 = null;
+        t4 = SyncToNavigator(t4, a);
+        if (t4.MoveToAttribute(s.GetAtomizedName(137), s.GetAtomizedName(1))) {
+            resultSeq2.AddClone(t4);
+            resultSeq2 = argSeq4;
+        }
+        c(runtime2, argSeq4);
+    }
+    
+    private static void al(XmlQueryRuntime s, XPathNavigator a) {
+        XmlQueryOutput output = s.Output;
+        XmlQueryRuntime runtime = s;
+        XmlQueryNodeSequence argSeq2 = null;
+        argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
+        XmlQueryNodeSequence resultSeq = argSeq2;
+        XPathNavigator t2 = null;
+        t2 = SyncToNavigator(t2, a);
+        if (t2.MoveToAttribute(s.GetAtomizedName(0), s.GetAtomizedName(1))) {
+            resultSeq.AddClone(t2);
+            resultSeq = argSeq2;
+        }
+        b(runtime, argSeq2);
+        XmlQueryRuntime runtime1 = s;
+        XmlQueryNodeSequence argSeq3 = null;
+        argSeq3 = XmlQueryNodeSequence.CreateOrReuse(argSeq3);
+        XmlQueryNodeSequence resultSeq1 = argSeq3;
+        XPathNavigator t3 = null;
+        t3 = SyncToNavigator(t3, a);
+        if (t3.MoveToAttribute(s.GetAtomizedName(138), s.GetAtomizedName(1))) {
+            resultSeq1.AddClone(t3);
+            resultSeq1 = argSeq3;
+        }
+        b(runtime1, argSeq3);
+    }
+    
+    private static void am(XmlQueryRuntime s, XPathNavigator a) {
+        XmlQueryOutput output = s.Output;
+        XmlQueryRuntime runtime = s;
+        XmlQueryNodeSequence argSeq2 = null;
+        argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
+        XmlQueryNodeSequence resultSeq = argSeq2;
+        XPathNavigator t2 = null;
+        t2 = SyncToNavigator(t2, a);
+        if (t2.MoveToAttribute(s.GetAtomizedName(0), s.GetAtomizedName(1))) {
+            resultSeq.AddClone(t2);
+            resultSeq = argSeq2;
+        }
+        b(runtime, argSeq2);
+        XmlQueryRuntime runtime1 = s;
+        XmlQueryNodeSequence argSeq3 = null;
+        argSeq3 = XmlQueryNodeSequence.CreateOrReuse(argSeq3);
+        XmlQueryNodeSequence resultSeq1 = argSeq3;
+        XPathNavigator t3 = null;
+        t3 = SyncToNavigator(t3, a);
+        if (t3.MoveToAttribute(s.GetAtomizedName(139), s.GetAtomizedName(1))) {
+            resultSeq1.AddClone(t3);
+            resultSeq1 = argSeq3;
+        }
+        b(runtime1, argSeq3);
+        XmlQueryRuntime runtime2 = s;
+        XmlQueryNodeSequence argSeq4 = null;
+        argSeq4 = XmlQueryNodeSequence.CreateOrReuse(argSeq4);
+        XmlQueryNodeSequence resultSeq2 = argSeq4;
+        XPathNavigator t4 = null;
+        t4 = SyncToNavigator(t4, a);
+        if (t4.MoveToAttribute(s.GetAtomizedName(140), s.GetAtomizedName(1))) {
+            resultSeq2.AddClone(t4);
+            resultSeq2 = argSeq4;
+        }
+        b(runtime2, argSeq4);
+        XmlQueryRuntime runtime3 = s;
+        XmlQueryNodeSequence argSeq5 = null;
+        argSeq5 = XmlQueryNodeSequence.CreateOrReuse(argSeq5);
+        XmlQueryNodeSequence resultSeq3 = argSeq5;
+        XPathNavigator t5 = null;
+        t5 = SyncToNavigator(t5, a);
+        if (t5.MoveToAttribute(s.GetAtomizedName(141), s.GetAtomizedName(1))) {
+            resultSeq3.AddClone(t5);
+            resultSeq3 = argSeq5;
+        }
+        b(runtime3, argSeq5);
+        XmlQueryRuntime runtime4 = s;
+        XmlQueryNodeSequence argSeq6 = null;
+        argSeq6 = XmlQueryNodeSequence.CreateOrReuse(argSeq6);
+        XmlQueryNodeSequence resultSeq4 = argSeq6;
+        XPathNavigator t6 = null;
+        t6 = SyncToNavigator(t6, a);
+        if (t6.MoveToAttribute(s.GetAtomizedName(142), s.GetAtomizedName(1))) {
+            resultSeq4.AddClone(t6);
+            resultSeq4 = argSeq6;
+        }
+        b(runtime4, argSeq6);
+        XmlQueryRuntime runtime5 = s;
+        XmlQueryNodeSequence argSeq7 = null;
+        argSeq7 = XmlQueryNodeSequence.CreateOrReuse(argSeq7);
+        XmlQueryNodeSequence resultSeq5 = argSeq7;
+        XPathNavigator t7 = null;
+        t7 = SyncToNavigator(t7, a);
+        if (t7.MoveToAttribute(s.GetAtomizedName(143), s.GetAtomizedName(1))) {
+            resultSeq5.AddClone(t7);
+            resultSeq5 = argSeq7;
+        }
+        b(runtime5, argSeq7);
+        XmlQueryRuntime runtime6 = s;
+        XmlQueryNodeSequence argSeq8 = null;
+        argSeq8 = XmlQueryNodeSequence.CreateOrReuse(argSeq8);
+        XmlQueryNodeSequence resultSeq6 = argSeq8;
+        XPathNavigator t8 = null;
+        t8 = SyncToNavigator(t8, a);
+        if (t8.MoveToAttribute(s.GetAtomizedName(144), s.GetAtomizedName(1))) {
+            resultSeq6.AddClone(t8);
+            resultSeq6 = argSeq8;
+        }
+        b(runtime6, argSeq8);
+    }
+    
+    private static void an(XmlQueryRuntime s, XPathNavigator a) {
+        XmlQueryOutput output = s.Output;
+        XmlQueryRuntime runtime = s;
+        XmlQueryNodeSequence argSeq2 = null;
+        argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
+        XmlQueryNodeSequence resultSeq = argSeq2;
+        XPathNavigator t2 = null;
+        t2 = SyncToNavigator(t2, a);
+        if (t2.MoveToAttribute(s.GetAtomizedName(0), s.GetAtomizedName(1))) {
+            resultSeq.AddClone(t2);
+            resultSeq = argSeq2;
+        }
+        b(runtime, argSeq2);
+        XmlQueryRuntime runtime1 = s;
+        XmlQueryNodeSequence argSeq3 = null;
+        argSeq3 = XmlQueryNodeSequence.CreateOrReuse(argSeq3);
+        XmlQueryNodeSequence resultSeq1 = argSeq3;
+        XPathNavigator t3 = null;
+        t3 = SyncToNavigator(t3, a);
+        if (t3.MoveToAttribute(s.GetAtomizedName(145), s.GetAtomizedName(1))) {
+            resultSeq1.AddClone(t3);
+            resultSeq1 = argSeq3;
+        }
+        b(runtime1, argSeq3);
+        ElementContentIterator iterCurr = default(ElementContentIterator);
+        iterCurr.Create(a, s.GetAtomizedName(146), s.GetAtomizedName(147));
+        while (iterCurr.MoveNext()) {
+            dz(s, iterCurr.Current);
+        }
+    }
+    
+    private static void ao(XmlQueryRuntime s, XPathNavigator a) {
+        XmlQueryOutput output = s.Output;
+        XmlQueryRuntime runtime = s;
+        XmlQueryNodeSequence argSeq2 = null;
+        argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
+        XmlQueryNodeSequence resultSeq = argSeq2;
+        XPathNavigator t2 = null;
+        t2 = SyncToNavigator(t2, a);
+        if (t2.MoveToAttribute(s.GetAtomizedName(148), s.GetAtomizedName(1))) {
+            resultSeq.AddClone(t2);
+            resultSeq = argSeq2;
+        }
+        b(runtime, argSeq2);
+        ElementContentIterator iterCurr = default(ElementContentIterator);
+        iterCurr.Create(a, s.GetAtomizedName(149), s.GetAtomizedName(147));
+        while (iterCurr.MoveNext()) {
+            dz(s, iterCurr.Current);
+        }
+    }
+    
+    private static void ap(XmlQueryRuntime s, XPathNavigator a) {
+        XmlQueryOutput output = s.Output;
+        XmlQueryRuntime runtime = s;
+        XmlQueryNodeSequence argSeq2 = null;
+        argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
+        XmlQueryNodeSequence resultSeq = argSeq2;
+        XPathNavigator t2 = null;
+        t2 = SyncToNavigator(t2, a);
+        if (t2.MoveToAttribute(s.GetAtomizedName(150), s.GetAtomizedName(1))) {
+            resultSeq.AddClone(t2);
+            resultSeq = argSeq2;
+        }
+        b(runtime, argSeq2);
+        XmlQueryRuntime runtime1 = s;
+        XmlQueryNodeSequence argSeq3 = null;
+        argSeq3 = XmlQueryNodeSequence.CreateOrReuse(argSeq3);
+        XmlQueryNodeSequence resultSeq1 = argSeq3;
+        XPathNavigator t3 = null;
+        t3 = SyncToNavigator(t3, a);
+        if (t3.MoveToAttribute(s.GetAtomizedName(21), s.GetAtomizedName(1))) {
+            resultSeq1.AddClone(t3);
+            resultSeq1 = argSeq3;
+        }
+        b(runtime1, argSeq3);
+    }
+    
+    private static void aq(XmlQueryRuntime s, XPathNavigator a) {
+        XmlQueryOutput output = s.Output;
+        XmlQueryRuntime runtime = s;
+        XmlQueryNodeSequence argSeq2 = null;
+        argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
+        XmlQueryNodeSequence resultSeq = argSeq2;
+        XPathNavigator t2 = null;
+        t2 = SyncToNavigator(t2, a);
+        if (t2.MoveToAttribute(s.GetAtomizedName(25), s.GetAtomizedName(1))) {
+            resultSeq.AddClone(t2);
+            resultSeq = argSeq2;
+        }
+        b(runtime, argSeq2);
+        XmlQueryRuntime runtime1 = s;
+        XmlQueryNodeSequence argSeq3 = null;
+        argSeq3 = XmlQueryNodeSequence.CreateOrReuse(argSeq3);
+        XmlQueryNodeSequence resultSeq1 = argSeq3;
+        XPathNavigator t3 = null;
+        t3 = SyncToNavigator(t3, a);
+        if (t3.MoveToAttribute(s.GetAtomizedName(29), s.GetAtomizedName(1))) {
+            resultSeq1.AddClone(t3);
+            resultSeq1 = argSeq3;
+        }
+        b(runtime1, argSeq3);
+        XmlQueryRuntime runtime2 = s;
+        XmlQueryNodeSequence argSeq4 = null;
+        argSeq4 = XmlQueryNodeSequence.CreateOrReuse(argSeq4);
+        XmlQueryNodeSequence resultSeq2 = argSeq4;
+        XPathNavigator t4 = null;
+        t4 = SyncToNavigator(t4, a);
+        if (t4.MoveToAttribute(s.GetAtomizedName(151), s.GetAtomizedName(1))) {
+            resultSeq2.AddClone(t4);
+            resultSeq2 = argSeq4;
+        }
+        c(runtime2, argSeq4);
+        XmlQueryRuntime runtime3 = s;
+        XmlQueryNodeSequence argSeq5 = null;
+        argSeq5 = XmlQueryNodeSequence.CreateOrReuse(argSeq5);
+        XmlQueryNodeSequence resultSeq3 = argSeq5;
+        XPathNavigator t5 = null;
+        t5 = SyncToNavigator(t5, a);
+        if (t5.MoveToAttribute(s.GetAtomizedName(152), s.GetAtomizedName(1))) {
+            resultSeq3.AddClone(t5);
+            resultSeq3 = argSeq5;
+        }
+        b(runtime3, argSeq5);
+        XmlQueryRuntime runtime4 = s;
+        XmlQueryNodeSequence argSeq6 = null;
+        argSeq6 = XmlQueryNodeSequence.CreateOrReuse(argSeq6);
+        XmlQueryNodeSequence resultSeq4 = argSeq6;
+        XPathNavigator t6 = null;
+        t6 = SyncToNavigator(t6, a);
+        if (t6.MoveToAttribute(s.GetAtomizedName(153), s.GetAtomizedName(1))) {
+            resultSeq4.AddClone(t6);
+            resultSeq4 = argSeq6;
+        }
+        b(runtime4, argSeq6);
+        ElementContentIterator iterCurr = default(ElementContentIterator);
+        iterCurr.Create(a, s.GetAtomizedName(6), s.GetAtomizedName(154));
+        while (iterCurr.MoveNext()) {
+            dz(s, iterCurr.Current);
+        }
+    }
+    
+    private static void ar(XmlQueryRuntime s, XPathNavigator a) {
+        XmlQueryOutput output = s.Output;
+        ElementContentIterator iterCurr = default(ElementContentIterator);
+        iterCurr.Create(a, s.GetAtomizedName(104), s.GetAtomizedName(154));
+        while (iterCurr.MoveNext()) {
+            dz(s, iterCurr.Current);
+        }
+    }
+    
+    private static void at(XmlQueryRuntime s, XPathNavigator a) {
+        XmlQueryOutput output = s.Output;
+        XmlQueryRuntime runtime = s;
+        XmlQueryNodeSequence argSeq2 = null;
+        argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
+        XmlQueryNodeSequence resultSeq = argSeq2;
+        XPathNavigator t2 = null;
+        t2 = SyncToNavigator(t2, a);
+        if (t2.MoveToAttribute(s.GetAtomizedName(155), s.GetAtomizedName(1))) {
+            resultSeq.AddClone(t2);
+            resultSeq = argSeq2;
+        }
+        b(runtime, argSeq2);
+        XmlQueryRuntime runtime1 = s;
+        XmlQueryNodeSequence argSeq3 = null;
+        argSeq3 = XmlQueryNodeSequence.CreateOrReuse(argSeq3);
+        XmlQueryNodeSequence resultSeq1 = argSeq3;
+        XPathNavigator t3 = null;
+        t3 = SyncToNavigator(t3, a);
+        if (t3.MoveToAttribute(s.GetAtomizedName(156), s.GetAtomizedName(1))) {
+            resultSeq1.AddClone(t3);
+            resultSeq1 = argSeq3;
+        }
+        b(runtime1, argSeq3);
+        XmlQueryRuntime runtime2 = s;
+        XmlQueryNodeSequence argSeq4 = null;
+        argSeq4 = XmlQueryNodeSequence.CreateOrReuse(argSeq4);
+        XmlQueryNodeSequence resultSeq2 = argSeq4;
+        XPathNavigator t4 = null;
+        t4 = SyncToNavigator(t4, a);
+        if (t4.MoveToAttribute(s.GetAtomizedName(157), s.GetAtomizedName(1))) {
+            resultSeq2.AddClone(t4);
+            resultSeq2 = argSeq4;
+        }
+        b(runtime2, argSeq4);
+        XmlQueryRuntime runtime3 = s;
+        XmlQueryNodeSequence argSeq5 = null;
+        argSeq5 = XmlQueryNodeSequence.CreateOrReuse(argSeq5);
+        XmlQueryNodeSequence resultSeq3 = argSeq5;
+        XPathNavigator t5 = null;
+        t5 = SyncToNavigator(t5, a);
+        if (t5.MoveToAttribute(s.GetAtomizedName(158), s.GetAtomizedName(1))) {
+            resultSeq3.AddClone(t5);
+            resultSeq3 = argSeq5;
+        }
+        b(runtime3, argSeq5);
+        XmlQueryRuntime runtime4 = s;
+        XmlQueryNodeSequence argSeq6 = null;
+        argSeq6 = XmlQueryNodeSequence.CreateOrReuse(argSeq6);
+        XmlQueryNodeSequence resultSeq4 = argSeq6;
+        XPathNavigator t6 = null;
+        t6 = SyncToNavigator(t6, a);
+        if (t6.MoveToAttribute(s.GetAtomizedName(159), s.GetAtomizedName(1))) {
+            resultSeq4.AddClone(t6);
+            resultSeq4 = argSeq6;
+        }
+        b(runtime4, argSeq6);
+        XmlQueryRuntime runtime5 = s;
+        XmlQueryNodeSequence argSeq7 = null;
+        argSeq7 = XmlQueryNodeSequence.CreateOrReuse(argSeq7);
+        XmlQueryNodeSequence resultSeq5 = argSeq7;
+        XPathNavigator t7 = null;
+        t7 = SyncToNavigator(t7, a);
+        if (t7.MoveToAttribute(s.GetAtomizedName(160), s.GetAtomizedName(1))) {
+            resultSeq5.AddClone(t7);
+            resultSeq5 = argSeq7;
+        }
+        c(runtime5, argSeq7);
+        XmlQueryRuntime runtime6 = s;
+        XmlQueryNodeSequence argSeq8 = null;
+        argSeq8 = XmlQueryNodeSequence.CreateOrReuse(argSeq8);
+        XmlQueryNodeSequence resultSeq6 = argSeq8;
+        XPathNavigator t8 = null;
+        t8 = SyncToNavigator(t8, a);
+        if (t8.MoveToAttribute(s.GetAtomizedName(161), s.GetAtomizedName(1))) {
+            resultSeq6.AddClone(t8);
+            resultSeq6 = argSeq8;
+        }
+        b(runtime6, argSeq8);
+    }
 }

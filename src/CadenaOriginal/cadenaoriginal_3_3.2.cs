@@ -1,4 +1,3 @@
-[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml.Xsl.XslCompiledTransform", "4.0.0.0")]
 public static partial class cadenaoriginal_3_3 {
 private static void cc(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
 System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
@@ -517,5 +516,16 @@ tail4.AddClone(attribute4);
 tail4 = attributes4;
 }
 c(runtime4, attributes4);
+}
+private static void dw(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
+System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
+System.Xml.Xsl.Runtime.ElementContentIterator children1 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
+children1.Create(current, runtime.GetAtomizedName(376), runtime.GetAtomizedName(274));
+while (true) {
+if (!children1.MoveNext()) {
+break;
+}
+dz(runtime, children1.Current);
+}
 }
 }

@@ -402,4 +402,36 @@ public static partial class cadenaoriginal_3_3 {
 		dx(runtime, context);
 	}
 
+	private static void dx(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		nodes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes1);
+		System.Xml.XPath.XPathNavigator navigator1 = default(System.Xml.XPath.XPathNavigator);
+		navigator1 = SyncToNavigator(navigator1, context);
+		if (navigator1.MoveToAttribute(runtime.GetAtomizedName(377), runtime.GetAtomizedName(1))) {
+			nodes1.AddClone(navigator1);
+		}
+		c(runtime, nodes1);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		nodes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes2);
+		System.Xml.XPath.XPathNavigator navigator2 = default(System.Xml.XPath.XPathNavigator);
+		navigator2 = SyncToNavigator(navigator2, context);
+		if (navigator2.MoveToAttribute(runtime.GetAtomizedName(378), runtime.GetAtomizedName(1))) {
+			nodes2.AddClone(navigator2);
+		}
+		b(runtime, nodes2);
+		System.Xml.Xsl.Runtime.ElementContentIterator children = default(System.Xml.Xsl.Runtime.ElementContentIterator);
+		children.Create(context, runtime.GetAtomizedName(379), runtime.GetAtomizedName(66));
+		while (children.MoveNext()) {
+			dz(runtime, children.Current);
+		}
+	}
+
+	private static void dy(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
+		System.Xml.Xsl.Runtime.ElementContentIterator children = default(System.Xml.Xsl.Runtime.ElementContentIterator);
+		children.Create(context, runtime.GetAtomizedName(380), runtime.GetAtomizedName(66));
+		while (children.MoveNext()) {
+			dz(runtime, children.Current);
+		}
+	}
+
 }

@@ -9,7 +9,7 @@ using System.Xml.Xsl.Runtime;
 public static partial class cadenaoriginal_3_3
 {
     
-    private static void Execute0(XmlQueryRuntime runtime, XPathNavigator contextNode)
+    private static void dg(XmlQueryRuntime runtime, XPathNavigator contextNode)
     {
         XmlQueryOutput output = runtime.Output;
         {
@@ -18,214 +18,214 @@ public static partial class cadenaoriginal_3_3
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
-                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                node1 = SyncToNavigator(node1, contextNode);
                 if (node1.MoveToAttribute(runtime.GetAtomizedName(0), runtime.GetAtomizedName(1)))
                 {
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Execute1(runtime1, contextNode1);
+                b(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
-                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                node1 = SyncToNavigator(node1, contextNode);
                 if (node1.MoveToAttribute(runtime.GetAtomizedName(253), runtime.GetAtomizedName(1)))
                 {
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Execute2(runtime1, contextNode1);
+                c(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
-                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                node1 = SyncToNavigator(node1, contextNode);
                 if (node1.MoveToAttribute(runtime.GetAtomizedName(138), runtime.GetAtomizedName(1)))
                 {
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Execute2(runtime1, contextNode1);
+                c(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
-                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                node1 = SyncToNavigator(node1, contextNode);
                 if (node1.MoveToAttribute(runtime.GetAtomizedName(11), runtime.GetAtomizedName(1)))
                 {
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Execute1(runtime1, contextNode1);
+                b(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
-                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                node1 = SyncToNavigator(node1, contextNode);
                 if (node1.MoveToAttribute(runtime.GetAtomizedName(350), runtime.GetAtomizedName(1)))
                 {
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Execute2(runtime1, contextNode1);
+                c(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
-                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                node1 = SyncToNavigator(node1, contextNode);
                 if (node1.MoveToAttribute(runtime.GetAtomizedName(351), runtime.GetAtomizedName(1)))
                 {
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Execute1(runtime1, contextNode1);
+                b(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
-                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                node1 = SyncToNavigator(node1, contextNode);
                 if (node1.MoveToAttribute(runtime.GetAtomizedName(352), runtime.GetAtomizedName(1)))
                 {
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Execute2(runtime1, contextNode1);
+                c(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
-                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                node1 = SyncToNavigator(node1, contextNode);
                 if (node1.MoveToAttribute(runtime.GetAtomizedName(4), runtime.GetAtomizedName(1)))
                 {
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Execute1(runtime1, contextNode1);
+                b(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
-                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                node1 = SyncToNavigator(node1, contextNode);
                 if (node1.MoveToAttribute(runtime.GetAtomizedName(353), runtime.GetAtomizedName(1)))
                 {
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Execute2(runtime1, contextNode1);
+                c(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
-                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                node1 = SyncToNavigator(node1, contextNode);
                 if (node1.MoveToAttribute(runtime.GetAtomizedName(354), runtime.GetAtomizedName(1)))
                 {
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Execute1(runtime1, contextNode1);
+                b(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
-                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                node1 = SyncToNavigator(node1, contextNode);
                 if (node1.MoveToAttribute(runtime.GetAtomizedName(355), runtime.GetAtomizedName(1)))
                 {
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Execute2(runtime1, contextNode1);
+                c(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
-                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                node1 = SyncToNavigator(node1, contextNode);
                 if (node1.MoveToAttribute(runtime.GetAtomizedName(5), runtime.GetAtomizedName(1)))
                 {
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Execute1(runtime1, contextNode1);
+                b(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
-                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                node1 = SyncToNavigator(node1, contextNode);
                 if (node1.MoveToAttribute(runtime.GetAtomizedName(356), runtime.GetAtomizedName(1)))
                 {
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Execute1(runtime1, contextNode1);
+                b(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
-                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                node1 = SyncToNavigator(node1, contextNode);
                 if (node1.MoveToAttribute(runtime.GetAtomizedName(357), runtime.GetAtomizedName(1)))
                 {
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Execute2(runtime1, contextNode1);
+                c(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
-                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                node1 = SyncToNavigator(node1, contextNode);
                 if (node1.MoveToAttribute(runtime.GetAtomizedName(358), runtime.GetAtomizedName(1)))
                 {
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Execute1(runtime1, contextNode1);
+                b(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
-                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                node1 = SyncToNavigator(node1, contextNode);
                 if (node1.MoveToAttribute(runtime.GetAtomizedName(359), runtime.GetAtomizedName(1)))
                 {
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Execute2(runtime1, contextNode1);
+                c(runtime1, contextNode1);
             }
-            Execute18(runtime, contextNode);
+            du(runtime, contextNode);
         }
     }
     
-    private static void Execute3(XmlQueryRuntime runtime, XPathNavigator contextNode)
+    private static void dh(XmlQueryRuntime runtime, XPathNavigator contextNode)
     {
         XmlQueryOutput output = runtime.Output;
         {
@@ -233,13 +233,13 @@ public static partial class cadenaoriginal_3_3
             XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
             XmlQueryNodeSequence args = contextNode1;
             XPathNavigator node1 = null;
-            node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+            node1 = SyncToNavigator(node1, contextNode);
             if (node1.MoveToAttribute(runtime.GetAtomizedName(360), runtime.GetAtomizedName(1)))
             {
                 args.AddClone(node1);
                 args = contextNode1;
             }
-            Execute1(runtime1, contextNode1);
+            b(runtime1, contextNode1);
         }
         ElementContentIterator iter = default(ElementContentIterator);
         iter.Create(contextNode, runtime.GetAtomizedName(361), runtime.GetAtomizedName(349));
@@ -251,18 +251,18 @@ public static partial class cadenaoriginal_3_3
                 XmlQueryRuntime runtime1 = runtime;
                 contextNode1_1 = XmlQueryNodeSequence.CreateOrReuse(contextNode1_1);
                 XmlQueryNodeSequence args = contextNode1_1;
-                node1_1 = XmlQueryRuntime.SyncToNavigator(node1_1, iter.Current);
+                node1_1 = SyncToNavigator(node1_1, iter.Current);
                 if (node1_1.MoveToAttribute(runtime.GetAtomizedName(362), runtime.GetAtomizedName(1)))
                 {
                     args.AddClone(node1_1);
                     args = contextNode1_1;
                 }
-                Execute1(runtime1, contextNode1_1);
+                b(runtime1, contextNode1_1);
             }
         }
     }
     
-    private static void Execute4(XmlQueryRuntime runtime, XPathNavigator contextNode)
+    private static void di(XmlQueryRuntime runtime, XPathNavigator contextNode)
     {
         XmlQueryOutput output = runtime.Output;
         {
@@ -271,44 +271,44 @@ public static partial class cadenaoriginal_3_3
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
-                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                node1 = SyncToNavigator(node1, contextNode);
                 if (node1.MoveToAttribute(runtime.GetAtomizedName(12), runtime.GetAtomizedName(1)))
                 {
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Execute1(runtime1, contextNode1);
+                b(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
-                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                node1 = SyncToNavigator(node1, contextNode);
                 if (node1.MoveToAttribute(runtime.GetAtomizedName(204), runtime.GetAtomizedName(1)))
                 {
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Execute2(runtime1, contextNode1);
+                c(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
-                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                node1 = SyncToNavigator(node1, contextNode);
                 if (node1.MoveToAttribute(runtime.GetAtomizedName(363), runtime.GetAtomizedName(1)))
                 {
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Execute1(runtime1, contextNode1);
+                b(runtime1, contextNode1);
             }
         }
     }
     
-    private static void Execute5(XmlQueryRuntime runtime, XPathNavigator contextNode)
+    private static void dj(XmlQueryRuntime runtime, XPathNavigator contextNode)
     {
         XmlQueryOutput output = runtime.Output;
         {
@@ -317,70 +317,70 @@ public static partial class cadenaoriginal_3_3
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
-                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                node1 = SyncToNavigator(node1, contextNode);
                 if (node1.MoveToAttribute(runtime.GetAtomizedName(12), runtime.GetAtomizedName(1)))
                 {
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Execute1(runtime1, contextNode1);
+                b(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
-                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                node1 = SyncToNavigator(node1, contextNode);
                 if (node1.MoveToAttribute(runtime.GetAtomizedName(204), runtime.GetAtomizedName(1)))
                 {
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Execute2(runtime1, contextNode1);
+                c(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
-                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                node1 = SyncToNavigator(node1, contextNode);
                 if (node1.MoveToAttribute(runtime.GetAtomizedName(279), runtime.GetAtomizedName(1)))
                 {
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Execute2(runtime1, contextNode1);
+                c(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
-                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                node1 = SyncToNavigator(node1, contextNode);
                 if (node1.MoveToAttribute(runtime.GetAtomizedName(278), runtime.GetAtomizedName(1)))
                 {
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Execute2(runtime1, contextNode1);
+                c(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
-                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                node1 = SyncToNavigator(node1, contextNode);
                 if (node1.MoveToAttribute(runtime.GetAtomizedName(364), runtime.GetAtomizedName(1)))
                 {
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Execute1(runtime1, contextNode1);
+                b(runtime1, contextNode1);
             }
         }
     }
     
-    private static void Execute10(XmlQueryRuntime runtime, XPathNavigator contextNode)
+    private static void dk(XmlQueryRuntime runtime, XPathNavigator contextNode)
     {
         XmlQueryOutput output = runtime.Output;
         {
@@ -388,12 +388,12 @@ public static partial class cadenaoriginal_3_3
             iter.Create(contextNode, runtime.GetAtomizedName(104), runtime.GetAtomizedName(349));
             while (iter.MoveNext())
             {
-                Execute16(runtime, iter.Current);
+                dz(runtime, iter.Current);
             }
         }
     }
     
-    private static void Execute11(XmlQueryRuntime runtime, XPathNavigator contextNode)
+    private static void dl(XmlQueryRuntime runtime, XPathNavigator contextNode)
     {
         XmlQueryNodeSequence itemSequence1 = null;
         XPathNavigator itemNode1 = null;
@@ -412,117 +412,117 @@ public static partial class cadenaoriginal_3_3
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
-                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                node1 = SyncToNavigator(node1, contextNode);
                 if (node1.MoveToAttribute(runtime.GetAtomizedName(365), runtime.GetAtomizedName(1)))
                 {
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Execute1(runtime1, contextNode1);
+                b(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
-                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                node1 = SyncToNavigator(node1, contextNode);
                 if (node1.MoveToAttribute(runtime.GetAtomizedName(16), runtime.GetAtomizedName(1)))
                 {
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Execute2(runtime1, contextNode1);
+                c(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
-                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                node1 = SyncToNavigator(node1, contextNode);
                 if (node1.MoveToAttribute(runtime.GetAtomizedName(15), runtime.GetAtomizedName(1)))
                 {
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Execute1(runtime1, contextNode1);
+                b(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
-                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                node1 = SyncToNavigator(node1, contextNode);
                 if (node1.MoveToAttribute(runtime.GetAtomizedName(366), runtime.GetAtomizedName(1)))
                 {
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Execute1(runtime1, contextNode1);
+                b(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
-                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                node1 = SyncToNavigator(node1, contextNode);
                 if (node1.MoveToAttribute(runtime.GetAtomizedName(17), runtime.GetAtomizedName(1)))
                 {
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Execute2(runtime1, contextNode1);
+                c(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
-                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                node1 = SyncToNavigator(node1, contextNode);
                 if (node1.MoveToAttribute(runtime.GetAtomizedName(367), runtime.GetAtomizedName(1)))
                 {
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Execute1(runtime1, contextNode1);
+                b(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
-                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                node1 = SyncToNavigator(node1, contextNode);
                 if (node1.MoveToAttribute(runtime.GetAtomizedName(20), runtime.GetAtomizedName(1)))
                 {
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Execute1(runtime1, contextNode1);
+                b(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
-                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                node1 = SyncToNavigator(node1, contextNode);
                 if (node1.MoveToAttribute(runtime.GetAtomizedName(21), runtime.GetAtomizedName(1)))
                 {
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Execute1(runtime1, contextNode1);
+                b(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
-                node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+                node1 = SyncToNavigator(node1, contextNode);
                 if (node1.MoveToAttribute(runtime.GetAtomizedName(353), runtime.GetAtomizedName(1)))
                 {
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Execute2(runtime1, contextNode1);
+                c(runtime1, contextNode1);
             }
             {
                 ElementContentIterator outerIter = default(ElementContentIterator);
@@ -541,71 +541,71 @@ public static partial class cadenaoriginal_3_3
                                 XmlQueryRuntime runtime1 = runtime;
                                 itemSequence1 = XmlQueryNodeSequence.CreateOrReuse(itemSequence1);
                                 XmlQueryNodeSequence args = itemSequence1;
-                                itemNode1 = XmlQueryRuntime.SyncToNavigator(itemNode1, iter.Current);
+                                itemNode1 = SyncToNavigator(itemNode1, iter.Current);
                                 if (itemNode1.MoveToAttribute(runtime.GetAtomizedName(369), runtime.GetAtomizedName(1)))
                                 {
                                     args.AddClone(itemNode1);
                                     args = itemSequence1;
                                 }
-                                Execute1(runtime1, itemSequence1);
+                                b(runtime1, itemSequence1);
                             }
                             {
                                 XmlQueryRuntime runtime1 = runtime;
                                 itemSequence2 = XmlQueryNodeSequence.CreateOrReuse(itemSequence2);
                                 XmlQueryNodeSequence args = itemSequence2;
-                                itemNode2 = XmlQueryRuntime.SyncToNavigator(itemNode2, iter.Current);
+                                itemNode2 = SyncToNavigator(itemNode2, iter.Current);
                                 if (itemNode2.MoveToAttribute(runtime.GetAtomizedName(23), runtime.GetAtomizedName(1)))
                                 {
                                     args.AddClone(itemNode2);
                                     args = itemSequence2;
                                 }
-                                Execute1(runtime1, itemSequence2);
+                                b(runtime1, itemSequence2);
                             }
                             {
                                 XmlQueryRuntime runtime1 = runtime;
                                 itemSequence3 = XmlQueryNodeSequence.CreateOrReuse(itemSequence3);
                                 XmlQueryNodeSequence args = itemSequence3;
-                                itemNode3 = XmlQueryRuntime.SyncToNavigator(itemNode3, iter.Current);
+                                itemNode3 = SyncToNavigator(itemNode3, iter.Current);
                                 if (itemNode3.MoveToAttribute(runtime.GetAtomizedName(346), runtime.GetAtomizedName(1)))
                                 {
                                     args.AddClone(itemNode3);
                                     args = itemSequence3;
                                 }
-                                Execute1(runtime1, itemSequence3);
+                                b(runtime1, itemSequence3);
                             }
                             {
                                 XmlQueryRuntime runtime1 = runtime;
                                 itemSequence4 = XmlQueryNodeSequence.CreateOrReuse(itemSequence4);
                                 XmlQueryNodeSequence args = itemSequence4;
-                                itemNode4 = XmlQueryRuntime.SyncToNavigator(itemNode4, iter.Current);
+                                itemNode4 = SyncToNavigator(itemNode4, iter.Current);
                                 if (itemNode4.MoveToAttribute(runtime.GetAtomizedName(347), runtime.GetAtomizedName(1)))
                                 {
                                     args.AddClone(itemNode4);
                                     args = itemSequence4;
                                 }
-                                Execute2(runtime1, itemSequence4);
+                                c(runtime1, itemSequence4);
                             }
                             {
                                 XmlQueryRuntime runtime1 = runtime;
                                 itemSequence5 = XmlQueryNodeSequence.CreateOrReuse(itemSequence5);
                                 XmlQueryNodeSequence args = itemSequence5;
-                                itemNode5 = XmlQueryRuntime.SyncToNavigator(itemNode5, iter.Current);
+                                itemNode5 = SyncToNavigator(itemNode5, iter.Current);
                                 if (itemNode5.MoveToAttribute(runtime.GetAtomizedName(21), runtime.GetAtomizedName(1)))
                                 {
                                     args.AddClone(itemNode5);
                                     args = itemSequence5;
                                 }
-                                Execute2(runtime1, itemSequence5);
+                                c(runtime1, itemSequence5);
                             }
                         }
                     }
                 }
             }
-            Execute17(runtime, contextNode);
+            dt(runtime, contextNode);
         }
     }
     
-    private static void Execute12(XmlQueryRuntime runtime, XPathNavigator contextNode)
+    private static void dm(XmlQueryRuntime runtime, XPathNavigator contextNode)
     {
         XmlQueryOutput output = runtime.Output;
         {
@@ -613,17 +613,17 @@ public static partial class cadenaoriginal_3_3
             XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
             XmlQueryNodeSequence args = contextNode1;
             XPathNavigator node1 = null;
-            node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+            node1 = SyncToNavigator(node1, contextNode);
             if (node1.MoveToAttribute(runtime.GetAtomizedName(370), runtime.GetAtomizedName(1)))
             {
                 args.AddClone(node1);
                 args = contextNode1;
             }
-            Execute1(runtime1, contextNode1);
+            b(runtime1, contextNode1);
         }
     }
     
-    private static void Execute13(XmlQueryRuntime runtime, XPathNavigator contextNode)
+    private static void dn(XmlQueryRuntime runtime, XPathNavigator contextNode)
     {
         XmlQueryOutput output = runtime.Output;
         {
@@ -631,24 +631,473 @@ public static partial class cadenaoriginal_3_3
             XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
             XmlQueryNodeSequence args = contextNode1;
             XPathNavigator node1 = null;
-            node1 = XmlQueryRuntime.SyncToNavigator(node1, contextNode);
+            node1 = SyncToNavigator(node1, contextNode);
             if (node1.MoveToAttribute(runtime.GetAtomizedName(371), runtime.GetAtomizedName(1)))
             {
                 args.AddClone(node1);
                 args = contextNode1;
             }
-            Execute1(runtime1, contextNode1);
+            b(runtime1, contextNode1);
         }
     }
     
-    private static void Execute15(XmlQueryRuntime runtime, XPathNavigator contextNode)
+    private static void dr(XmlQueryRuntime runtime, XPathNavigator contextNode)
     {
         XmlQueryOutput output = runtime.Output;
         NodeKindContentIterator iter = default(NodeKindContentIterator);
         iter.Create(contextNode, XPathNodeType.Element);
         while (iter.MoveNext())
         {
-            Execute16(runtime, iter.Current);
+            dz(runtime, iter.Current);
+        }
+    }
+    
+    private static void dp(XmlQueryRuntime runtime, XPathNavigator contextNode)
+    {
+        XmlQueryOutput output = runtime.Output;
+        NodeKindContentIterator iter = default(NodeKindContentIterator);
+        iter.Create(contextNode, XPathNodeType.Element);
+        while (iter.MoveNext())
+        {
+            dz(runtime, iter.Current);
+        }
+    }
+    
+    private static void dq(XmlQueryRuntime runtime, XPathNavigator contextNode)
+    {
+        XmlQueryOutput output = runtime.Output;
+        {
+            {
+                XmlQueryRuntime runtime1 = runtime;
+                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence args = contextNode1;
+                XPathNavigator node1 = null;
+                node1 = SyncToNavigator(node1, contextNode);
+                if (node1.MoveToAttribute(runtime.GetAtomizedName(365), runtime.GetAtomizedName(1)))
+                {
+                    args.AddClone(node1);
+                    args = contextNode1;
+                }
+                b(runtime1, contextNode1);
+            }
+            {
+                XmlQueryRuntime runtime1 = runtime;
+                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence args = contextNode1;
+                XPathNavigator node1 = null;
+                node1 = SyncToNavigator(node1, contextNode);
+                if (node1.MoveToAttribute(runtime.GetAtomizedName(16), runtime.GetAtomizedName(1)))
+                {
+                    args.AddClone(node1);
+                    args = contextNode1;
+                }
+                c(runtime1, contextNode1);
+            }
+            {
+                XmlQueryRuntime runtime1 = runtime;
+                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence args = contextNode1;
+                XPathNavigator node1 = null;
+                node1 = SyncToNavigator(node1, contextNode);
+                if (node1.MoveToAttribute(runtime.GetAtomizedName(15), runtime.GetAtomizedName(1)))
+                {
+                    args.AddClone(node1);
+                    args = contextNode1;
+                }
+                b(runtime1, contextNode1);
+            }
+            {
+                XmlQueryRuntime runtime1 = runtime;
+                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence args = contextNode1;
+                XPathNavigator node1 = null;
+                node1 = SyncToNavigator(node1, contextNode);
+                if (node1.MoveToAttribute(runtime.GetAtomizedName(17), runtime.GetAtomizedName(1)))
+                {
+                    args.AddClone(node1);
+                    args = contextNode1;
+                }
+                c(runtime1, contextNode1);
+            }
+            {
+                XmlQueryRuntime runtime1 = runtime;
+                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence args = contextNode1;
+                XPathNavigator node1 = null;
+                node1 = SyncToNavigator(node1, contextNode);
+                if (node1.MoveToAttribute(runtime.GetAtomizedName(367), runtime.GetAtomizedName(1)))
+                {
+                    args.AddClone(node1);
+                    args = contextNode1;
+                }
+                b(runtime1, contextNode1);
+            }
+            {
+                XmlQueryRuntime runtime1 = runtime;
+                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence args = contextNode1;
+                XPathNavigator node1 = null;
+                node1 = SyncToNavigator(node1, contextNode);
+                if (node1.MoveToAttribute(runtime.GetAtomizedName(20), runtime.GetAtomizedName(1)))
+                {
+                    args.AddClone(node1);
+                    args = contextNode1;
+                }
+                c(runtime1, contextNode1);
+            }
+            {
+                XmlQueryRuntime runtime1 = runtime;
+                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence args = contextNode1;
+                XPathNavigator node1 = null;
+                node1 = SyncToNavigator(node1, contextNode);
+                if (node1.MoveToAttribute(runtime.GetAtomizedName(21), runtime.GetAtomizedName(1)))
+                {
+                    args.AddClone(node1);
+                    args = contextNode1;
+                }
+                c(runtime1, contextNode1);
+            }
+            {
+                DescendantIterator iter = default(DescendantIterator);
+                iter.Create(contextNode, runtime.GetNameFilter(7), false);
+                while (iter.MoveNext())
+                {
+                    dz(runtime, iter.Current);
+                }
+            }
+        }
+    }
+    
+    private static void ds(XmlQueryRuntime runtime, XPathNavigator contextNode)
+    {
+        XmlQueryNodeSequence itemSequence1 = null;
+        XPathNavigator itemNode1 = null;
+        XmlQueryNodeSequence itemSequence2 = null;
+        XPathNavigator itemNode2 = null;
+        XmlQueryNodeSequence itemSequence3 = null;
+        XPathNavigator itemNode3 = null;
+        XmlQueryNodeSequence itemSequence4 = null;
+        XPathNavigator itemNode4 = null;
+        XmlQueryNodeSequence itemSequence5 = null;
+        XPathNavigator itemNode5 = null;
+        XmlQueryNodeSequence itemSequence6 = null;
+        XPathNavigator itemNode6 = null;
+        XmlQueryOutput output = runtime.Output;
+        {
+            {
+                ElementContentIterator middleIter = default(ElementContentIterator);
+                ElementContentIterator iter = default(ElementContentIterator);
+                middleIter.Create(contextNode, runtime.GetAtomizedName(309), runtime.GetAtomizedName(349));
+                while (middleIter.MoveNext())
+                {
+                    iter.Create(middleIter.Current, runtime.GetAtomizedName(308), runtime.GetAtomizedName(349));
+                    while (iter.MoveNext())
+                    {
+                        {
+                            XmlQueryRuntime runtime1 = runtime;
+                            itemSequence1 = XmlQueryNodeSequence.CreateOrReuse(itemSequence1);
+                            XmlQueryNodeSequence args = itemSequence1;
+                            itemNode1 = SyncToNavigator(itemNode1, iter.Current);
+                            if (itemNode1.MoveToAttribute(runtime.GetAtomizedName(23), runtime.GetAtomizedName(1)))
+                            {
+                                args.AddClone(itemNode1);
+                                args = itemSequence1;
+                            }
+                            b(runtime1, itemSequence1);
+                        }
+                        {
+                            XmlQueryRuntime runtime1 = runtime;
+                            itemSequence2 = XmlQueryNodeSequence.CreateOrReuse(itemSequence2);
+                            XmlQueryNodeSequence args = itemSequence2;
+                            itemNode2 = SyncToNavigator(itemNode2, iter.Current);
+                            if (itemNode2.MoveToAttribute(runtime.GetAtomizedName(21), runtime.GetAtomizedName(1)))
+                            {
+                                args.AddClone(itemNode2);
+                                args = itemSequence2;
+                            }
+                            b(runtime1, itemSequence2);
+                        }
+                    }
+                }
+            }
+            {
+                XmlQueryRuntime runtime1 = runtime;
+                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence args = contextNode1;
+                XPathNavigator node1 = null;
+                node1 = SyncToNavigator(node1, contextNode);
+                if (node1.MoveToAttribute(runtime.GetAtomizedName(123), runtime.GetAtomizedName(1)))
+                {
+                    args.AddClone(node1);
+                    args = contextNode1;
+                }
+                c(runtime1, contextNode1);
+            }
+            {
+                ElementContentIterator middleIter = default(ElementContentIterator);
+                ElementContentIterator iter = default(ElementContentIterator);
+                middleIter.Create(contextNode, runtime.GetAtomizedName(22), runtime.GetAtomizedName(349));
+                while (middleIter.MoveNext())
+                {
+                    iter.Create(middleIter.Current, runtime.GetAtomizedName(9), runtime.GetAtomizedName(349));
+                    while (iter.MoveNext())
+                    {
+                        {
+                            XmlQueryRuntime runtime1 = runtime;
+                            itemSequence3 = XmlQueryNodeSequence.CreateOrReuse(itemSequence3);
+                            XmlQueryNodeSequence args = itemSequence3;
+                            itemNode3 = SyncToNavigator(itemNode3, iter.Current);
+                            if (itemNode3.MoveToAttribute(runtime.GetAtomizedName(23), runtime.GetAtomizedName(1)))
+                            {
+                                args.AddClone(itemNode3);
+                                args = itemSequence3;
+                            }
+                            b(runtime1, itemSequence3);
+                        }
+                        {
+                            XmlQueryRuntime runtime1 = runtime;
+                            itemSequence4 = XmlQueryNodeSequence.CreateOrReuse(itemSequence4);
+                            XmlQueryNodeSequence args = itemSequence4;
+                            itemNode4 = SyncToNavigator(itemNode4, iter.Current);
+                            if (itemNode4.MoveToAttribute(runtime.GetAtomizedName(346), runtime.GetAtomizedName(1)))
+                            {
+                                args.AddClone(itemNode4);
+                                args = itemSequence4;
+                            }
+                            b(runtime1, itemSequence4);
+                        }
+                        {
+                            XmlQueryRuntime runtime1 = runtime;
+                            itemSequence5 = XmlQueryNodeSequence.CreateOrReuse(itemSequence5);
+                            XmlQueryNodeSequence args = itemSequence5;
+                            itemNode5 = SyncToNavigator(itemNode5, iter.Current);
+                            if (itemNode5.MoveToAttribute(runtime.GetAtomizedName(347), runtime.GetAtomizedName(1)))
+                            {
+                                args.AddClone(itemNode5);
+                                args = itemSequence5;
+                            }
+                            b(runtime1, itemSequence5);
+                        }
+                        {
+                            XmlQueryRuntime runtime1 = runtime;
+                            itemSequence6 = XmlQueryNodeSequence.CreateOrReuse(itemSequence6);
+                            XmlQueryNodeSequence args = itemSequence6;
+                            itemNode6 = SyncToNavigator(itemNode6, iter.Current);
+                            if (itemNode6.MoveToAttribute(runtime.GetAtomizedName(21), runtime.GetAtomizedName(1)))
+                            {
+                                args.AddClone(itemNode6);
+                                args = itemSequence6;
+                            }
+                            b(runtime1, itemSequence6);
+                        }
+                    }
+                }
+            }
+            {
+                XmlQueryRuntime runtime1 = runtime;
+                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence args = contextNode1;
+                XPathNavigator node1 = null;
+                node1 = SyncToNavigator(node1, contextNode);
+                if (node1.MoveToAttribute(runtime.GetAtomizedName(345), runtime.GetAtomizedName(1)))
+                {
+                    args.AddClone(node1);
+                    args = contextNode1;
+                }
+                c(runtime1, contextNode1);
+            }
+        }
+    }
+    
+    private static void dt(XmlQueryRuntime runtime, XPathNavigator contextNode)
+    {
+        XmlQueryNodeSequence itemSequence1 = null;
+        XPathNavigator itemNode1 = null;
+        XmlQueryNodeSequence itemSequence2 = null;
+        XPathNavigator itemNode2 = null;
+        XmlQueryNodeSequence itemSequence3 = null;
+        XPathNavigator itemNode3 = null;
+        XmlQueryNodeSequence itemSequence4 = null;
+        XPathNavigator itemNode4 = null;
+        XmlQueryNodeSequence itemSequence5 = null;
+        XPathNavigator itemNode5 = null;
+        XmlQueryOutput output = runtime.Output;
+        {
+            {
+                ElementContentIterator outerIter = default(ElementContentIterator);
+                ElementContentIterator middleIter = default(ElementContentIterator);
+                ElementContentIterator iter = default(ElementContentIterator);
+                outerIter.Create(contextNode, runtime.GetAtomizedName(368), runtime.GetAtomizedName(349));
+                while (outerIter.MoveNext())
+                {
+                    middleIter.Create(outerIter.Current, runtime.GetAtomizedName(309), runtime.GetAtomizedName(349));
+                    while (middleIter.MoveNext())
+                    {
+                        iter.Create(middleIter.Current, runtime.GetAtomizedName(308), runtime.GetAtomizedName(349));
+                        while (iter.MoveNext())
+                        {
+                            {
+                                XmlQueryRuntime runtime1 = runtime;
+                                itemSequence1 = XmlQueryNodeSequence.CreateOrReuse(itemSequence1);
+                                XmlQueryNodeSequence args = itemSequence1;
+                                itemNode1 = SyncToNavigator(itemNode1, iter.Current);
+                                if (itemNode1.MoveToAttribute(runtime.GetAtomizedName(369), runtime.GetAtomizedName(1)))
+                                {
+                                    args.AddClone(itemNode1);
+                                    args = itemSequence1;
+                                }
+                                b(runtime1, itemSequence1);
+                            }
+                            {
+                                XmlQueryRuntime runtime1 = runtime;
+                                itemSequence2 = XmlQueryNodeSequence.CreateOrReuse(itemSequence2);
+                                XmlQueryNodeSequence args = itemSequence2;
+                                itemNode2 = SyncToNavigator(itemNode2, iter.Current);
+                                if (itemNode2.MoveToAttribute(runtime.GetAtomizedName(23), runtime.GetAtomizedName(1)))
+                                {
+                                    args.AddClone(itemNode2);
+                                    args = itemSequence2;
+                                }
+                                b(runtime1, itemSequence2);
+                            }
+                            {
+                                XmlQueryRuntime runtime1 = runtime;
+                                itemSequence3 = XmlQueryNodeSequence.CreateOrReuse(itemSequence3);
+                                XmlQueryNodeSequence args = itemSequence3;
+                                itemNode3 = SyncToNavigator(itemNode3, iter.Current);
+                                if (itemNode3.MoveToAttribute(runtime.GetAtomizedName(346), runtime.GetAtomizedName(1)))
+                                {
+                                    args.AddClone(itemNode3);
+                                    args = itemSequence3;
+                                }
+                                b(runtime1, itemSequence3);
+                            }
+                            {
+                                XmlQueryRuntime runtime1 = runtime;
+                                itemSequence4 = XmlQueryNodeSequence.CreateOrReuse(itemSequence4);
+                                XmlQueryNodeSequence args = itemSequence4;
+                                itemNode4 = SyncToNavigator(itemNode4, iter.Current);
+                                if (itemNode4.MoveToAttribute(runtime.GetAtomizedName(347), runtime.GetAtomizedName(1)))
+                                {
+                                    args.AddClone(itemNode4);
+                                    args = itemSequence4;
+                                }
+                                b(runtime1, itemSequence4);
+                            }
+                            {
+                                XmlQueryRuntime runtime1 = runtime;
+                                itemSequence5 = XmlQueryNodeSequence.CreateOrReuse(itemSequence5);
+                                XmlQueryNodeSequence args = itemSequence5;
+                                itemNode5 = SyncToNavigator(itemNode5, iter.Current);
+                                if (itemNode5.MoveToAttribute(runtime.GetAtomizedName(21), runtime.GetAtomizedName(1)))
+                                {
+                                    args.AddClone(itemNode5);
+                                    args = itemSequence5;
+                                }
+                                b(runtime1, itemSequence5);
+                            }
+                        }
+                    }
+                }
+            }
+            {
+                ElementContentIterator iter = default(ElementContentIterator);
+                iter.Create(contextNode, runtime.GetAtomizedName(225), runtime.GetAtomizedName(349));
+                while (iter.MoveNext())
+                {
+                    dz(runtime, iter.Current);
+                }
+            }
+            {
+                ElementContentIterator probe = default(ElementContentIterator);
+                probe.Create(contextNode, runtime.GetAtomizedName(307), runtime.GetAtomizedName(349));
+                if (probe.MoveNext())
+                {
+                    ElementContentIterator iter = default(ElementContentIterator);
+                    iter.Create(contextNode, runtime.GetAtomizedName(307), runtime.GetAtomizedName(349));
+                    while (iter.MoveNext())
+                    {
+                        dz(runtime, iter.Current);
+                    }
+                }
+            }
+            {
+                ElementContentIterator probe = default(ElementContentIterator);
+                probe.Create(contextNode, runtime.GetAtomizedName(372), runtime.GetAtomizedName(349));
+                if (probe.MoveNext())
+                {
+                    ElementContentIterator iter = default(ElementContentIterator);
+                    iter.Create(contextNode, runtime.GetAtomizedName(372), runtime.GetAtomizedName(349));
+                    while (iter.MoveNext())
+                    {
+                        dz(runtime, iter.Current);
+                    }
+                }
+            }
+            {
+                DescendantIterator iter = default(DescendantIterator);
+                iter.Create(contextNode, runtime.GetNameFilter(8), false);
+                while (iter.MoveNext())
+                {
+                    dz(runtime, iter.Current);
+                }
+            }
+        }
+    }
+    
+    private static void du(XmlQueryRuntime runtime, XPathNavigator contextNode)
+    {
+        XmlQueryOutput output = runtime.Output;
+        {
+            {
+                ElementContentIterator iter = default(ElementContentIterator);
+                iter.Create(contextNode, runtime.GetAtomizedName(374), runtime.GetAtomizedName(349));
+                while (iter.MoveNext())
+                {
+                    dz(runtime, iter.Current);
+                }
+            }
+            {
+                ElementContentIterator iter = default(ElementContentIterator);
+                iter.Create(contextNode, runtime.GetAtomizedName(65), runtime.GetAtomizedName(349));
+                while (iter.MoveNext())
+                {
+                    dz(runtime, iter.Current);
+                }
+            }
+            {
+                ElementContentIterator iter = default(ElementContentIterator);
+                iter.Create(contextNode, runtime.GetAtomizedName(67), runtime.GetAtomizedName(349));
+                while (iter.MoveNext())
+                {
+                    dz(runtime, iter.Current);
+                }
+            }
+            {
+                ElementContentIterator iter = default(ElementContentIterator);
+                iter.Create(contextNode, runtime.GetAtomizedName(6), runtime.GetAtomizedName(349));
+                while (iter.MoveNext())
+                {
+                    dz(runtime, iter.Current);
+                }
+            }
+            {
+                ElementContentIterator iter = default(ElementContentIterator);
+                iter.Create(contextNode, runtime.GetAtomizedName(368), runtime.GetAtomizedName(349));
+                while (iter.MoveNext())
+                {
+                    dz(runtime, iter.Current);
+                }
+            }
+            {
+                ElementContentIterator iter = default(ElementContentIterator);
+                iter.Create(contextNode, runtime.GetAtomizedName(375), runtime.GetAtomizedName(349));
+                while (iter.MoveNext())
+                {
+                    dz(runtime, iter.Current);
+                }
+            }
         }
     }
 }

@@ -1,5 +1,217 @@
 static public partial class cadenaoriginal_3_3 {
     
+    private static void bm(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
+        System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
+        output.WriteString("|");
+        System.Xml.Xsl.Runtime.ElementContentIterator children1 = default;
+        System.Xml.XPath.XPathNavigator root1 = default;
+        root1 = SyncToNavigator(root1, navigator);
+        root1.MoveToRoot();
+        children1.Create(root1, runtime.GetAtomizedName(213), runtime.GetAtomizedName(214));
+        while (children1.MoveNext()) {
+            dz(runtime, children1.Current);
+        }
+        output.WriteString("||");
+    }
+    
+    private static void bn(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
+        System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
+        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime1 = runtime;
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs1 = default;
+        attrs1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs1);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail1 = attrs1;
+        System.Xml.XPath.XPathNavigator attrNav1 = default;
+        attrNav1 = SyncToNavigator(attrNav1, navigator);
+        if (attrNav1.MoveToAttribute(runtime.GetAtomizedName(0), runtime.GetAtomizedName(1))) {
+            attrsTail1.AddClone(attrNav1);
+            attrsTail1 = attrs1;
+        }
+        b(callRuntime1, attrs1);
+        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime2 = runtime;
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs2 = default;
+        attrs2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs2);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail2 = attrs2;
+        System.Xml.XPath.XPathNavigator attrNav2 = default;
+        attrNav2 = SyncToNavigator(attrNav2, navigator);
+        if (attrNav2.MoveToAttribute(runtime.GetAtomizedName(215), runtime.GetAtomizedName(1))) {
+            attrsTail2.AddClone(attrNav2);
+            attrsTail2 = attrs2;
+        }
+        b(callRuntime2, attrs2);
+        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime3 = runtime;
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs3 = default;
+        attrs3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs3);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail3 = attrs3;
+        System.Xml.XPath.XPathNavigator attrNav3 = default;
+        attrNav3 = SyncToNavigator(attrNav3, navigator);
+        if (attrNav3.MoveToAttribute(runtime.GetAtomizedName(216), runtime.GetAtomizedName(1))) {
+            attrsTail3.AddClone(attrNav3);
+            attrsTail3 = attrs3;
+        }
+        b(callRuntime3, attrs3);
+        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime4 = runtime;
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs4 = default;
+        attrs4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs4);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail4 = attrs4;
+        System.Xml.XPath.XPathNavigator attrNav4 = default;
+        attrNav4 = SyncToNavigator(attrNav4, navigator);
+        if (attrNav4.MoveToAttribute(runtime.GetAtomizedName(217), runtime.GetAtomizedName(1))) {
+            attrsTail4.AddClone(attrNav4);
+            attrsTail4 = attrs4;
+        }
+        b(callRuntime4, attrs4);
+        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime5 = runtime;
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs5 = default;
+        attrs5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs5);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail5 = attrs5;
+        System.Xml.XPath.XPathNavigator attrNav5 = default;
+        attrNav5 = SyncToNavigator(attrNav5, navigator);
+        if (attrNav5.MoveToAttribute(runtime.GetAtomizedName(218), runtime.GetAtomizedName(1))) {
+            attrsTail5.AddClone(attrNav5);
+            attrsTail5 = attrs5;
+        }
+        b(callRuntime5, attrs5);
+        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime6 = runtime;
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs6 = default;
+        attrs6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs6);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail6 = attrs6;
+        System.Xml.XPath.XPathNavigator attrNav6 = default;
+        attrNav6 = SyncToNavigator(attrNav6, navigator);
+        if (attrNav6.MoveToAttribute(runtime.GetAtomizedName(219), runtime.GetAtomizedName(1))) {
+            attrsTail6.AddClone(attrNav6);
+            attrsTail6 = attrs6;
+        }
+        b(callRuntime6, attrs6);
+        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime7 = runtime;
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs7 = default;
+        attrs7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs7);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail7 = attrs7;
+        System.Xml.XPath.XPathNavigator attrNav7 = default;
+        attrNav7 = SyncToNavigator(attrNav7, navigator);
+        if (attrNav7.MoveToAttribute(runtime.GetAtomizedName(220), runtime.GetAtomizedName(1))) {
+            attrsTail7.AddClone(attrNav7);
+            attrsTail7 = attrs7;
+        }
+        b(callRuntime7, attrs7);
+        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime8 = runtime;
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs8 = default;
+        attrs8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs8);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail8 = attrs8;
+        System.Xml.XPath.XPathNavigator attrNav8 = default;
+        attrNav8 = SyncToNavigator(attrNav8, navigator);
+        if (attrNav8.MoveToAttribute(runtime.GetAtomizedName(221), runtime.GetAtomizedName(1))) {
+            attrsTail8.AddClone(attrNav8);
+            attrsTail8 = attrs8;
+        }
+        c(callRuntime8, attrs8);
+        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime9 = runtime;
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs9 = default;
+        attrs9 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs9);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail9 = attrs9;
+        System.Xml.XPath.XPathNavigator attrNav9 = default;
+        attrNav9 = SyncToNavigator(attrNav9, navigator);
+        if (attrNav9.MoveToAttribute(runtime.GetAtomizedName(222), runtime.GetAtomizedName(1))) {
+            attrsTail9.AddClone(attrNav9);
+            attrsTail9 = attrs9;
+        }
+        c(callRuntime9, attrs9);
+        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime10 = runtime;
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs10 = default;
+        attrs10 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs10);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail10 = attrs10;
+        System.Xml.XPath.XPathNavigator attrNav10 = default;
+        attrNav10 = SyncToNavigator(attrNav10, navigator);
+        if (attrNav10.MoveToAttribute(runtime.GetAtomizedName(223), runtime.GetAtomizedName(1))) {
+            attrsTail10.AddClone(attrNav10);
+            attrsTail10 = attrs10;
+        }
+        c(callRuntime10, attrs10);
+        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime11 = runtime;
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs11 = default;
+        attrs11 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs11);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail11 = attrs11;
+        System.Xml.XPath.XPathNavigator attrNav11 = default;
+        attrNav11 = SyncToNavigator(attrNav11, navigator);
+        if (attrNav11.MoveToAttribute(runtime.GetAtomizedName(224), runtime.GetAtomizedName(1))) {
+            attrsTail11.AddClone(attrNav11);
+            attrsTail11 = attrs11;
+        }
+        b(callRuntime11, attrs11);
+        System.Xml.Xsl.Runtime.ElementContentIterator children1 = default;
+        children1.Create(navigator, runtime.GetAtomizedName(225), runtime.GetAtomizedName(214));
+        while (children1.MoveNext()) {
+            dz(runtime, children1.Current);
+        }
+    }
+    
+    private static void bo(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
+        System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
+        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime1 = runtime;
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs1 = default;
+        attrs1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs1);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail1 = attrs1;
+        System.Xml.XPath.XPathNavigator attrNav1 = default;
+        attrNav1 = SyncToNavigator(attrNav1, navigator);
+        if (attrNav1.MoveToAttribute(runtime.GetAtomizedName(226), runtime.GetAtomizedName(1))) {
+            attrsTail1.AddClone(attrNav1);
+            attrsTail1 = attrs1;
+        }
+        b(callRuntime1, attrs1);
+        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime2 = runtime;
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs2 = default;
+        attrs2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs2);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail2 = attrs2;
+        System.Xml.XPath.XPathNavigator attrNav2 = default;
+        attrNav2 = SyncToNavigator(attrNav2, navigator);
+        if (attrNav2.MoveToAttribute(runtime.GetAtomizedName(156), runtime.GetAtomizedName(1))) {
+            attrsTail2.AddClone(attrNav2);
+            attrsTail2 = attrs2;
+        }
+        b(callRuntime2, attrs2);
+        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime3 = runtime;
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs3 = default;
+        attrs3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs3);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail3 = attrs3;
+        System.Xml.XPath.XPathNavigator attrNav3 = default;
+        attrNav3 = SyncToNavigator(attrNav3, navigator);
+        if (attrNav3.MoveToAttribute(runtime.GetAtomizedName(227), runtime.GetAtomizedName(1))) {
+            attrsTail3.AddClone(attrNav3);
+            attrsTail3 = attrs3;
+        }
+        c(callRuntime3, attrs3);
+    }
+    
+    private static void bp(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
+        System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
+        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime1 = runtime;
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs1 = default;
+        attrs1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs1);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail1 = attrs1;
+        System.Xml.XPath.XPathNavigator attrNav1 = default;
+        attrNav1 = SyncToNavigator(attrNav1, navigator);
+        if (attrNav1.MoveToAttribute(runtime.GetAtomizedName(0), runtime.GetAtomizedName(1))) {
+            attrsTail1.AddClone(attrNav1);
+            attrsTail1 = attrs1;
+        }
+        b(callRuntime1, attrs1);
+        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime2 = runtime;
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs2 = default;
+        attrs2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs2);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail2 = attrs2;
+        System.Xml.XPath.XPathNavigator attrNav2 = default;
+        attrNav2 = SyncToNavigator(attrNav2, navigator);
+        if (attrNav2.MoveToAttribute(runtime.GetAtomizedName(228), runtime.GetAtomizedName(1))) {
+            attrsTail2.AddClone(attrNav2);
+            attrsTail2 = attrs2;
+        }
+        b(callRuntime2, attrs2);
+        System.Xml.Xsl.Runtime.ElementContentIterator children1 = default;
+        children1.Create(navigator, runtime.GetAtomizedName(229), runtime.GetAtomizedName(230));
+        while (children1.MoveNext()) {
+            dz(runtime, children1.Current);
+        }
+    }
+    
     private static void bq(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime1 = runtime;

@@ -1,5 +1,85 @@
 public static partial class cadenaoriginal_3_3
 {
+	private static void au(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
+	{
+		System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.@Output;
+		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence1);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = sequence1;
+		System.Xml.XPath.XPathNavigator navigator1 = default(System.Xml.XPath.XPathNavigator);
+		navigator1 = SyncToNavigator(navigator1, context);
+		if (navigator1.MoveToAttribute(runtime.GetAtomizedName(25), runtime.GetAtomizedName(1)))
+		{
+			target1.AddClone(navigator1);
+			target1 = sequence1;
+		}
+		b(runtime1, sequence1);
+		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence2);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target2 = sequence2;
+		System.Xml.XPath.XPathNavigator navigator2 = default(System.Xml.XPath.XPathNavigator);
+		navigator2 = SyncToNavigator(navigator2, context);
+		if (navigator2.MoveToAttribute(runtime.GetAtomizedName(29), runtime.GetAtomizedName(1)))
+		{
+			target2.AddClone(navigator2);
+			target2 = sequence2;
+		}
+		b(runtime2, sequence2);
+		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = runtime;
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence3);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target3 = sequence3;
+		System.Xml.XPath.XPathNavigator navigator3 = default(System.Xml.XPath.XPathNavigator);
+		navigator3 = SyncToNavigator(navigator3, context);
+		if (navigator3.MoveToAttribute(runtime.GetAtomizedName(152), runtime.GetAtomizedName(1)))
+		{
+			target3.AddClone(navigator3);
+			target3 = sequence3;
+		}
+		b(runtime3, sequence3);
+		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime4 = runtime;
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence4);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target4 = sequence4;
+		System.Xml.XPath.XPathNavigator navigator4 = default(System.Xml.XPath.XPathNavigator);
+		navigator4 = SyncToNavigator(navigator4, context);
+		if (navigator4.MoveToAttribute(runtime.GetAtomizedName(162), runtime.GetAtomizedName(1)))
+		{
+			target4.AddClone(navigator4);
+			target4 = sequence4;
+		}
+		c(runtime4, sequence4);
+		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime5 = runtime;
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence5 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence5);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target5 = sequence5;
+		System.Xml.XPath.XPathNavigator navigator5 = default(System.Xml.XPath.XPathNavigator);
+		navigator5 = SyncToNavigator(navigator5, context);
+		if (navigator5.MoveToAttribute(runtime.GetAtomizedName(153), runtime.GetAtomizedName(1)))
+		{
+			target5.AddClone(navigator5);
+			target5 = sequence5;
+		}
+		b(runtime5, sequence5);
+		System.Xml.Xsl.Runtime.ElementContentIterator iterator = default(System.Xml.Xsl.Runtime.ElementContentIterator);
+		iterator.@Create(context, runtime.GetAtomizedName(6), runtime.GetAtomizedName(163));
+		for (; (iterator.@MoveNext() != false); )
+		{
+			dz(runtime, iterator.@Current);
+		}
+	}
+	private static void av(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
+	{
+		System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.@Output;
+		System.Xml.Xsl.Runtime.ElementContentIterator iterator = default(System.Xml.Xsl.Runtime.ElementContentIterator);
+		iterator.@Create(context, runtime.GetAtomizedName(164), runtime.GetAtomizedName(163));
+		for (; (iterator.@MoveNext() != false); )
+		{
+			dz(runtime, iterator.@Current);
+		}
+	}
 	private static void aw(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
 		System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.@Output;
@@ -8,7 +88,7 @@ public static partial class cadenaoriginal_3_3
 		sequence1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = sequence1;
 		System.Xml.XPath.XPathNavigator navigator1 = default(System.Xml.XPath.XPathNavigator);
-		navigator1 = System.Xml.Xsl.Runtime.XmlQueryRuntime.SyncToNavigator(navigator1, context);
+		navigator1 = SyncToNavigator(navigator1, context);
 		if (navigator1.MoveToAttribute(runtime.GetAtomizedName(155), runtime.GetAtomizedName(1)))
 		{
 			target1.AddClone(navigator1);
@@ -20,7 +100,7 @@ public static partial class cadenaoriginal_3_3
 		sequence2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence2);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target2 = sequence2;
 		System.Xml.XPath.XPathNavigator navigator2 = default(System.Xml.XPath.XPathNavigator);
-		navigator2 = System.Xml.Xsl.Runtime.XmlQueryRuntime.SyncToNavigator(navigator2, context);
+		navigator2 = SyncToNavigator(navigator2, context);
 		if (navigator2.MoveToAttribute(runtime.GetAtomizedName(156), runtime.GetAtomizedName(1)))
 		{
 			target2.AddClone(navigator2);
@@ -32,7 +112,7 @@ public static partial class cadenaoriginal_3_3
 		sequence3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence3);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target3 = sequence3;
 		System.Xml.XPath.XPathNavigator navigator3 = default(System.Xml.XPath.XPathNavigator);
-		navigator3 = System.Xml.Xsl.Runtime.XmlQueryRuntime.SyncToNavigator(navigator3, context);
+		navigator3 = SyncToNavigator(navigator3, context);
 		if (navigator3.MoveToAttribute(runtime.GetAtomizedName(157), runtime.GetAtomizedName(1)))
 		{
 			target3.AddClone(navigator3);
@@ -44,7 +124,7 @@ public static partial class cadenaoriginal_3_3
 		sequence4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence4);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target4 = sequence4;
 		System.Xml.XPath.XPathNavigator navigator4 = default(System.Xml.XPath.XPathNavigator);
-		navigator4 = System.Xml.Xsl.Runtime.XmlQueryRuntime.SyncToNavigator(navigator4, context);
+		navigator4 = SyncToNavigator(navigator4, context);
 		if (navigator4.MoveToAttribute(runtime.GetAtomizedName(165), runtime.GetAtomizedName(1)))
 		{
 			target4.AddClone(navigator4);
@@ -56,7 +136,7 @@ public static partial class cadenaoriginal_3_3
 		sequence5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence5);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target5 = sequence5;
 		System.Xml.XPath.XPathNavigator navigator5 = default(System.Xml.XPath.XPathNavigator);
-		navigator5 = System.Xml.Xsl.Runtime.XmlQueryRuntime.SyncToNavigator(navigator5, context);
+		navigator5 = SyncToNavigator(navigator5, context);
 		if (navigator5.MoveToAttribute(runtime.GetAtomizedName(166), runtime.GetAtomizedName(1)))
 		{
 			target5.AddClone(navigator5);
@@ -68,7 +148,7 @@ public static partial class cadenaoriginal_3_3
 		sequence6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence6);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target6 = sequence6;
 		System.Xml.XPath.XPathNavigator navigator6 = default(System.Xml.XPath.XPathNavigator);
-		navigator6 = System.Xml.Xsl.Runtime.XmlQueryRuntime.SyncToNavigator(navigator6, context);
+		navigator6 = SyncToNavigator(navigator6, context);
 		if (navigator6.MoveToAttribute(runtime.GetAtomizedName(167), runtime.GetAtomizedName(1)))
 		{
 			target6.AddClone(navigator6);
@@ -80,7 +160,7 @@ public static partial class cadenaoriginal_3_3
 		sequence7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence7);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target7 = sequence7;
 		System.Xml.XPath.XPathNavigator navigator7 = default(System.Xml.XPath.XPathNavigator);
-		navigator7 = System.Xml.Xsl.Runtime.XmlQueryRuntime.SyncToNavigator(navigator7, context);
+		navigator7 = SyncToNavigator(navigator7, context);
 		if (navigator7.MoveToAttribute(runtime.GetAtomizedName(168), runtime.GetAtomizedName(1)))
 		{
 			target7.AddClone(navigator7);
@@ -92,7 +172,7 @@ public static partial class cadenaoriginal_3_3
 		sequence8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence8);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target8 = sequence8;
 		System.Xml.XPath.XPathNavigator navigator8 = default(System.Xml.XPath.XPathNavigator);
-		navigator8 = System.Xml.Xsl.Runtime.XmlQueryRuntime.SyncToNavigator(navigator8, context);
+		navigator8 = SyncToNavigator(navigator8, context);
 		if (navigator8.MoveToAttribute(runtime.GetAtomizedName(169), runtime.GetAtomizedName(1)))
 		{
 			target8.AddClone(navigator8);
@@ -104,7 +184,7 @@ public static partial class cadenaoriginal_3_3
 		sequence9 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence9);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target9 = sequence9;
 		System.Xml.XPath.XPathNavigator navigator9 = default(System.Xml.XPath.XPathNavigator);
-		navigator9 = System.Xml.Xsl.Runtime.XmlQueryRuntime.SyncToNavigator(navigator9, context);
+		navigator9 = SyncToNavigator(navigator9, context);
 		if (navigator9.MoveToAttribute(runtime.GetAtomizedName(161), runtime.GetAtomizedName(1)))
 		{
 			target9.AddClone(navigator9);
@@ -136,7 +216,7 @@ public static partial class cadenaoriginal_3_3
 		sequence1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = sequence1;
 		System.Xml.XPath.XPathNavigator navigator1 = default(System.Xml.XPath.XPathNavigator);
-		navigator1 = System.Xml.Xsl.Runtime.XmlQueryRuntime.SyncToNavigator(navigator1, context);
+		navigator1 = SyncToNavigator(navigator1, context);
 		if (navigator1.MoveToAttribute(runtime.GetAtomizedName(172), runtime.GetAtomizedName(1)))
 		{
 			target1.AddClone(navigator1);
@@ -148,7 +228,7 @@ public static partial class cadenaoriginal_3_3
 		sequence2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence2);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target2 = sequence2;
 		System.Xml.XPath.XPathNavigator navigator2 = default(System.Xml.XPath.XPathNavigator);
-		navigator2 = System.Xml.Xsl.Runtime.XmlQueryRuntime.SyncToNavigator(navigator2, context);
+		navigator2 = SyncToNavigator(navigator2, context);
 		if (navigator2.MoveToAttribute(runtime.GetAtomizedName(173), runtime.GetAtomizedName(1)))
 		{
 			target2.AddClone(navigator2);
@@ -160,7 +240,7 @@ public static partial class cadenaoriginal_3_3
 		sequence3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence3);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target3 = sequence3;
 		System.Xml.XPath.XPathNavigator navigator3 = default(System.Xml.XPath.XPathNavigator);
-		navigator3 = System.Xml.Xsl.Runtime.XmlQueryRuntime.SyncToNavigator(navigator3, context);
+		navigator3 = SyncToNavigator(navigator3, context);
 		if (navigator3.MoveToAttribute(runtime.GetAtomizedName(161), runtime.GetAtomizedName(1)))
 		{
 			target3.AddClone(navigator3);
@@ -176,7 +256,7 @@ public static partial class cadenaoriginal_3_3
 		sequence1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = sequence1;
 		System.Xml.XPath.XPathNavigator navigator1 = default(System.Xml.XPath.XPathNavigator);
-		navigator1 = System.Xml.Xsl.Runtime.XmlQueryRuntime.SyncToNavigator(navigator1, context);
+		navigator1 = SyncToNavigator(navigator1, context);
 		if (navigator1.MoveToAttribute(runtime.GetAtomizedName(0), runtime.GetAtomizedName(1)))
 		{
 			target1.AddClone(navigator1);
@@ -232,7 +312,7 @@ public static partial class cadenaoriginal_3_3
 		sequence1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = sequence1;
 		System.Xml.XPath.XPathNavigator navigator1 = default(System.Xml.XPath.XPathNavigator);
-		navigator1 = System.Xml.Xsl.Runtime.XmlQueryRuntime.SyncToNavigator(navigator1, context);
+		navigator1 = SyncToNavigator(navigator1, context);
 		if (navigator1.MoveToAttribute(runtime.GetAtomizedName(181), runtime.GetAtomizedName(1)))
 		{
 			target1.AddClone(navigator1);
@@ -244,7 +324,7 @@ public static partial class cadenaoriginal_3_3
 		sequence2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence2);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target2 = sequence2;
 		System.Xml.XPath.XPathNavigator navigator2 = default(System.Xml.XPath.XPathNavigator);
-		navigator2 = System.Xml.Xsl.Runtime.XmlQueryRuntime.SyncToNavigator(navigator2, context);
+		navigator2 = SyncToNavigator(navigator2, context);
 		if (navigator2.MoveToAttribute(runtime.GetAtomizedName(182), runtime.GetAtomizedName(1)))
 		{
 			target2.AddClone(navigator2);
@@ -256,7 +336,7 @@ public static partial class cadenaoriginal_3_3
 		sequence3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence3);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target3 = sequence3;
 		System.Xml.XPath.XPathNavigator navigator3 = default(System.Xml.XPath.XPathNavigator);
-		navigator3 = System.Xml.Xsl.Runtime.XmlQueryRuntime.SyncToNavigator(navigator3, context);
+		navigator3 = SyncToNavigator(navigator3, context);
 		if (navigator3.MoveToAttribute(runtime.GetAtomizedName(183), runtime.GetAtomizedName(1)))
 		{
 			target3.AddClone(navigator3);
@@ -268,7 +348,7 @@ public static partial class cadenaoriginal_3_3
 		sequence4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence4);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target4 = sequence4;
 		System.Xml.XPath.XPathNavigator navigator4 = default(System.Xml.XPath.XPathNavigator);
-		navigator4 = System.Xml.Xsl.Runtime.XmlQueryRuntime.SyncToNavigator(navigator4, context);
+		navigator4 = SyncToNavigator(navigator4, context);
 		if (navigator4.MoveToAttribute(runtime.GetAtomizedName(184), runtime.GetAtomizedName(1)))
 		{
 			target4.AddClone(navigator4);
@@ -280,7 +360,7 @@ public static partial class cadenaoriginal_3_3
 		sequence5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence5);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target5 = sequence5;
 		System.Xml.XPath.XPathNavigator navigator5 = default(System.Xml.XPath.XPathNavigator);
-		navigator5 = System.Xml.Xsl.Runtime.XmlQueryRuntime.SyncToNavigator(navigator5, context);
+		navigator5 = SyncToNavigator(navigator5, context);
 		if (navigator5.MoveToAttribute(runtime.GetAtomizedName(185), runtime.GetAtomizedName(1)))
 		{
 			target5.AddClone(navigator5);
@@ -292,7 +372,7 @@ public static partial class cadenaoriginal_3_3
 		sequence6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence6);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target6 = sequence6;
 		System.Xml.XPath.XPathNavigator navigator6 = default(System.Xml.XPath.XPathNavigator);
-		navigator6 = System.Xml.Xsl.Runtime.XmlQueryRuntime.SyncToNavigator(navigator6, context);
+		navigator6 = SyncToNavigator(navigator6, context);
 		if (navigator6.MoveToAttribute(runtime.GetAtomizedName(186), runtime.GetAtomizedName(1)))
 		{
 			target6.AddClone(navigator6);
@@ -304,7 +384,7 @@ public static partial class cadenaoriginal_3_3
 		sequence7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence7);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target7 = sequence7;
 		System.Xml.XPath.XPathNavigator navigator7 = default(System.Xml.XPath.XPathNavigator);
-		navigator7 = System.Xml.Xsl.Runtime.XmlQueryRuntime.SyncToNavigator(navigator7, context);
+		navigator7 = SyncToNavigator(navigator7, context);
 		if (navigator7.MoveToAttribute(runtime.GetAtomizedName(187), runtime.GetAtomizedName(1)))
 		{
 			target7.AddClone(navigator7);
@@ -316,7 +396,7 @@ public static partial class cadenaoriginal_3_3
 		sequence8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence8);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target8 = sequence8;
 		System.Xml.XPath.XPathNavigator navigator8 = default(System.Xml.XPath.XPathNavigator);
-		navigator8 = System.Xml.Xsl.Runtime.XmlQueryRuntime.SyncToNavigator(navigator8, context);
+		navigator8 = SyncToNavigator(navigator8, context);
 		if (navigator8.MoveToAttribute(runtime.GetAtomizedName(188), runtime.GetAtomizedName(1)))
 		{
 			target8.AddClone(navigator8);
@@ -328,7 +408,7 @@ public static partial class cadenaoriginal_3_3
 		sequence9 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence9);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target9 = sequence9;
 		System.Xml.XPath.XPathNavigator navigator9 = default(System.Xml.XPath.XPathNavigator);
-		navigator9 = System.Xml.Xsl.Runtime.XmlQueryRuntime.SyncToNavigator(navigator9, context);
+		navigator9 = SyncToNavigator(navigator9, context);
 		if (navigator9.MoveToAttribute(runtime.GetAtomizedName(189), runtime.GetAtomizedName(1)))
 		{
 			target9.AddClone(navigator9);
@@ -340,7 +420,7 @@ public static partial class cadenaoriginal_3_3
 		sequence10 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence10);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target10 = sequence10;
 		System.Xml.XPath.XPathNavigator navigator10 = default(System.Xml.XPath.XPathNavigator);
-		navigator10 = System.Xml.Xsl.Runtime.XmlQueryRuntime.SyncToNavigator(navigator10, context);
+		navigator10 = SyncToNavigator(navigator10, context);
 		if (navigator10.MoveToAttribute(runtime.GetAtomizedName(190), runtime.GetAtomizedName(1)))
 		{
 			target10.AddClone(navigator10);
@@ -352,7 +432,7 @@ public static partial class cadenaoriginal_3_3
 		sequence11 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence11);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target11 = sequence11;
 		System.Xml.XPath.XPathNavigator navigator11 = default(System.Xml.XPath.XPathNavigator);
-		navigator11 = System.Xml.Xsl.Runtime.XmlQueryRuntime.SyncToNavigator(navigator11, context);
+		navigator11 = SyncToNavigator(navigator11, context);
 		if (navigator11.MoveToAttribute(runtime.GetAtomizedName(191), runtime.GetAtomizedName(1)))
 		{
 			target11.AddClone(navigator11);
@@ -368,7 +448,7 @@ public static partial class cadenaoriginal_3_3
 		sequence1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = sequence1;
 		System.Xml.XPath.XPathNavigator navigator1 = default(System.Xml.XPath.XPathNavigator);
-		navigator1 = System.Xml.Xsl.Runtime.XmlQueryRuntime.SyncToNavigator(navigator1, context);
+		navigator1 = SyncToNavigator(navigator1, context);
 		if (navigator1.MoveToAttribute(runtime.GetAtomizedName(192), runtime.GetAtomizedName(1)))
 		{
 			target1.AddClone(navigator1);
@@ -380,7 +460,7 @@ public static partial class cadenaoriginal_3_3
 		sequence2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence2);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target2 = sequence2;
 		System.Xml.XPath.XPathNavigator navigator2 = default(System.Xml.XPath.XPathNavigator);
-		navigator2 = System.Xml.Xsl.Runtime.XmlQueryRuntime.SyncToNavigator(navigator2, context);
+		navigator2 = SyncToNavigator(navigator2, context);
 		if (navigator2.MoveToAttribute(runtime.GetAtomizedName(193), runtime.GetAtomizedName(1)))
 		{
 			target2.AddClone(navigator2);
@@ -392,7 +472,7 @@ public static partial class cadenaoriginal_3_3
 		sequence3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence3);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target3 = sequence3;
 		System.Xml.XPath.XPathNavigator navigator3 = default(System.Xml.XPath.XPathNavigator);
-		navigator3 = System.Xml.Xsl.Runtime.XmlQueryRuntime.SyncToNavigator(navigator3, context);
+		navigator3 = SyncToNavigator(navigator3, context);
 		if (navigator3.MoveToAttribute(runtime.GetAtomizedName(194), runtime.GetAtomizedName(1)))
 		{
 			target3.AddClone(navigator3);
@@ -404,7 +484,7 @@ public static partial class cadenaoriginal_3_3
 		sequence4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence4);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target4 = sequence4;
 		System.Xml.XPath.XPathNavigator navigator4 = default(System.Xml.XPath.XPathNavigator);
-		navigator4 = System.Xml.Xsl.Runtime.XmlQueryRuntime.SyncToNavigator(navigator4, context);
+		navigator4 = SyncToNavigator(navigator4, context);
 		if (navigator4.MoveToAttribute(runtime.GetAtomizedName(195), runtime.GetAtomizedName(1)))
 		{
 			target4.AddClone(navigator4);
@@ -416,7 +496,7 @@ public static partial class cadenaoriginal_3_3
 		sequence5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence5);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target5 = sequence5;
 		System.Xml.XPath.XPathNavigator navigator5 = default(System.Xml.XPath.XPathNavigator);
-		navigator5 = System.Xml.Xsl.Runtime.XmlQueryRuntime.SyncToNavigator(navigator5, context);
+		navigator5 = SyncToNavigator(navigator5, context);
 		if (navigator5.MoveToAttribute(runtime.GetAtomizedName(196), runtime.GetAtomizedName(1)))
 		{
 			target5.AddClone(navigator5);
@@ -432,7 +512,7 @@ public static partial class cadenaoriginal_3_3
 		sequence1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = sequence1;
 		System.Xml.XPath.XPathNavigator navigator1 = default(System.Xml.XPath.XPathNavigator);
-		navigator1 = System.Xml.Xsl.Runtime.XmlQueryRuntime.SyncToNavigator(navigator1, context);
+		navigator1 = SyncToNavigator(navigator1, context);
 		if (navigator1.MoveToAttribute(runtime.GetAtomizedName(197), runtime.GetAtomizedName(1)))
 		{
 			target1.AddClone(navigator1);
@@ -444,7 +524,7 @@ public static partial class cadenaoriginal_3_3
 		sequence2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence2);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target2 = sequence2;
 		System.Xml.XPath.XPathNavigator navigator2 = default(System.Xml.XPath.XPathNavigator);
-		navigator2 = System.Xml.Xsl.Runtime.XmlQueryRuntime.SyncToNavigator(navigator2, context);
+		navigator2 = SyncToNavigator(navigator2, context);
 		if (navigator2.MoveToAttribute(runtime.GetAtomizedName(198), runtime.GetAtomizedName(1)))
 		{
 			target2.AddClone(navigator2);
@@ -456,7 +536,7 @@ public static partial class cadenaoriginal_3_3
 		sequence3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence3);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target3 = sequence3;
 		System.Xml.XPath.XPathNavigator navigator3 = default(System.Xml.XPath.XPathNavigator);
-		navigator3 = System.Xml.Xsl.Runtime.XmlQueryRuntime.SyncToNavigator(navigator3, context);
+		navigator3 = SyncToNavigator(navigator3, context);
 		if (navigator3.MoveToAttribute(runtime.GetAtomizedName(199), runtime.GetAtomizedName(1)))
 		{
 			target3.AddClone(navigator3);
@@ -468,7 +548,7 @@ public static partial class cadenaoriginal_3_3
 		sequence4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence4);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target4 = sequence4;
 		System.Xml.XPath.XPathNavigator navigator4 = default(System.Xml.XPath.XPathNavigator);
-		navigator4 = System.Xml.Xsl.Runtime.XmlQueryRuntime.SyncToNavigator(navigator4, context);
+		navigator4 = SyncToNavigator(navigator4, context);
 		if (navigator4.MoveToAttribute(runtime.GetAtomizedName(200), runtime.GetAtomizedName(1)))
 		{
 			target4.AddClone(navigator4);
@@ -488,7 +568,7 @@ public static partial class cadenaoriginal_3_3
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
 		sequence1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = sequence1;
-		navigator1 = System.Xml.Xsl.Runtime.XmlQueryRuntime.SyncToNavigator(navigator1, context);
+		navigator1 = SyncToNavigator(navigator1, context);
 		if (navigator1.MoveToAttribute(runtime.GetAtomizedName(201), runtime.GetAtomizedName(1)))
 		{
 			target1.AddClone(navigator1);
@@ -522,7 +602,7 @@ public static partial class cadenaoriginal_3_3
 		sequence1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = sequence1;
 		System.Xml.XPath.XPathNavigator navigator1 = default(System.Xml.XPath.XPathNavigator);
-		navigator1 = System.Xml.Xsl.Runtime.XmlQueryRuntime.SyncToNavigator(navigator1, context);
+		navigator1 = SyncToNavigator(navigator1, context);
 		if (navigator1.MoveToAttribute(runtime.GetAtomizedName(204), runtime.GetAtomizedName(1)))
 		{
 			target1.AddClone(navigator1);
@@ -534,7 +614,7 @@ public static partial class cadenaoriginal_3_3
 		sequence2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence2);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target2 = sequence2;
 		System.Xml.XPath.XPathNavigator navigator2 = default(System.Xml.XPath.XPathNavigator);
-		navigator2 = System.Xml.Xsl.Runtime.XmlQueryRuntime.SyncToNavigator(navigator2, context);
+		navigator2 = SyncToNavigator(navigator2, context);
 		if (navigator2.MoveToAttribute(runtime.GetAtomizedName(205), runtime.GetAtomizedName(1)))
 		{
 			target2.AddClone(navigator2);
@@ -546,7 +626,7 @@ public static partial class cadenaoriginal_3_3
 		sequence3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence3);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target3 = sequence3;
 		System.Xml.XPath.XPathNavigator navigator3 = default(System.Xml.XPath.XPathNavigator);
-		navigator3 = System.Xml.Xsl.Runtime.XmlQueryRuntime.SyncToNavigator(navigator3, context);
+		navigator3 = SyncToNavigator(navigator3, context);
 		if (navigator3.MoveToAttribute(runtime.GetAtomizedName(206), runtime.GetAtomizedName(1)))
 		{
 			target3.AddClone(navigator3);
@@ -558,7 +638,7 @@ public static partial class cadenaoriginal_3_3
 		sequence4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence4);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target4 = sequence4;
 		System.Xml.XPath.XPathNavigator navigator4 = default(System.Xml.XPath.XPathNavigator);
-		navigator4 = System.Xml.Xsl.Runtime.XmlQueryRuntime.SyncToNavigator(navigator4, context);
+		navigator4 = SyncToNavigator(navigator4, context);
 		if (navigator4.MoveToAttribute(runtime.GetAtomizedName(207), runtime.GetAtomizedName(1)))
 		{
 			target4.AddClone(navigator4);
@@ -570,7 +650,7 @@ public static partial class cadenaoriginal_3_3
 		sequence5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence5);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target5 = sequence5;
 		System.Xml.XPath.XPathNavigator navigator5 = default(System.Xml.XPath.XPathNavigator);
-		navigator5 = System.Xml.Xsl.Runtime.XmlQueryRuntime.SyncToNavigator(navigator5, context);
+		navigator5 = SyncToNavigator(navigator5, context);
 		if (navigator5.MoveToAttribute(runtime.GetAtomizedName(197), runtime.GetAtomizedName(1)))
 		{
 			target5.AddClone(navigator5);
@@ -587,5 +667,269 @@ public static partial class cadenaoriginal_3_3
 		{
 			dz(runtime, iterator.@Current);
 		}
+	}
+	private static void bh(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
+	{
+		System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.@Output;
+		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence1);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = sequence1;
+		System.Xml.XPath.XPathNavigator navigator1 = default(System.Xml.XPath.XPathNavigator);
+		navigator1 = SyncToNavigator(navigator1, context);
+		if (navigator1.MoveToAttribute(runtime.GetAtomizedName(204), runtime.GetAtomizedName(1)))
+		{
+			target1.AddClone(navigator1);
+			target1 = sequence1;
+		}
+		b(runtime1, sequence1);
+		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence2);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target2 = sequence2;
+		System.Xml.XPath.XPathNavigator navigator2 = default(System.Xml.XPath.XPathNavigator);
+		navigator2 = SyncToNavigator(navigator2, context);
+		if (navigator2.MoveToAttribute(runtime.GetAtomizedName(205), runtime.GetAtomizedName(1)))
+		{
+			target2.AddClone(navigator2);
+			target2 = sequence2;
+		}
+		c(runtime2, sequence2);
+		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = runtime;
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence3);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target3 = sequence3;
+		System.Xml.XPath.XPathNavigator navigator3 = default(System.Xml.XPath.XPathNavigator);
+		navigator3 = SyncToNavigator(navigator3, context);
+		if (navigator3.MoveToAttribute(runtime.GetAtomizedName(206), runtime.GetAtomizedName(1)))
+		{
+			target3.AddClone(navigator3);
+			target3 = sequence3;
+		}
+		c(runtime3, sequence3);
+		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime4 = runtime;
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence4);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target4 = sequence4;
+		System.Xml.XPath.XPathNavigator navigator4 = default(System.Xml.XPath.XPathNavigator);
+		navigator4 = SyncToNavigator(navigator4, context);
+		if (navigator4.MoveToAttribute(runtime.GetAtomizedName(207), runtime.GetAtomizedName(1)))
+		{
+			target4.AddClone(navigator4);
+			target4 = sequence4;
+		}
+		b(runtime4, sequence4);
+		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime5 = runtime;
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence5 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence5);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target5 = sequence5;
+		System.Xml.XPath.XPathNavigator navigator5 = default(System.Xml.XPath.XPathNavigator);
+		navigator5 = SyncToNavigator(navigator5, context);
+		if (navigator5.MoveToAttribute(runtime.GetAtomizedName(197), runtime.GetAtomizedName(1)))
+		{
+			target5.AddClone(navigator5);
+			target5 = sequence5;
+		}
+		c(runtime5, sequence5);
+		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime6 = runtime;
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence6 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence6);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target6 = sequence6;
+		System.Xml.XPath.XPathNavigator navigator6 = default(System.Xml.XPath.XPathNavigator);
+		navigator6 = SyncToNavigator(navigator6, context);
+		if (navigator6.MoveToAttribute(runtime.GetAtomizedName(209), runtime.GetAtomizedName(1)))
+		{
+			target6.AddClone(navigator6);
+			target6 = sequence6;
+		}
+		b(runtime6, sequence6);
+	}
+	private static void bi(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
+	{
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		System.Xml.XPath.XPathNavigator navigator1 = default(System.Xml.XPath.XPathNavigator);
+		System.Xml.Xsl.Runtime.ElementContentIterator probe1 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
+		System.Xml.Xsl.Runtime.ElementContentIterator iterator1 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
+		System.Xml.Xsl.Runtime.ElementContentIterator probe2 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
+		System.Xml.Xsl.Runtime.ElementContentIterator iterator2 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
+		System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.@Output;
+		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
+		sequence1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence1);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = sequence1;
+		navigator1 = SyncToNavigator(navigator1, context);
+		if (navigator1.MoveToAttribute(runtime.GetAtomizedName(201), runtime.GetAtomizedName(1)))
+		{
+			target1.AddClone(navigator1);
+			target1 = sequence1;
+		}
+		b(runtime1, sequence1);
+		probe1.@Create(context, runtime.GetAtomizedName(210), runtime.GetAtomizedName(175));
+		if (probe1.@MoveNext())
+		{
+			iterator1.@Create(context, runtime.GetAtomizedName(210), runtime.GetAtomizedName(175));
+			for (; (iterator1.@MoveNext() != false); )
+			{
+				dz(runtime, iterator1.@Current);
+			}
+		}
+		probe2.@Create(context, runtime.GetAtomizedName(211), runtime.GetAtomizedName(175));
+		if (probe2.@MoveNext())
+		{
+			iterator2.@Create(context, runtime.GetAtomizedName(211), runtime.GetAtomizedName(175));
+			for (; (iterator2.@MoveNext() != false); )
+			{
+				dz(runtime, iterator2.@Current);
+			}
+		}
+	}
+	private static void bj(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
+	{
+		System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.@Output;
+		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence1);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = sequence1;
+		System.Xml.XPath.XPathNavigator navigator1 = default(System.Xml.XPath.XPathNavigator);
+		navigator1 = SyncToNavigator(navigator1, context);
+		if (navigator1.MoveToAttribute(runtime.GetAtomizedName(204), runtime.GetAtomizedName(1)))
+		{
+			target1.AddClone(navigator1);
+			target1 = sequence1;
+		}
+		b(runtime1, sequence1);
+		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence2);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target2 = sequence2;
+		System.Xml.XPath.XPathNavigator navigator2 = default(System.Xml.XPath.XPathNavigator);
+		navigator2 = SyncToNavigator(navigator2, context);
+		if (navigator2.MoveToAttribute(runtime.GetAtomizedName(205), runtime.GetAtomizedName(1)))
+		{
+			target2.AddClone(navigator2);
+			target2 = sequence2;
+		}
+		c(runtime2, sequence2);
+		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = runtime;
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence3);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target3 = sequence3;
+		System.Xml.XPath.XPathNavigator navigator3 = default(System.Xml.XPath.XPathNavigator);
+		navigator3 = SyncToNavigator(navigator3, context);
+		if (navigator3.MoveToAttribute(runtime.GetAtomizedName(206), runtime.GetAtomizedName(1)))
+		{
+			target3.AddClone(navigator3);
+			target3 = sequence3;
+		}
+		c(runtime3, sequence3);
+		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime4 = runtime;
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence4);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target4 = sequence4;
+		System.Xml.XPath.XPathNavigator navigator4 = default(System.Xml.XPath.XPathNavigator);
+		navigator4 = SyncToNavigator(navigator4, context);
+		if (navigator4.MoveToAttribute(runtime.GetAtomizedName(207), runtime.GetAtomizedName(1)))
+		{
+			target4.AddClone(navigator4);
+			target4 = sequence4;
+		}
+		b(runtime4, sequence4);
+		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime5 = runtime;
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence5 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence5);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target5 = sequence5;
+		System.Xml.XPath.XPathNavigator navigator5 = default(System.Xml.XPath.XPathNavigator);
+		navigator5 = SyncToNavigator(navigator5, context);
+		if (navigator5.MoveToAttribute(runtime.GetAtomizedName(197), runtime.GetAtomizedName(1)))
+		{
+			target5.AddClone(navigator5);
+			target5 = sequence5;
+		}
+		c(runtime5, sequence5);
+	}
+	private static void bk(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
+	{
+		System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.@Output;
+		System.Xml.Xsl.Runtime.ElementContentIterator iterator = default(System.Xml.Xsl.Runtime.ElementContentIterator);
+		iterator.@Create(context, runtime.GetAtomizedName(212), runtime.GetAtomizedName(175));
+		for (; (iterator.@MoveNext() != false); )
+		{
+			dz(runtime, iterator.@Current);
+		}
+	}
+	private static void bl(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
+	{
+		System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.@Output;
+		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence1);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = sequence1;
+		System.Xml.XPath.XPathNavigator navigator1 = default(System.Xml.XPath.XPathNavigator);
+		navigator1 = SyncToNavigator(navigator1, context);
+		if (navigator1.MoveToAttribute(runtime.GetAtomizedName(204), runtime.GetAtomizedName(1)))
+		{
+			target1.AddClone(navigator1);
+			target1 = sequence1;
+		}
+		b(runtime1, sequence1);
+		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence2);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target2 = sequence2;
+		System.Xml.XPath.XPathNavigator navigator2 = default(System.Xml.XPath.XPathNavigator);
+		navigator2 = SyncToNavigator(navigator2, context);
+		if (navigator2.MoveToAttribute(runtime.GetAtomizedName(205), runtime.GetAtomizedName(1)))
+		{
+			target2.AddClone(navigator2);
+			target2 = sequence2;
+		}
+		c(runtime2, sequence2);
+		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = runtime;
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence3);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target3 = sequence3;
+		System.Xml.XPath.XPathNavigator navigator3 = default(System.Xml.XPath.XPathNavigator);
+		navigator3 = SyncToNavigator(navigator3, context);
+		if (navigator3.MoveToAttribute(runtime.GetAtomizedName(206), runtime.GetAtomizedName(1)))
+		{
+			target3.AddClone(navigator3);
+			target3 = sequence3;
+		}
+		c(runtime3, sequence3);
+		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime4 = runtime;
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence4);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target4 = sequence4;
+		System.Xml.XPath.XPathNavigator navigator4 = default(System.Xml.XPath.XPathNavigator);
+		navigator4 = SyncToNavigator(navigator4, context);
+		if (navigator4.MoveToAttribute(runtime.GetAtomizedName(207), runtime.GetAtomizedName(1)))
+		{
+			target4.AddClone(navigator4);
+			target4 = sequence4;
+		}
+		b(runtime4, sequence4);
+		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime5 = runtime;
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence5 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence5);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target5 = sequence5;
+		System.Xml.XPath.XPathNavigator navigator5 = default(System.Xml.XPath.XPathNavigator);
+		navigator5 = SyncToNavigator(navigator5, context);
+		if (navigator5.MoveToAttribute(runtime.GetAtomizedName(197), runtime.GetAtomizedName(1)))
+		{
+			target5.AddClone(navigator5);
+			target5 = sequence5;
+		}
+		c(runtime5, sequence5);
+		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime6 = runtime;
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence6 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence6);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target6 = sequence6;
+		System.Xml.XPath.XPathNavigator navigator6 = default(System.Xml.XPath.XPathNavigator);
+		navigator6 = SyncToNavigator(navigator6, context);
+		if (navigator6.MoveToAttribute(runtime.GetAtomizedName(209), runtime.GetAtomizedName(1)))
+		{
+			target6.AddClone(navigator6);
+			target6 = sequence6;
+		}
+		b(runtime6, sequence6);
 	}
 }

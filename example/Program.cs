@@ -1,0 +1,14 @@
+using System;
+using System.Xml.Xsl;
+
+// Prints the cadena original of the CFDI 3.3 file named on the command line.
+public static class Program
+{
+    public static void Main(string[] args)
+    {
+        XslCompiledTransform transform = new XslCompiledTransform();
+        transform.Load(typeof(cadenaoriginal_3_3));
+        transform.Transform(args[0], null, Console.Out);
+        Console.WriteLine();
+    }
+}
