@@ -1,6 +1,6 @@
 public static partial class cadenaoriginal_3_3
 {
-    private static void dz(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator navigator)
+    private static void ApplyTemplates(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator navigator)
     {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = s.Output;
         int templateIndex;
@@ -242,470 +242,470 @@ public static partial class cadenaoriginal_3_3
         System.Xml.Xsl.Runtime.ContentIterator content_iterator = default(System.Xml.Xsl.Runtime.ContentIterator);
         switch (templateIndex) {
             case 0: {
-                e(s, navigator);
+                Ecc11EstadoDeCuentaCombustible(s, navigator);
                 return;
             }
             case 1: {
-                f(s, navigator);
+                Ecc11Conceptos(s, navigator);
                 return;
             }
             case 2: {
-                g(s, navigator);
+                Ecc11Traslados(s, navigator);
                 return;
             }
             case 3: {
-                h(s, navigator);
+                Ecc11ConceptoEstadoDeCuentaCombustible(s, navigator);
                 return;
             }
             case 4: {
-                i(s, navigator);
+                Ecc11Traslado(s, navigator);
                 return;
             }
             case 5: {
-                j(s, navigator);
+                DonatDonatarias(s, navigator);
                 return;
             }
             case 6: {
-                k(s, navigator);
+                DivisasDivisas(s, navigator);
                 return;
             }
             case 7: {
-                l(s, navigator);
+                ImplocalImpuestosLocales(s, navigator);
                 return;
             }
             case 8: {
-                m(s, navigator);
+                LeyendasFiscLeyendasFiscales(s, navigator);
                 return;
             }
             case 9: {
-                n(s, navigator);
+                LeyendasFiscLeyenda(s, navigator);
                 return;
             }
             case 10: {
-                o(s, navigator);
+                PficPFintegranteCoordinado(s, navigator);
                 return;
             }
             case 11: {
-                p(s, navigator);
+                TpeTuristaPasajeroExtranjero(s, navigator);
                 return;
             }
             case 12: {
-                q(s, navigator);
+                TpeDatosTransito(s, navigator);
                 return;
             }
             case 13: {
-                r(s, navigator);
+                Nomina12Nomina(s, navigator);
                 return;
             }
             case 14: {
-                t(s, navigator);
+                Nomina12Emisor(s, navigator);
                 return;
             }
             case 15: {
-                u(s, navigator);
+                Nomina12EntidadSNCF(s, navigator);
                 return;
             }
             case 16: {
-                v(s, navigator);
+                Nomina12Receptor(s, navigator);
                 return;
             }
             case 17: {
-                w(s, navigator);
+                Nomina12SubContratacion(s, navigator);
                 return;
             }
             case 18: {
-                x(s, navigator);
+                Nomina12Percepciones(s, navigator);
                 return;
             }
             case 19: {
-                y(s, navigator);
+                Nomina12Percepcion(s, navigator);
                 return;
             }
             case 20: {
-                z(s, navigator);
+                Nomina12AccionesOTitulos(s, navigator);
                 return;
             }
             case 21: {
-                aa(s, navigator);
+                Nomina12HorasExtra(s, navigator);
                 return;
             }
             case 22: {
-                ab(s, navigator);
+                Nomina12JubilacionPensionRetiro(s, navigator);
                 return;
             }
             case 23: {
-                ac(s, navigator);
+                Nomina12SeparacionIndemnizacion(s, navigator);
                 return;
             }
             case 24: {
-                ad(s, navigator);
+                Nomina12Deducciones(s, navigator);
                 return;
             }
             case 25: {
-                ae(s, navigator);
+                Nomina12Deduccion(s, navigator);
                 return;
             }
             case 26: {
-                af(s, navigator);
+                Nomina12OtrosPagos(s, navigator);
                 return;
             }
             case 27: {
-                ag(s, navigator);
+                Nomina12OtroPago(s, navigator);
                 return;
             }
             case 28: {
-                ah(s, navigator);
+                Nomina12SubsidioAlEmpleo(s, navigator);
                 return;
             }
             case 29: {
-                ai(s, navigator);
+                Nomina12CompensacionSaldosAFavor(s, navigator);
                 return;
             }
             case 30: {
-                aj(s, navigator);
+                Nomina12Incapacidades(s, navigator);
                 return;
             }
             case 31: {
-                ak(s, navigator);
+                Nomina12Incapacidad(s, navigator);
                 return;
             }
             case 32: {
-                al(s, navigator);
+                RegistrofiscalCFDIRegistroFiscal(s, navigator);
                 return;
             }
             case 33: {
-                am(s, navigator);
+                PagoenespeciePagoEnEspecie(s, navigator);
                 return;
             }
             case 34: {
-                an(s, navigator);
+                AerolineasAerolineas(s, navigator);
                 return;
             }
             case 35: {
-                ao(s, navigator);
+                AerolineasOtrosCargos(s, navigator);
                 return;
             }
             case 36: {
-                ap(s, navigator);
+                AerolineasCargo(s, navigator);
                 return;
             }
             case 37: {
-                aq(s, navigator);
+                ValesdedespensaValesDeDespensa(s, navigator);
                 return;
             }
             case 38: {
-                ar(s, navigator);
+                ValesdedespensaConceptos(s, navigator);
                 return;
             }
             case 39: {
-                at(s, navigator);
+                ValesdedespensaConcepto(s, navigator);
                 return;
             }
             case 40: {
-                au(s, navigator);
+                ConsumodecombustiblesConsumoDeCombustibles(s, navigator);
                 return;
             }
             case 41: {
-                av(s, navigator);
+                ConsumodecombustiblesConceptos(s, navigator);
                 return;
             }
             case 42: {
-                aw(s, navigator);
+                ConsumodecombustiblesConceptoConsumoDeCombustibles(s, navigator);
                 return;
             }
             case 43: {
-                ax(s, navigator);
+                ConsumodecombustiblesDeterminados(s, navigator);
                 return;
             }
             case 44: {
-                ay(s, navigator);
+                ConsumodecombustiblesDeterminado(s, navigator);
                 return;
             }
             case 45: {
-                az(s, navigator);
+                NotariospublicosNotariosPublicos(s, navigator);
                 return;
             }
             case 46: {
-                ba(s, navigator);
+                NotariospublicosDescInmuebles(s, navigator);
                 return;
             }
             case 47: {
-                bb(s, navigator);
+                NotariospublicosDescInmueble(s, navigator);
                 return;
             }
             case 48: {
-                bc(s, navigator);
+                NotariospublicosDatosOperacion(s, navigator);
                 return;
             }
             case 49: {
-                bd(s, navigator);
+                NotariospublicosDatosNotario(s, navigator);
                 return;
             }
             case 50: {
-                be(s, navigator);
+                NotariospublicosDatosEnajenante(s, navigator);
                 return;
             }
             case 51: {
-                bf(s, navigator);
+                NotariospublicosDatosUnEnajenante(s, navigator);
                 return;
             }
             case 52: {
-                bg(s, navigator);
+                NotariospublicosDatosEnajenantesCopSC(s, navigator);
                 return;
             }
             case 53: {
-                bh(s, navigator);
+                NotariospublicosDatosEnajenanteCopSC(s, navigator);
                 return;
             }
             case 54: {
-                bi(s, navigator);
+                NotariospublicosDatosAdquiriente(s, navigator);
                 return;
             }
             case 55: {
-                bj(s, navigator);
+                NotariospublicosDatosUnAdquiriente(s, navigator);
                 return;
             }
             case 56: {
-                bk(s, navigator);
+                NotariospublicosDatosAdquirientesCopSC(s, navigator);
                 return;
             }
             case 57: {
-                bl(s, navigator);
+                NotariospublicosDatosAdquirienteCopSC(s, navigator);
                 return;
             }
             case 58: {
-                bn(s, navigator);
+                VehiculousadoVehiculoUsado(s, navigator);
                 return;
             }
             case 59: {
-                bo(s, navigator);
+                VehiculousadoInformacionAduanera(s, navigator);
                 return;
             }
             case 60: {
-                bp(s, navigator);
+                ServicioparcialParcialesconstruccion(s, navigator);
                 return;
             }
             case 61: {
-                bq(s, navigator);
+                ServicioparcialInmueble(s, navigator);
                 return;
             }
             case 62: {
-                br(s, navigator);
+                DecretoRenovacionysustitucionvehiculos(s, navigator);
                 return;
             }
             case 63: {
-                bs(s, navigator);
+                DecretoDecretoRenovVehicular(s, navigator);
                 return;
             }
             case 64: {
-                bt(s, navigator);
+                DecretoDecretoSustitVehicular(s, navigator);
                 return;
             }
             case 65: {
-                bu(s, navigator);
+                DecretoVehiculosUsadosEnajenadoPermAlF(s, navigator);
                 return;
             }
             case 66: {
-                bv(s, navigator);
+                DecretoVehiculoNuvoSemEnajenadoFabAlPe(s, navigator);
                 return;
             }
             case 67: {
-                bw(s, navigator);
+                DecretoVehiculoUsadoEnajenadoPermAlFab(s, navigator);
                 return;
             }
             case 68: {
-                bx(s, navigator);
+                DestruccionCertificadodedestruccion(s, navigator);
                 return;
             }
             case 69: {
-                bz(s, navigator);
+                DestruccionVehiculoDestruido(s, navigator);
                 return;
             }
             case 70: {
-                ca(s, navigator);
+                DestruccionInformacionAduanera(s, navigator);
                 return;
             }
             case 71: {
-                cb(s, navigator);
+                ObrasarteObrasarteantiguedades(s, navigator);
                 return;
             }
             case 72: {
-                cc(s, navigator);
+                Cce11ComercioExterior(s, navigator);
                 return;
             }
             case 73: {
-                cd(s, navigator);
+                Cce11Emisor(s, navigator);
                 return;
             }
             case 74: {
-                ce(s, navigator);
+                Cce11Propietario(s, navigator);
                 return;
             }
             case 75: {
-                cf(s, navigator);
+                Cce11Receptor(s, navigator);
                 return;
             }
             case 76: {
-                cg(s, navigator);
+                Cce11Destinatario(s, navigator);
                 return;
             }
             case 77: {
-                ch(s, navigator);
+                Cce11Mercancias(s, navigator);
                 return;
             }
             case 78: {
-                ci(s, navigator);
+                Cce11Domicilio(s, navigator);
                 return;
             }
             case 79: {
-                cj(s, navigator);
+                Cce11Mercancia(s, navigator);
                 return;
             }
             case 80: {
-                ck(s, navigator);
+                Cce11DescripcionesEspecificas(s, navigator);
                 return;
             }
             case 81: {
-                cl(s, navigator);
+                IneINE(s, navigator);
                 return;
             }
             case 82: {
-                cm(s, navigator);
+                IneEntidad(s, navigator);
                 return;
             }
             case 83: {
-                cn(s, navigator);
+                IneContabilidad(s, navigator);
                 return;
             }
             case 84: {
-                co(s, navigator);
+                IeduInstEducativas(s, navigator);
                 return;
             }
             case 85: {
-                cp(s, navigator);
+                VentavehiculosVentaVehiculos(s, navigator);
                 return;
             }
             case 86: {
-                cq(s, navigator);
+                VentavehiculosInformacionAduanera(s, navigator);
                 return;
             }
             case 87: {
-                cr(s, navigator);
+                TercerosPorCuentadeTerceros(s, navigator);
                 return;
             }
             case 88: {
-                cs(s, navigator);
+                TercerosRetencion(s, navigator);
                 return;
             }
             case 89: {
-                ct(s, navigator);
+                TercerosTraslado(s, navigator);
                 return;
             }
             case 90: {
-                cu(s, navigator);
+                TercerosInformacionAduanera(s, navigator);
                 return;
             }
             case 91: {
-                cv(s, navigator);
+                TercerosCuentaPredial(s, navigator);
                 return;
             }
             case 92: {
-                cw(s, navigator);
+                TercerosInformacionFiscalTercero(s, navigator);
                 return;
             }
             case 93: {
-                cx(s, navigator);
+                Pago10Pagos(s, navigator);
                 return;
             }
             case 94: {
-                cy(s, navigator);
+                Pago10Pago(s, navigator);
                 return;
             }
             case 95: {
-                cz(s, navigator);
+                Pago10DoctoRelacionado(s, navigator);
                 return;
             }
             case 96: {
-                da(s, navigator);
+                Pago10Impuestos(s, navigator);
                 return;
             }
             case 97: {
-                db(s, navigator);
+                Pago10Retenciones(s, navigator);
                 return;
             }
             case 98: {
-                dc(s, navigator);
+                Pago10Traslados(s, navigator);
                 return;
             }
             case 99: {
-                dd(s, navigator);
+                Pago10Retencion(s, navigator);
                 return;
             }
             case 100: {
-                de(s, navigator);
+                Pago10Traslado(s, navigator);
                 return;
             }
             case 101: {
-                dg(s, navigator);
+                CfdiComprobante(s, navigator);
                 return;
             }
             case 102: {
-                dh(s, navigator);
+                CfdiCfdiRelacionados(s, navigator);
                 return;
             }
             case 103: {
-                di(s, navigator);
+                CfdiEmisor(s, navigator);
                 return;
             }
             case 104: {
-                dj(s, navigator);
+                CfdiReceptor(s, navigator);
                 return;
             }
             case 105: {
-                dk(s, navigator);
+                CfdiConceptos(s, navigator);
                 return;
             }
             case 106: {
-                dl(s, navigator);
+                CfdiConcepto(s, navigator);
                 return;
             }
             case 107: {
-                dm(s, navigator);
+                CfdiInformacionAduanera(s, navigator);
                 return;
             }
             case 108: {
-                dn(s, navigator);
+                CfdiCuentaPredial(s, navigator);
                 return;
             }
             case 109: {
-                dp(s, navigator);
+                CfdiComplementoConcepto(s, navigator);
                 return;
             }
             case 110: {
-                dq(s, navigator);
+                CfdiParte(s, navigator);
                 return;
             }
             case 111: {
-                dr(s, navigator);
+                CfdiComplemento(s, navigator);
                 return;
             }
             case 112: {
-                ds(s, navigator);
+                CfdiImpuestos(s, navigator);
                 return;
             }
             case 113: {
-                bm(s, navigator);
+                VehiculousadoMatchRoot(s, navigator);
                 return;
             }
             case 114: {
-                df(s, navigator);
+                MatchRoot(s, navigator);
                 return;
             }
         }
         if (((1 << (int)navigator.NodeType) & 508) == 0) {
             content_iterator.Create(navigator);
             while (content_iterator.MoveNext()) {
-                dz(s, content_iterator.Current);
+                ApplyTemplates(s, content_iterator.Current);
             }
         } else {
             if (((1 << (int)navigator.NodeType) & 395) == 0) {

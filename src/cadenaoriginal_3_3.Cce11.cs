@@ -1,5 +1,5 @@
 public static partial class cadenaoriginal_3_3 {
-private static void cc(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
+private static void Cce11ComercioExterior(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
 System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
 System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
@@ -11,7 +11,7 @@ if (attribute1.MoveToAttribute(runtime.GetAtomizedName(0), runtime.GetAtomizedNa
 tail1.AddClone(attribute1);
 tail1 = attributes1;
 }
-b(runtime1, attributes1);
+Requerido(runtime1, attributes1);
 System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes2);
@@ -22,7 +22,7 @@ if (attribute2.MoveToAttribute(runtime.GetAtomizedName(264), runtime.GetAtomized
 tail2.AddClone(attribute2);
 tail2 = attributes2;
 }
-c(runtime2, attributes2);
+Opcional(runtime2, attributes2);
 System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = runtime;
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes3);
@@ -33,7 +33,7 @@ if (attribute3.MoveToAttribute(runtime.GetAtomizedName(2), runtime.GetAtomizedNa
 tail3.AddClone(attribute3);
 tail3 = attributes3;
 }
-b(runtime3, attributes3);
+Requerido(runtime3, attributes3);
 System.Xml.Xsl.Runtime.XmlQueryRuntime runtime4 = runtime;
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes4);
@@ -44,7 +44,7 @@ if (attribute4.MoveToAttribute(runtime.GetAtomizedName(265), runtime.GetAtomized
 tail4.AddClone(attribute4);
 tail4 = attributes4;
 }
-c(runtime4, attributes4);
+Opcional(runtime4, attributes4);
 System.Xml.Xsl.Runtime.XmlQueryRuntime runtime5 = runtime;
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes5 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes5);
@@ -55,7 +55,7 @@ if (attribute5.MoveToAttribute(runtime.GetAtomizedName(266), runtime.GetAtomized
 tail5.AddClone(attribute5);
 tail5 = attributes5;
 }
-c(runtime5, attributes5);
+Opcional(runtime5, attributes5);
 System.Xml.Xsl.Runtime.XmlQueryRuntime runtime6 = runtime;
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes6 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes6);
@@ -66,7 +66,7 @@ if (attribute6.MoveToAttribute(runtime.GetAtomizedName(267), runtime.GetAtomized
 tail6.AddClone(attribute6);
 tail6 = attributes6;
 }
-c(runtime6, attributes6);
+Opcional(runtime6, attributes6);
 System.Xml.Xsl.Runtime.XmlQueryRuntime runtime7 = runtime;
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes7 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes7);
@@ -77,7 +77,7 @@ if (attribute7.MoveToAttribute(runtime.GetAtomizedName(268), runtime.GetAtomized
 tail7.AddClone(attribute7);
 tail7 = attributes7;
 }
-c(runtime7, attributes7);
+Opcional(runtime7, attributes7);
 System.Xml.Xsl.Runtime.XmlQueryRuntime runtime8 = runtime;
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes8 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes8);
@@ -88,7 +88,7 @@ if (attribute8.MoveToAttribute(runtime.GetAtomizedName(269), runtime.GetAtomized
 tail8.AddClone(attribute8);
 tail8 = attributes8;
 }
-c(runtime8, attributes8);
+Opcional(runtime8, attributes8);
 System.Xml.Xsl.Runtime.XmlQueryRuntime runtime9 = runtime;
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes9 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes9 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes9);
@@ -99,7 +99,7 @@ if (attribute9.MoveToAttribute(runtime.GetAtomizedName(270), runtime.GetAtomized
 tail9.AddClone(attribute9);
 tail9 = attributes9;
 }
-c(runtime9, attributes9);
+Opcional(runtime9, attributes9);
 System.Xml.Xsl.Runtime.XmlQueryRuntime runtime10 = runtime;
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes10 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes10 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes10);
@@ -110,7 +110,7 @@ if (attribute10.MoveToAttribute(runtime.GetAtomizedName(271), runtime.GetAtomize
 tail10.AddClone(attribute10);
 tail10 = attributes10;
 }
-c(runtime10, attributes10);
+Opcional(runtime10, attributes10);
 System.Xml.Xsl.Runtime.XmlQueryRuntime runtime11 = runtime;
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes11 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes11 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes11);
@@ -121,7 +121,7 @@ if (attribute11.MoveToAttribute(runtime.GetAtomizedName(272), runtime.GetAtomize
 tail11.AddClone(attribute11);
 tail11 = attributes11;
 }
-c(runtime11, attributes11);
+Opcional(runtime11, attributes11);
 System.Xml.Xsl.Runtime.XmlQueryRuntime runtime12 = runtime;
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes12 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes12 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes12);
@@ -132,14 +132,14 @@ if (attribute12.MoveToAttribute(runtime.GetAtomizedName(273), runtime.GetAtomize
 tail12.AddClone(attribute12);
 tail12 = attributes12;
 }
-c(runtime12, attributes12);
+Opcional(runtime12, attributes12);
 System.Xml.Xsl.Runtime.ElementContentIterator children1 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 children1.Create(current, runtime.GetAtomizedName(65), runtime.GetAtomizedName(274));
 while (true) {
 if (!children1.MoveNext()) {
 break;
 }
-dz(runtime, children1.Current);
+ApplyTemplates(runtime, children1.Current);
 }
 System.Xml.Xsl.Runtime.ElementContentIterator children2 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 children2.Create(current, runtime.GetAtomizedName(275), runtime.GetAtomizedName(274));
@@ -147,7 +147,7 @@ while (true) {
 if (!children2.MoveNext()) {
 break;
 }
-dz(runtime, children2.Current);
+ApplyTemplates(runtime, children2.Current);
 }
 System.Xml.Xsl.Runtime.ElementContentIterator children3 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 children3.Create(current, runtime.GetAtomizedName(67), runtime.GetAtomizedName(274));
@@ -155,7 +155,7 @@ while (true) {
 if (!children3.MoveNext()) {
 break;
 }
-dz(runtime, children3.Current);
+ApplyTemplates(runtime, children3.Current);
 }
 System.Xml.Xsl.Runtime.ElementContentIterator children4 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 children4.Create(current, runtime.GetAtomizedName(276), runtime.GetAtomizedName(274));
@@ -163,11 +163,11 @@ while (true) {
 if (!children4.MoveNext()) {
 break;
 }
-dz(runtime, children4.Current);
+ApplyTemplates(runtime, children4.Current);
 }
-dw(runtime, current);
+Cce11ComercioExteriorRest(runtime, current);
 }
-private static void cd(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
+private static void Cce11Emisor(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
 System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
 System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
@@ -179,17 +179,17 @@ if (attribute1.MoveToAttribute(runtime.GetAtomizedName(71), runtime.GetAtomizedN
 tail1.AddClone(attribute1);
 tail1 = attributes1;
 }
-c(runtime1, attributes1);
+Opcional(runtime1, attributes1);
 System.Xml.Xsl.Runtime.ElementContentIterator children1 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 children1.Create(current, runtime.GetAtomizedName(277), runtime.GetAtomizedName(274));
 while (true) {
 if (!children1.MoveNext()) {
 break;
 }
-dz(runtime, children1.Current);
+ApplyTemplates(runtime, children1.Current);
 }
 }
-private static void ce(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
+private static void Cce11Propietario(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
 System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
 System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
@@ -201,7 +201,7 @@ if (attribute1.MoveToAttribute(runtime.GetAtomizedName(278), runtime.GetAtomized
 tail1.AddClone(attribute1);
 tail1 = attributes1;
 }
-b(runtime1, attributes1);
+Requerido(runtime1, attributes1);
 System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes2);
@@ -212,9 +212,9 @@ if (attribute2.MoveToAttribute(runtime.GetAtomizedName(279), runtime.GetAtomized
 tail2.AddClone(attribute2);
 tail2 = attributes2;
 }
-b(runtime2, attributes2);
+Requerido(runtime2, attributes2);
 }
-private static void cf(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
+private static void Cce11Receptor(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
 System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
 System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
@@ -226,17 +226,17 @@ if (attribute1.MoveToAttribute(runtime.GetAtomizedName(278), runtime.GetAtomized
 tail1.AddClone(attribute1);
 tail1 = attributes1;
 }
-c(runtime1, attributes1);
+Opcional(runtime1, attributes1);
 System.Xml.Xsl.Runtime.ElementContentIterator children1 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 children1.Create(current, runtime.GetAtomizedName(277), runtime.GetAtomizedName(274));
 while (true) {
 if (!children1.MoveNext()) {
 break;
 }
-dz(runtime, children1.Current);
+ApplyTemplates(runtime, children1.Current);
 }
 }
-private static void cg(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
+private static void Cce11Destinatario(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
 System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
 System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
@@ -248,7 +248,7 @@ if (attribute1.MoveToAttribute(runtime.GetAtomizedName(278), runtime.GetAtomized
 tail1.AddClone(attribute1);
 tail1 = attributes1;
 }
-c(runtime1, attributes1);
+Opcional(runtime1, attributes1);
 System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes2);
@@ -259,17 +259,17 @@ if (attribute2.MoveToAttribute(runtime.GetAtomizedName(204), runtime.GetAtomized
 tail2.AddClone(attribute2);
 tail2 = attributes2;
 }
-c(runtime2, attributes2);
+Opcional(runtime2, attributes2);
 System.Xml.Xsl.Runtime.ElementContentIterator children1 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 children1.Create(current, runtime.GetAtomizedName(277), runtime.GetAtomizedName(274));
 while (true) {
 if (!children1.MoveNext()) {
 break;
 }
-dz(runtime, children1.Current);
+ApplyTemplates(runtime, children1.Current);
 }
 }
-private static void ch(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
+private static void Cce11Mercancias(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
 System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
 System.Xml.Xsl.Runtime.ElementContentIterator children1 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 children1.Create(current, runtime.GetAtomizedName(280), runtime.GetAtomizedName(274));
@@ -277,10 +277,10 @@ while (true) {
 if (!children1.MoveNext()) {
 break;
 }
-dz(runtime, children1.Current);
+ApplyTemplates(runtime, children1.Current);
 }
 }
-private static void ci(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
+private static void Cce11Domicilio(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
 System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
 System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
@@ -292,7 +292,7 @@ if (attribute1.MoveToAttribute(runtime.GetAtomizedName(182), runtime.GetAtomized
 tail1.AddClone(attribute1);
 tail1 = attributes1;
 }
-b(runtime1, attributes1);
+Requerido(runtime1, attributes1);
 System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes2);
@@ -303,7 +303,7 @@ if (attribute2.MoveToAttribute(runtime.GetAtomizedName(281), runtime.GetAtomized
 tail2.AddClone(attribute2);
 tail2 = attributes2;
 }
-c(runtime2, attributes2);
+Opcional(runtime2, attributes2);
 System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = runtime;
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes3);
@@ -314,7 +314,7 @@ if (attribute3.MoveToAttribute(runtime.GetAtomizedName(282), runtime.GetAtomized
 tail3.AddClone(attribute3);
 tail3 = attributes3;
 }
-c(runtime3, attributes3);
+Opcional(runtime3, attributes3);
 System.Xml.Xsl.Runtime.XmlQueryRuntime runtime4 = runtime;
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes4);
@@ -325,7 +325,7 @@ if (attribute4.MoveToAttribute(runtime.GetAtomizedName(185), runtime.GetAtomized
 tail4.AddClone(attribute4);
 tail4 = attributes4;
 }
-c(runtime4, attributes4);
+Opcional(runtime4, attributes4);
 System.Xml.Xsl.Runtime.XmlQueryRuntime runtime5 = runtime;
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes5 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes5);
@@ -336,7 +336,7 @@ if (attribute5.MoveToAttribute(runtime.GetAtomizedName(186), runtime.GetAtomized
 tail5.AddClone(attribute5);
 tail5 = attributes5;
 }
-c(runtime5, attributes5);
+Opcional(runtime5, attributes5);
 System.Xml.Xsl.Runtime.XmlQueryRuntime runtime6 = runtime;
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes6 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes6);
@@ -347,7 +347,7 @@ if (attribute6.MoveToAttribute(runtime.GetAtomizedName(187), runtime.GetAtomized
 tail6.AddClone(attribute6);
 tail6 = attributes6;
 }
-c(runtime6, attributes6);
+Opcional(runtime6, attributes6);
 System.Xml.Xsl.Runtime.XmlQueryRuntime runtime7 = runtime;
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes7 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes7);
@@ -358,7 +358,7 @@ if (attribute7.MoveToAttribute(runtime.GetAtomizedName(188), runtime.GetAtomized
 tail7.AddClone(attribute7);
 tail7 = attributes7;
 }
-c(runtime7, attributes7);
+Opcional(runtime7, attributes7);
 System.Xml.Xsl.Runtime.XmlQueryRuntime runtime8 = runtime;
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes8 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes8);
@@ -369,7 +369,7 @@ if (attribute8.MoveToAttribute(runtime.GetAtomizedName(189), runtime.GetAtomized
 tail8.AddClone(attribute8);
 tail8 = attributes8;
 }
-b(runtime8, attributes8);
+Requerido(runtime8, attributes8);
 System.Xml.Xsl.Runtime.XmlQueryRuntime runtime9 = runtime;
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes9 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes9 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes9);
@@ -380,7 +380,7 @@ if (attribute9.MoveToAttribute(runtime.GetAtomizedName(190), runtime.GetAtomized
 tail9.AddClone(attribute9);
 tail9 = attributes9;
 }
-b(runtime9, attributes9);
+Requerido(runtime9, attributes9);
 System.Xml.Xsl.Runtime.XmlQueryRuntime runtime10 = runtime;
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes10 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes10 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes10);
@@ -391,9 +391,9 @@ if (attribute10.MoveToAttribute(runtime.GetAtomizedName(191), runtime.GetAtomize
 tail10.AddClone(attribute10);
 tail10 = attributes10;
 }
-b(runtime10, attributes10);
+Requerido(runtime10, attributes10);
 }
-private static void cj(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
+private static void Cce11Mercancia(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
 System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
 System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
@@ -405,7 +405,7 @@ if (attribute1.MoveToAttribute(runtime.GetAtomizedName(16), runtime.GetAtomizedN
 tail1.AddClone(attribute1);
 tail1 = attributes1;
 }
-b(runtime1, attributes1);
+Requerido(runtime1, attributes1);
 System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes2);
@@ -416,7 +416,7 @@ if (attribute2.MoveToAttribute(runtime.GetAtomizedName(283), runtime.GetAtomized
 tail2.AddClone(attribute2);
 tail2 = attributes2;
 }
-c(runtime2, attributes2);
+Opcional(runtime2, attributes2);
 System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = runtime;
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes3);
@@ -427,7 +427,7 @@ if (attribute3.MoveToAttribute(runtime.GetAtomizedName(284), runtime.GetAtomized
 tail3.AddClone(attribute3);
 tail3 = attributes3;
 }
-c(runtime3, attributes3);
+Opcional(runtime3, attributes3);
 System.Xml.Xsl.Runtime.XmlQueryRuntime runtime4 = runtime;
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes4);
@@ -438,7 +438,7 @@ if (attribute4.MoveToAttribute(runtime.GetAtomizedName(285), runtime.GetAtomized
 tail4.AddClone(attribute4);
 tail4 = attributes4;
 }
-c(runtime4, attributes4);
+Opcional(runtime4, attributes4);
 System.Xml.Xsl.Runtime.XmlQueryRuntime runtime5 = runtime;
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes5 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes5);
@@ -449,7 +449,7 @@ if (attribute5.MoveToAttribute(runtime.GetAtomizedName(286), runtime.GetAtomized
 tail5.AddClone(attribute5);
 tail5 = attributes5;
 }
-c(runtime5, attributes5);
+Opcional(runtime5, attributes5);
 System.Xml.Xsl.Runtime.XmlQueryRuntime runtime6 = runtime;
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes6 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes6);
@@ -460,17 +460,17 @@ if (attribute6.MoveToAttribute(runtime.GetAtomizedName(287), runtime.GetAtomized
 tail6.AddClone(attribute6);
 tail6 = attributes6;
 }
-b(runtime6, attributes6);
+Requerido(runtime6, attributes6);
 System.Xml.Xsl.Runtime.ElementContentIterator children1 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 children1.Create(current, runtime.GetAtomizedName(288), runtime.GetAtomizedName(274));
 while (true) {
 if (!children1.MoveNext()) {
 break;
 }
-dz(runtime, children1.Current);
+ApplyTemplates(runtime, children1.Current);
 }
 }
-private static void ck(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
+private static void Cce11DescripcionesEspecificas(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
 System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
 System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
@@ -482,7 +482,7 @@ if (attribute1.MoveToAttribute(runtime.GetAtomizedName(241), runtime.GetAtomized
 tail1.AddClone(attribute1);
 tail1 = attributes1;
 }
-b(runtime1, attributes1);
+Requerido(runtime1, attributes1);
 System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes2);
@@ -493,7 +493,7 @@ if (attribute2.MoveToAttribute(runtime.GetAtomizedName(243), runtime.GetAtomized
 tail2.AddClone(attribute2);
 tail2 = attributes2;
 }
-c(runtime2, attributes2);
+Opcional(runtime2, attributes2);
 System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = runtime;
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes3);
@@ -504,7 +504,7 @@ if (attribute3.MoveToAttribute(runtime.GetAtomizedName(289), runtime.GetAtomized
 tail3.AddClone(attribute3);
 tail3 = attributes3;
 }
-c(runtime3, attributes3);
+Opcional(runtime3, attributes3);
 System.Xml.Xsl.Runtime.XmlQueryRuntime runtime4 = runtime;
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes4);
@@ -515,9 +515,9 @@ if (attribute4.MoveToAttribute(runtime.GetAtomizedName(290), runtime.GetAtomized
 tail4.AddClone(attribute4);
 tail4 = attributes4;
 }
-c(runtime4, attributes4);
+Opcional(runtime4, attributes4);
 }
-private static void dw(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
+private static void Cce11ComercioExteriorRest(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
 System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
 System.Xml.Xsl.Runtime.ElementContentIterator children1 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 children1.Create(current, runtime.GetAtomizedName(376), runtime.GetAtomizedName(274));
@@ -525,7 +525,7 @@ while (true) {
 if (!children1.MoveNext()) {
 break;
 }
-dz(runtime, children1.Current);
+ApplyTemplates(runtime, children1.Current);
 }
 }
 }

@@ -9,7 +9,7 @@ using System.Xml.Xsl.Runtime;
 public static partial class cadenaoriginal_3_3
 {
     
-    private static void dg(XmlQueryRuntime runtime, XPathNavigator contextNode)
+    private static void CfdiComprobante(XmlQueryRuntime runtime, XPathNavigator contextNode)
     {
         XmlQueryOutput output = runtime.Output;
         {
@@ -24,7 +24,7 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                b(runtime1, contextNode1);
+                Requerido(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
@@ -37,7 +37,7 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                c(runtime1, contextNode1);
+                Opcional(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
@@ -50,7 +50,7 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                c(runtime1, contextNode1);
+                Opcional(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
@@ -63,7 +63,7 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                b(runtime1, contextNode1);
+                Requerido(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
@@ -76,7 +76,7 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                c(runtime1, contextNode1);
+                Opcional(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
@@ -89,7 +89,7 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                b(runtime1, contextNode1);
+                Requerido(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
@@ -102,7 +102,7 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                c(runtime1, contextNode1);
+                Opcional(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
@@ -115,7 +115,7 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                b(runtime1, contextNode1);
+                Requerido(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
@@ -128,7 +128,7 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                c(runtime1, contextNode1);
+                Opcional(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
@@ -141,7 +141,7 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                b(runtime1, contextNode1);
+                Requerido(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
@@ -154,7 +154,7 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                c(runtime1, contextNode1);
+                Opcional(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
@@ -167,7 +167,7 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                b(runtime1, contextNode1);
+                Requerido(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
@@ -180,7 +180,7 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                b(runtime1, contextNode1);
+                Requerido(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
@@ -193,7 +193,7 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                c(runtime1, contextNode1);
+                Opcional(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
@@ -206,7 +206,7 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                b(runtime1, contextNode1);
+                Requerido(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
@@ -219,13 +219,13 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                c(runtime1, contextNode1);
+                Opcional(runtime1, contextNode1);
             }
-            du(runtime, contextNode);
+            CfdiComprobanteRest(runtime, contextNode);
         }
     }
     
-    private static void dh(XmlQueryRuntime runtime, XPathNavigator contextNode)
+    private static void CfdiCfdiRelacionados(XmlQueryRuntime runtime, XPathNavigator contextNode)
     {
         XmlQueryOutput output = runtime.Output;
         {
@@ -239,7 +239,7 @@ public static partial class cadenaoriginal_3_3
                 args.AddClone(node1);
                 args = contextNode1;
             }
-            b(runtime1, contextNode1);
+            Requerido(runtime1, contextNode1);
         }
         ElementContentIterator iter = default(ElementContentIterator);
         iter.Create(contextNode, runtime.GetAtomizedName(361), runtime.GetAtomizedName(349));
@@ -257,12 +257,12 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1_1);
                     args = contextNode1_1;
                 }
-                b(runtime1, contextNode1_1);
+                Requerido(runtime1, contextNode1_1);
             }
         }
     }
     
-    private static void di(XmlQueryRuntime runtime, XPathNavigator contextNode)
+    private static void CfdiEmisor(XmlQueryRuntime runtime, XPathNavigator contextNode)
     {
         XmlQueryOutput output = runtime.Output;
         {
@@ -277,7 +277,7 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                b(runtime1, contextNode1);
+                Requerido(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
@@ -290,7 +290,7 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                c(runtime1, contextNode1);
+                Opcional(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
@@ -303,12 +303,12 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                b(runtime1, contextNode1);
+                Requerido(runtime1, contextNode1);
             }
         }
     }
     
-    private static void dj(XmlQueryRuntime runtime, XPathNavigator contextNode)
+    private static void CfdiReceptor(XmlQueryRuntime runtime, XPathNavigator contextNode)
     {
         XmlQueryOutput output = runtime.Output;
         {
@@ -323,7 +323,7 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                b(runtime1, contextNode1);
+                Requerido(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
@@ -336,7 +336,7 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                c(runtime1, contextNode1);
+                Opcional(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
@@ -349,7 +349,7 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                c(runtime1, contextNode1);
+                Opcional(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
@@ -362,7 +362,7 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                c(runtime1, contextNode1);
+                Opcional(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
@@ -375,12 +375,12 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                b(runtime1, contextNode1);
+                Requerido(runtime1, contextNode1);
             }
         }
     }
     
-    private static void dk(XmlQueryRuntime runtime, XPathNavigator contextNode)
+    private static void CfdiConceptos(XmlQueryRuntime runtime, XPathNavigator contextNode)
     {
         XmlQueryOutput output = runtime.Output;
         {
@@ -388,12 +388,12 @@ public static partial class cadenaoriginal_3_3
             iter.Create(contextNode, runtime.GetAtomizedName(104), runtime.GetAtomizedName(349));
             while (iter.MoveNext())
             {
-                dz(runtime, iter.Current);
+                ApplyTemplates(runtime, iter.Current);
             }
         }
     }
     
-    private static void dl(XmlQueryRuntime runtime, XPathNavigator contextNode)
+    private static void CfdiConcepto(XmlQueryRuntime runtime, XPathNavigator contextNode)
     {
         XmlQueryNodeSequence itemSequence1 = null;
         XPathNavigator itemNode1 = null;
@@ -418,7 +418,7 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                b(runtime1, contextNode1);
+                Requerido(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
@@ -431,7 +431,7 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                c(runtime1, contextNode1);
+                Opcional(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
@@ -444,7 +444,7 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                b(runtime1, contextNode1);
+                Requerido(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
@@ -457,7 +457,7 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                b(runtime1, contextNode1);
+                Requerido(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
@@ -470,7 +470,7 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                c(runtime1, contextNode1);
+                Opcional(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
@@ -483,7 +483,7 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                b(runtime1, contextNode1);
+                Requerido(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
@@ -496,7 +496,7 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                b(runtime1, contextNode1);
+                Requerido(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
@@ -509,7 +509,7 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                b(runtime1, contextNode1);
+                Requerido(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
@@ -522,7 +522,7 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                c(runtime1, contextNode1);
+                Opcional(runtime1, contextNode1);
             }
             {
                 ElementContentIterator outerIter = default(ElementContentIterator);
@@ -547,7 +547,7 @@ public static partial class cadenaoriginal_3_3
                                     args.AddClone(itemNode1);
                                     args = itemSequence1;
                                 }
-                                b(runtime1, itemSequence1);
+                                Requerido(runtime1, itemSequence1);
                             }
                             {
                                 XmlQueryRuntime runtime1 = runtime;
@@ -559,7 +559,7 @@ public static partial class cadenaoriginal_3_3
                                     args.AddClone(itemNode2);
                                     args = itemSequence2;
                                 }
-                                b(runtime1, itemSequence2);
+                                Requerido(runtime1, itemSequence2);
                             }
                             {
                                 XmlQueryRuntime runtime1 = runtime;
@@ -571,7 +571,7 @@ public static partial class cadenaoriginal_3_3
                                     args.AddClone(itemNode3);
                                     args = itemSequence3;
                                 }
-                                b(runtime1, itemSequence3);
+                                Requerido(runtime1, itemSequence3);
                             }
                             {
                                 XmlQueryRuntime runtime1 = runtime;
@@ -583,7 +583,7 @@ public static partial class cadenaoriginal_3_3
                                     args.AddClone(itemNode4);
                                     args = itemSequence4;
                                 }
-                                c(runtime1, itemSequence4);
+                                Opcional(runtime1, itemSequence4);
                             }
                             {
                                 XmlQueryRuntime runtime1 = runtime;
@@ -595,17 +595,17 @@ public static partial class cadenaoriginal_3_3
                                     args.AddClone(itemNode5);
                                     args = itemSequence5;
                                 }
-                                c(runtime1, itemSequence5);
+                                Opcional(runtime1, itemSequence5);
                             }
                         }
                     }
                 }
             }
-            dt(runtime, contextNode);
+            CfdiConceptoRest(runtime, contextNode);
         }
     }
     
-    private static void dm(XmlQueryRuntime runtime, XPathNavigator contextNode)
+    private static void CfdiInformacionAduanera(XmlQueryRuntime runtime, XPathNavigator contextNode)
     {
         XmlQueryOutput output = runtime.Output;
         {
@@ -619,11 +619,11 @@ public static partial class cadenaoriginal_3_3
                 args.AddClone(node1);
                 args = contextNode1;
             }
-            b(runtime1, contextNode1);
+            Requerido(runtime1, contextNode1);
         }
     }
     
-    private static void dn(XmlQueryRuntime runtime, XPathNavigator contextNode)
+    private static void CfdiCuentaPredial(XmlQueryRuntime runtime, XPathNavigator contextNode)
     {
         XmlQueryOutput output = runtime.Output;
         {
@@ -637,33 +637,33 @@ public static partial class cadenaoriginal_3_3
                 args.AddClone(node1);
                 args = contextNode1;
             }
-            b(runtime1, contextNode1);
+            Requerido(runtime1, contextNode1);
         }
     }
     
-    private static void dr(XmlQueryRuntime runtime, XPathNavigator contextNode)
+    private static void CfdiComplemento(XmlQueryRuntime runtime, XPathNavigator contextNode)
     {
         XmlQueryOutput output = runtime.Output;
         NodeKindContentIterator iter = default(NodeKindContentIterator);
         iter.Create(contextNode, XPathNodeType.Element);
         while (iter.MoveNext())
         {
-            dz(runtime, iter.Current);
+            ApplyTemplates(runtime, iter.Current);
         }
     }
     
-    private static void dp(XmlQueryRuntime runtime, XPathNavigator contextNode)
+    private static void CfdiComplementoConcepto(XmlQueryRuntime runtime, XPathNavigator contextNode)
     {
         XmlQueryOutput output = runtime.Output;
         NodeKindContentIterator iter = default(NodeKindContentIterator);
         iter.Create(contextNode, XPathNodeType.Element);
         while (iter.MoveNext())
         {
-            dz(runtime, iter.Current);
+            ApplyTemplates(runtime, iter.Current);
         }
     }
     
-    private static void dq(XmlQueryRuntime runtime, XPathNavigator contextNode)
+    private static void CfdiParte(XmlQueryRuntime runtime, XPathNavigator contextNode)
     {
         XmlQueryOutput output = runtime.Output;
         {
@@ -678,7 +678,7 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                b(runtime1, contextNode1);
+                Requerido(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
@@ -691,7 +691,7 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                c(runtime1, contextNode1);
+                Opcional(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
@@ -704,7 +704,7 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                b(runtime1, contextNode1);
+                Requerido(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
@@ -717,7 +717,7 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                c(runtime1, contextNode1);
+                Opcional(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
@@ -730,7 +730,7 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                b(runtime1, contextNode1);
+                Requerido(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
@@ -743,7 +743,7 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                c(runtime1, contextNode1);
+                Opcional(runtime1, contextNode1);
             }
             {
                 XmlQueryRuntime runtime1 = runtime;
@@ -756,20 +756,20 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                c(runtime1, contextNode1);
+                Opcional(runtime1, contextNode1);
             }
             {
                 DescendantIterator iter = default(DescendantIterator);
                 iter.Create(contextNode, runtime.GetNameFilter(7), false);
                 while (iter.MoveNext())
                 {
-                    dz(runtime, iter.Current);
+                    ApplyTemplates(runtime, iter.Current);
                 }
             }
         }
     }
     
-    private static void ds(XmlQueryRuntime runtime, XPathNavigator contextNode)
+    private static void CfdiImpuestos(XmlQueryRuntime runtime, XPathNavigator contextNode)
     {
         XmlQueryNodeSequence itemSequence1 = null;
         XPathNavigator itemNode1 = null;
@@ -804,7 +804,7 @@ public static partial class cadenaoriginal_3_3
                                 args.AddClone(itemNode1);
                                 args = itemSequence1;
                             }
-                            b(runtime1, itemSequence1);
+                            Requerido(runtime1, itemSequence1);
                         }
                         {
                             XmlQueryRuntime runtime1 = runtime;
@@ -816,7 +816,7 @@ public static partial class cadenaoriginal_3_3
                                 args.AddClone(itemNode2);
                                 args = itemSequence2;
                             }
-                            b(runtime1, itemSequence2);
+                            Requerido(runtime1, itemSequence2);
                         }
                     }
                 }
@@ -832,7 +832,7 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                c(runtime1, contextNode1);
+                Opcional(runtime1, contextNode1);
             }
             {
                 ElementContentIterator middleIter = default(ElementContentIterator);
@@ -853,7 +853,7 @@ public static partial class cadenaoriginal_3_3
                                 args.AddClone(itemNode3);
                                 args = itemSequence3;
                             }
-                            b(runtime1, itemSequence3);
+                            Requerido(runtime1, itemSequence3);
                         }
                         {
                             XmlQueryRuntime runtime1 = runtime;
@@ -865,7 +865,7 @@ public static partial class cadenaoriginal_3_3
                                 args.AddClone(itemNode4);
                                 args = itemSequence4;
                             }
-                            b(runtime1, itemSequence4);
+                            Requerido(runtime1, itemSequence4);
                         }
                         {
                             XmlQueryRuntime runtime1 = runtime;
@@ -877,7 +877,7 @@ public static partial class cadenaoriginal_3_3
                                 args.AddClone(itemNode5);
                                 args = itemSequence5;
                             }
-                            b(runtime1, itemSequence5);
+                            Requerido(runtime1, itemSequence5);
                         }
                         {
                             XmlQueryRuntime runtime1 = runtime;
@@ -889,7 +889,7 @@ public static partial class cadenaoriginal_3_3
                                 args.AddClone(itemNode6);
                                 args = itemSequence6;
                             }
-                            b(runtime1, itemSequence6);
+                            Requerido(runtime1, itemSequence6);
                         }
                     }
                 }
@@ -905,12 +905,12 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                c(runtime1, contextNode1);
+                Opcional(runtime1, contextNode1);
             }
         }
     }
     
-    private static void dt(XmlQueryRuntime runtime, XPathNavigator contextNode)
+    private static void CfdiConceptoRest(XmlQueryRuntime runtime, XPathNavigator contextNode)
     {
         XmlQueryNodeSequence itemSequence1 = null;
         XPathNavigator itemNode1 = null;
@@ -947,7 +947,7 @@ public static partial class cadenaoriginal_3_3
                                     args.AddClone(itemNode1);
                                     args = itemSequence1;
                                 }
-                                b(runtime1, itemSequence1);
+                                Requerido(runtime1, itemSequence1);
                             }
                             {
                                 XmlQueryRuntime runtime1 = runtime;
@@ -959,7 +959,7 @@ public static partial class cadenaoriginal_3_3
                                     args.AddClone(itemNode2);
                                     args = itemSequence2;
                                 }
-                                b(runtime1, itemSequence2);
+                                Requerido(runtime1, itemSequence2);
                             }
                             {
                                 XmlQueryRuntime runtime1 = runtime;
@@ -971,7 +971,7 @@ public static partial class cadenaoriginal_3_3
                                     args.AddClone(itemNode3);
                                     args = itemSequence3;
                                 }
-                                b(runtime1, itemSequence3);
+                                Requerido(runtime1, itemSequence3);
                             }
                             {
                                 XmlQueryRuntime runtime1 = runtime;
@@ -983,7 +983,7 @@ public static partial class cadenaoriginal_3_3
                                     args.AddClone(itemNode4);
                                     args = itemSequence4;
                                 }
-                                b(runtime1, itemSequence4);
+                                Requerido(runtime1, itemSequence4);
                             }
                             {
                                 XmlQueryRuntime runtime1 = runtime;
@@ -995,7 +995,7 @@ public static partial class cadenaoriginal_3_3
                                     args.AddClone(itemNode5);
                                     args = itemSequence5;
                                 }
-                                b(runtime1, itemSequence5);
+                                Requerido(runtime1, itemSequence5);
                             }
                         }
                     }
@@ -1006,7 +1006,7 @@ public static partial class cadenaoriginal_3_3
                 iter.Create(contextNode, runtime.GetAtomizedName(225), runtime.GetAtomizedName(349));
                 while (iter.MoveNext())
                 {
-                    dz(runtime, iter.Current);
+                    ApplyTemplates(runtime, iter.Current);
                 }
             }
             {
@@ -1018,7 +1018,7 @@ public static partial class cadenaoriginal_3_3
                     iter.Create(contextNode, runtime.GetAtomizedName(307), runtime.GetAtomizedName(349));
                     while (iter.MoveNext())
                     {
-                        dz(runtime, iter.Current);
+                        ApplyTemplates(runtime, iter.Current);
                     }
                 }
             }
@@ -1031,7 +1031,7 @@ public static partial class cadenaoriginal_3_3
                     iter.Create(contextNode, runtime.GetAtomizedName(372), runtime.GetAtomizedName(349));
                     while (iter.MoveNext())
                     {
-                        dz(runtime, iter.Current);
+                        ApplyTemplates(runtime, iter.Current);
                     }
                 }
             }
@@ -1040,13 +1040,13 @@ public static partial class cadenaoriginal_3_3
                 iter.Create(contextNode, runtime.GetNameFilter(8), false);
                 while (iter.MoveNext())
                 {
-                    dz(runtime, iter.Current);
+                    ApplyTemplates(runtime, iter.Current);
                 }
             }
         }
     }
     
-    private static void du(XmlQueryRuntime runtime, XPathNavigator contextNode)
+    private static void CfdiComprobanteRest(XmlQueryRuntime runtime, XPathNavigator contextNode)
     {
         XmlQueryOutput output = runtime.Output;
         {
@@ -1055,7 +1055,7 @@ public static partial class cadenaoriginal_3_3
                 iter.Create(contextNode, runtime.GetAtomizedName(374), runtime.GetAtomizedName(349));
                 while (iter.MoveNext())
                 {
-                    dz(runtime, iter.Current);
+                    ApplyTemplates(runtime, iter.Current);
                 }
             }
             {
@@ -1063,7 +1063,7 @@ public static partial class cadenaoriginal_3_3
                 iter.Create(contextNode, runtime.GetAtomizedName(65), runtime.GetAtomizedName(349));
                 while (iter.MoveNext())
                 {
-                    dz(runtime, iter.Current);
+                    ApplyTemplates(runtime, iter.Current);
                 }
             }
             {
@@ -1071,7 +1071,7 @@ public static partial class cadenaoriginal_3_3
                 iter.Create(contextNode, runtime.GetAtomizedName(67), runtime.GetAtomizedName(349));
                 while (iter.MoveNext())
                 {
-                    dz(runtime, iter.Current);
+                    ApplyTemplates(runtime, iter.Current);
                 }
             }
             {
@@ -1079,7 +1079,7 @@ public static partial class cadenaoriginal_3_3
                 iter.Create(contextNode, runtime.GetAtomizedName(6), runtime.GetAtomizedName(349));
                 while (iter.MoveNext())
                 {
-                    dz(runtime, iter.Current);
+                    ApplyTemplates(runtime, iter.Current);
                 }
             }
             {
@@ -1087,7 +1087,7 @@ public static partial class cadenaoriginal_3_3
                 iter.Create(contextNode, runtime.GetAtomizedName(368), runtime.GetAtomizedName(349));
                 while (iter.MoveNext())
                 {
-                    dz(runtime, iter.Current);
+                    ApplyTemplates(runtime, iter.Current);
                 }
             }
             {
@@ -1095,7 +1095,7 @@ public static partial class cadenaoriginal_3_3
                 iter.Create(contextNode, runtime.GetAtomizedName(375), runtime.GetAtomizedName(349));
                 while (iter.MoveNext())
                 {
-                    dz(runtime, iter.Current);
+                    ApplyTemplates(runtime, iter.Current);
                 }
             }
         }

@@ -1,6 +1,6 @@
 public static partial class cadenaoriginal_3_3
 {
-	private static void au(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
+	private static void ConsumodecombustiblesConsumoDeCombustibles(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
 		System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.@Output;
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
@@ -14,7 +14,7 @@ public static partial class cadenaoriginal_3_3
 			target1.AddClone(navigator1);
 			target1 = sequence1;
 		}
-		b(runtime1, sequence1);
+		Requerido(runtime1, sequence1);
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence2);
@@ -26,7 +26,7 @@ public static partial class cadenaoriginal_3_3
 			target2.AddClone(navigator2);
 			target2 = sequence2;
 		}
-		b(runtime2, sequence2);
+		Requerido(runtime2, sequence2);
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence3);
@@ -38,7 +38,7 @@ public static partial class cadenaoriginal_3_3
 			target3.AddClone(navigator3);
 			target3 = sequence3;
 		}
-		b(runtime3, sequence3);
+		Requerido(runtime3, sequence3);
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime4 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence4);
@@ -50,7 +50,7 @@ public static partial class cadenaoriginal_3_3
 			target4.AddClone(navigator4);
 			target4 = sequence4;
 		}
-		c(runtime4, sequence4);
+		Opcional(runtime4, sequence4);
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime5 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence5 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence5);
@@ -62,25 +62,25 @@ public static partial class cadenaoriginal_3_3
 			target5.AddClone(navigator5);
 			target5 = sequence5;
 		}
-		b(runtime5, sequence5);
+		Requerido(runtime5, sequence5);
 		System.Xml.Xsl.Runtime.ElementContentIterator iterator = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 		iterator.@Create(context, runtime.GetAtomizedName(6), runtime.GetAtomizedName(163));
 		for (; (iterator.@MoveNext() != false); )
 		{
-			dz(runtime, iterator.@Current);
+			ApplyTemplates(runtime, iterator.@Current);
 		}
 	}
-	private static void av(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
+	private static void ConsumodecombustiblesConceptos(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
 		System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.@Output;
 		System.Xml.Xsl.Runtime.ElementContentIterator iterator = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 		iterator.@Create(context, runtime.GetAtomizedName(164), runtime.GetAtomizedName(163));
 		for (; (iterator.@MoveNext() != false); )
 		{
-			dz(runtime, iterator.@Current);
+			ApplyTemplates(runtime, iterator.@Current);
 		}
 	}
-	private static void aw(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
+	private static void ConsumodecombustiblesConceptoConsumoDeCombustibles(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
 		System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.@Output;
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
@@ -94,7 +94,7 @@ public static partial class cadenaoriginal_3_3
 			target1.AddClone(navigator1);
 			target1 = sequence1;
 		}
-		b(runtime1, sequence1);
+		Requerido(runtime1, sequence1);
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence2);
@@ -106,7 +106,7 @@ public static partial class cadenaoriginal_3_3
 			target2.AddClone(navigator2);
 			target2 = sequence2;
 		}
-		b(runtime2, sequence2);
+		Requerido(runtime2, sequence2);
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence3);
@@ -118,7 +118,7 @@ public static partial class cadenaoriginal_3_3
 			target3.AddClone(navigator3);
 			target3 = sequence3;
 		}
-		b(runtime3, sequence3);
+		Requerido(runtime3, sequence3);
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime4 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence4);
@@ -130,7 +130,7 @@ public static partial class cadenaoriginal_3_3
 			target4.AddClone(navigator4);
 			target4 = sequence4;
 		}
-		b(runtime4, sequence4);
+		Requerido(runtime4, sequence4);
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime5 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence5 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence5);
@@ -142,7 +142,7 @@ public static partial class cadenaoriginal_3_3
 			target5.AddClone(navigator5);
 			target5 = sequence5;
 		}
-		b(runtime5, sequence5);
+		Requerido(runtime5, sequence5);
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime6 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence6 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence6);
@@ -154,7 +154,7 @@ public static partial class cadenaoriginal_3_3
 			target6.AddClone(navigator6);
 			target6 = sequence6;
 		}
-		b(runtime6, sequence6);
+		Requerido(runtime6, sequence6);
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime7 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence7 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence7);
@@ -166,7 +166,7 @@ public static partial class cadenaoriginal_3_3
 			target7.AddClone(navigator7);
 			target7 = sequence7;
 		}
-		b(runtime7, sequence7);
+		Requerido(runtime7, sequence7);
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime8 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence8 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence8);
@@ -178,7 +178,7 @@ public static partial class cadenaoriginal_3_3
 			target8.AddClone(navigator8);
 			target8 = sequence8;
 		}
-		b(runtime8, sequence8);
+		Requerido(runtime8, sequence8);
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime9 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence9 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence9 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence9);
@@ -190,25 +190,25 @@ public static partial class cadenaoriginal_3_3
 			target9.AddClone(navigator9);
 			target9 = sequence9;
 		}
-		b(runtime9, sequence9);
+		Requerido(runtime9, sequence9);
 		System.Xml.Xsl.Runtime.ElementContentIterator iterator = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 		iterator.@Create(context, runtime.GetAtomizedName(170), runtime.GetAtomizedName(163));
 		for (; (iterator.@MoveNext() != false); )
 		{
-			dz(runtime, iterator.@Current);
+			ApplyTemplates(runtime, iterator.@Current);
 		}
 	}
-	private static void ax(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
+	private static void ConsumodecombustiblesDeterminados(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
 		System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.@Output;
 		System.Xml.Xsl.Runtime.ElementContentIterator iterator = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 		iterator.@Create(context, runtime.GetAtomizedName(171), runtime.GetAtomizedName(163));
 		for (; (iterator.@MoveNext() != false); )
 		{
-			dz(runtime, iterator.@Current);
+			ApplyTemplates(runtime, iterator.@Current);
 		}
 	}
-	private static void ay(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
+	private static void ConsumodecombustiblesDeterminado(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
 		System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.@Output;
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
@@ -222,7 +222,7 @@ public static partial class cadenaoriginal_3_3
 			target1.AddClone(navigator1);
 			target1 = sequence1;
 		}
-		b(runtime1, sequence1);
+		Requerido(runtime1, sequence1);
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence2);
@@ -234,7 +234,7 @@ public static partial class cadenaoriginal_3_3
 			target2.AddClone(navigator2);
 			target2 = sequence2;
 		}
-		b(runtime2, sequence2);
+		Requerido(runtime2, sequence2);
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence3);
@@ -246,9 +246,9 @@ public static partial class cadenaoriginal_3_3
 			target3.AddClone(navigator3);
 			target3 = sequence3;
 		}
-		b(runtime3, sequence3);
+		Requerido(runtime3, sequence3);
 	}
-	private static void az(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
+	private static void NotariospublicosNotariosPublicos(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
 		System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.@Output;
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
@@ -262,49 +262,49 @@ public static partial class cadenaoriginal_3_3
 			target1.AddClone(navigator1);
 			target1 = sequence1;
 		}
-		b(runtime1, sequence1);
+		Requerido(runtime1, sequence1);
 		System.Xml.Xsl.Runtime.ElementContentIterator iterator1 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 		iterator1.@Create(context, runtime.GetAtomizedName(174), runtime.GetAtomizedName(175));
 		for (; (iterator1.@MoveNext() != false); )
 		{
-			dz(runtime, iterator1.@Current);
+			ApplyTemplates(runtime, iterator1.@Current);
 		}
 		System.Xml.Xsl.Runtime.ElementContentIterator iterator2 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 		iterator2.@Create(context, runtime.GetAtomizedName(176), runtime.GetAtomizedName(175));
 		for (; (iterator2.@MoveNext() != false); )
 		{
-			dz(runtime, iterator2.@Current);
+			ApplyTemplates(runtime, iterator2.@Current);
 		}
 		System.Xml.Xsl.Runtime.ElementContentIterator iterator3 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 		iterator3.@Create(context, runtime.GetAtomizedName(177), runtime.GetAtomizedName(175));
 		for (; (iterator3.@MoveNext() != false); )
 		{
-			dz(runtime, iterator3.@Current);
+			ApplyTemplates(runtime, iterator3.@Current);
 		}
 		System.Xml.Xsl.Runtime.ElementContentIterator iterator4 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 		iterator4.@Create(context, runtime.GetAtomizedName(178), runtime.GetAtomizedName(175));
 		for (; (iterator4.@MoveNext() != false); )
 		{
-			dz(runtime, iterator4.@Current);
+			ApplyTemplates(runtime, iterator4.@Current);
 		}
 		System.Xml.Xsl.Runtime.ElementContentIterator iterator5 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 		iterator5.@Create(context, runtime.GetAtomizedName(179), runtime.GetAtomizedName(175));
 		for (; (iterator5.@MoveNext() != false); )
 		{
-			dz(runtime, iterator5.@Current);
+			ApplyTemplates(runtime, iterator5.@Current);
 		}
 	}
-	private static void ba(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
+	private static void NotariospublicosDescInmuebles(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
 		System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.@Output;
 		System.Xml.Xsl.Runtime.ElementContentIterator iterator = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 		iterator.@Create(context, runtime.GetAtomizedName(180), runtime.GetAtomizedName(175));
 		for (; (iterator.@MoveNext() != false); )
 		{
-			dz(runtime, iterator.@Current);
+			ApplyTemplates(runtime, iterator.@Current);
 		}
 	}
-	private static void bb(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
+	private static void NotariospublicosDescInmueble(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
 		System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.@Output;
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
@@ -318,7 +318,7 @@ public static partial class cadenaoriginal_3_3
 			target1.AddClone(navigator1);
 			target1 = sequence1;
 		}
-		b(runtime1, sequence1);
+		Requerido(runtime1, sequence1);
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence2);
@@ -330,7 +330,7 @@ public static partial class cadenaoriginal_3_3
 			target2.AddClone(navigator2);
 			target2 = sequence2;
 		}
-		b(runtime2, sequence2);
+		Requerido(runtime2, sequence2);
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence3);
@@ -342,7 +342,7 @@ public static partial class cadenaoriginal_3_3
 			target3.AddClone(navigator3);
 			target3 = sequence3;
 		}
-		c(runtime3, sequence3);
+		Opcional(runtime3, sequence3);
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime4 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence4);
@@ -354,7 +354,7 @@ public static partial class cadenaoriginal_3_3
 			target4.AddClone(navigator4);
 			target4 = sequence4;
 		}
-		c(runtime4, sequence4);
+		Opcional(runtime4, sequence4);
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime5 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence5 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence5);
@@ -366,7 +366,7 @@ public static partial class cadenaoriginal_3_3
 			target5.AddClone(navigator5);
 			target5 = sequence5;
 		}
-		c(runtime5, sequence5);
+		Opcional(runtime5, sequence5);
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime6 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence6 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence6);
@@ -378,7 +378,7 @@ public static partial class cadenaoriginal_3_3
 			target6.AddClone(navigator6);
 			target6 = sequence6;
 		}
-		c(runtime6, sequence6);
+		Opcional(runtime6, sequence6);
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime7 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence7 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence7);
@@ -390,7 +390,7 @@ public static partial class cadenaoriginal_3_3
 			target7.AddClone(navigator7);
 			target7 = sequence7;
 		}
-		c(runtime7, sequence7);
+		Opcional(runtime7, sequence7);
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime8 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence8 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence8);
@@ -402,7 +402,7 @@ public static partial class cadenaoriginal_3_3
 			target8.AddClone(navigator8);
 			target8 = sequence8;
 		}
-		b(runtime8, sequence8);
+		Requerido(runtime8, sequence8);
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime9 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence9 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence9 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence9);
@@ -414,7 +414,7 @@ public static partial class cadenaoriginal_3_3
 			target9.AddClone(navigator9);
 			target9 = sequence9;
 		}
-		b(runtime9, sequence9);
+		Requerido(runtime9, sequence9);
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime10 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence10 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence10 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence10);
@@ -426,7 +426,7 @@ public static partial class cadenaoriginal_3_3
 			target10.AddClone(navigator10);
 			target10 = sequence10;
 		}
-		b(runtime10, sequence10);
+		Requerido(runtime10, sequence10);
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime11 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence11 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence11 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence11);
@@ -438,9 +438,9 @@ public static partial class cadenaoriginal_3_3
 			target11.AddClone(navigator11);
 			target11 = sequence11;
 		}
-		b(runtime11, sequence11);
+		Requerido(runtime11, sequence11);
 	}
-	private static void bc(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
+	private static void NotariospublicosDatosOperacion(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
 		System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.@Output;
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
@@ -454,7 +454,7 @@ public static partial class cadenaoriginal_3_3
 			target1.AddClone(navigator1);
 			target1 = sequence1;
 		}
-		b(runtime1, sequence1);
+		Requerido(runtime1, sequence1);
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence2);
@@ -466,7 +466,7 @@ public static partial class cadenaoriginal_3_3
 			target2.AddClone(navigator2);
 			target2 = sequence2;
 		}
-		b(runtime2, sequence2);
+		Requerido(runtime2, sequence2);
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence3);
@@ -478,7 +478,7 @@ public static partial class cadenaoriginal_3_3
 			target3.AddClone(navigator3);
 			target3 = sequence3;
 		}
-		b(runtime3, sequence3);
+		Requerido(runtime3, sequence3);
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime4 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence4);
@@ -490,7 +490,7 @@ public static partial class cadenaoriginal_3_3
 			target4.AddClone(navigator4);
 			target4 = sequence4;
 		}
-		b(runtime4, sequence4);
+		Requerido(runtime4, sequence4);
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime5 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence5 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence5);
@@ -502,9 +502,9 @@ public static partial class cadenaoriginal_3_3
 			target5.AddClone(navigator5);
 			target5 = sequence5;
 		}
-		b(runtime5, sequence5);
+		Requerido(runtime5, sequence5);
 	}
-	private static void bd(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
+	private static void NotariospublicosDatosNotario(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
 		System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.@Output;
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
@@ -518,7 +518,7 @@ public static partial class cadenaoriginal_3_3
 			target1.AddClone(navigator1);
 			target1 = sequence1;
 		}
-		b(runtime1, sequence1);
+		Requerido(runtime1, sequence1);
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence2);
@@ -530,7 +530,7 @@ public static partial class cadenaoriginal_3_3
 			target2.AddClone(navigator2);
 			target2 = sequence2;
 		}
-		b(runtime2, sequence2);
+		Requerido(runtime2, sequence2);
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence3);
@@ -542,7 +542,7 @@ public static partial class cadenaoriginal_3_3
 			target3.AddClone(navigator3);
 			target3 = sequence3;
 		}
-		b(runtime3, sequence3);
+		Requerido(runtime3, sequence3);
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime4 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence4);
@@ -554,9 +554,9 @@ public static partial class cadenaoriginal_3_3
 			target4.AddClone(navigator4);
 			target4 = sequence4;
 		}
-		c(runtime4, sequence4);
+		Opcional(runtime4, sequence4);
 	}
-	private static void be(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
+	private static void NotariospublicosDatosEnajenante(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		System.Xml.XPath.XPathNavigator navigator1 = default(System.Xml.XPath.XPathNavigator);
@@ -574,14 +574,14 @@ public static partial class cadenaoriginal_3_3
 			target1.AddClone(navigator1);
 			target1 = sequence1;
 		}
-		b(runtime1, sequence1);
+		Requerido(runtime1, sequence1);
 		probe1.@Create(context, runtime.GetAtomizedName(202), runtime.GetAtomizedName(175));
 		if (probe1.@MoveNext())
 		{
 			iterator1.@Create(context, runtime.GetAtomizedName(202), runtime.GetAtomizedName(175));
 			for (; (iterator1.@MoveNext() != false); )
 			{
-				dz(runtime, iterator1.@Current);
+				ApplyTemplates(runtime, iterator1.@Current);
 			}
 		}
 		probe2.@Create(context, runtime.GetAtomizedName(203), runtime.GetAtomizedName(175));
@@ -590,11 +590,11 @@ public static partial class cadenaoriginal_3_3
 			iterator2.@Create(context, runtime.GetAtomizedName(203), runtime.GetAtomizedName(175));
 			for (; (iterator2.@MoveNext() != false); )
 			{
-				dz(runtime, iterator2.@Current);
+				ApplyTemplates(runtime, iterator2.@Current);
 			}
 		}
 	}
-	private static void bf(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
+	private static void NotariospublicosDatosUnEnajenante(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
 		System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.@Output;
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
@@ -608,7 +608,7 @@ public static partial class cadenaoriginal_3_3
 			target1.AddClone(navigator1);
 			target1 = sequence1;
 		}
-		b(runtime1, sequence1);
+		Requerido(runtime1, sequence1);
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence2);
@@ -620,7 +620,7 @@ public static partial class cadenaoriginal_3_3
 			target2.AddClone(navigator2);
 			target2 = sequence2;
 		}
-		b(runtime2, sequence2);
+		Requerido(runtime2, sequence2);
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence3);
@@ -632,7 +632,7 @@ public static partial class cadenaoriginal_3_3
 			target3.AddClone(navigator3);
 			target3 = sequence3;
 		}
-		c(runtime3, sequence3);
+		Opcional(runtime3, sequence3);
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime4 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence4);
@@ -644,7 +644,7 @@ public static partial class cadenaoriginal_3_3
 			target4.AddClone(navigator4);
 			target4 = sequence4;
 		}
-		b(runtime4, sequence4);
+		Requerido(runtime4, sequence4);
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime5 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence5 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence5);
@@ -656,19 +656,19 @@ public static partial class cadenaoriginal_3_3
 			target5.AddClone(navigator5);
 			target5 = sequence5;
 		}
-		b(runtime5, sequence5);
+		Requerido(runtime5, sequence5);
 	}
-	private static void bg(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
+	private static void NotariospublicosDatosEnajenantesCopSC(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
 		System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.@Output;
 		System.Xml.Xsl.Runtime.ElementContentIterator iterator = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 		iterator.@Create(context, runtime.GetAtomizedName(208), runtime.GetAtomizedName(175));
 		for (; (iterator.@MoveNext() != false); )
 		{
-			dz(runtime, iterator.@Current);
+			ApplyTemplates(runtime, iterator.@Current);
 		}
 	}
-	private static void bh(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
+	private static void NotariospublicosDatosEnajenanteCopSC(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
 		System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.@Output;
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
@@ -682,7 +682,7 @@ public static partial class cadenaoriginal_3_3
 			target1.AddClone(navigator1);
 			target1 = sequence1;
 		}
-		b(runtime1, sequence1);
+		Requerido(runtime1, sequence1);
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence2);
@@ -694,7 +694,7 @@ public static partial class cadenaoriginal_3_3
 			target2.AddClone(navigator2);
 			target2 = sequence2;
 		}
-		c(runtime2, sequence2);
+		Opcional(runtime2, sequence2);
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence3);
@@ -706,7 +706,7 @@ public static partial class cadenaoriginal_3_3
 			target3.AddClone(navigator3);
 			target3 = sequence3;
 		}
-		c(runtime3, sequence3);
+		Opcional(runtime3, sequence3);
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime4 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence4);
@@ -718,7 +718,7 @@ public static partial class cadenaoriginal_3_3
 			target4.AddClone(navigator4);
 			target4 = sequence4;
 		}
-		b(runtime4, sequence4);
+		Requerido(runtime4, sequence4);
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime5 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence5 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence5);
@@ -730,7 +730,7 @@ public static partial class cadenaoriginal_3_3
 			target5.AddClone(navigator5);
 			target5 = sequence5;
 		}
-		c(runtime5, sequence5);
+		Opcional(runtime5, sequence5);
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime6 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence6 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence6);
@@ -742,9 +742,9 @@ public static partial class cadenaoriginal_3_3
 			target6.AddClone(navigator6);
 			target6 = sequence6;
 		}
-		b(runtime6, sequence6);
+		Requerido(runtime6, sequence6);
 	}
-	private static void bi(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
+	private static void NotariospublicosDatosAdquiriente(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		System.Xml.XPath.XPathNavigator navigator1 = default(System.Xml.XPath.XPathNavigator);
@@ -762,14 +762,14 @@ public static partial class cadenaoriginal_3_3
 			target1.AddClone(navigator1);
 			target1 = sequence1;
 		}
-		b(runtime1, sequence1);
+		Requerido(runtime1, sequence1);
 		probe1.@Create(context, runtime.GetAtomizedName(210), runtime.GetAtomizedName(175));
 		if (probe1.@MoveNext())
 		{
 			iterator1.@Create(context, runtime.GetAtomizedName(210), runtime.GetAtomizedName(175));
 			for (; (iterator1.@MoveNext() != false); )
 			{
-				dz(runtime, iterator1.@Current);
+				ApplyTemplates(runtime, iterator1.@Current);
 			}
 		}
 		probe2.@Create(context, runtime.GetAtomizedName(211), runtime.GetAtomizedName(175));
@@ -778,11 +778,11 @@ public static partial class cadenaoriginal_3_3
 			iterator2.@Create(context, runtime.GetAtomizedName(211), runtime.GetAtomizedName(175));
 			for (; (iterator2.@MoveNext() != false); )
 			{
-				dz(runtime, iterator2.@Current);
+				ApplyTemplates(runtime, iterator2.@Current);
 			}
 		}
 	}
-	private static void bj(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
+	private static void NotariospublicosDatosUnAdquiriente(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
 		System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.@Output;
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
@@ -796,7 +796,7 @@ public static partial class cadenaoriginal_3_3
 			target1.AddClone(navigator1);
 			target1 = sequence1;
 		}
-		b(runtime1, sequence1);
+		Requerido(runtime1, sequence1);
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence2);
@@ -808,7 +808,7 @@ public static partial class cadenaoriginal_3_3
 			target2.AddClone(navigator2);
 			target2 = sequence2;
 		}
-		c(runtime2, sequence2);
+		Opcional(runtime2, sequence2);
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence3);
@@ -820,7 +820,7 @@ public static partial class cadenaoriginal_3_3
 			target3.AddClone(navigator3);
 			target3 = sequence3;
 		}
-		c(runtime3, sequence3);
+		Opcional(runtime3, sequence3);
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime4 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence4);
@@ -832,7 +832,7 @@ public static partial class cadenaoriginal_3_3
 			target4.AddClone(navigator4);
 			target4 = sequence4;
 		}
-		b(runtime4, sequence4);
+		Requerido(runtime4, sequence4);
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime5 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence5 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence5);
@@ -844,19 +844,19 @@ public static partial class cadenaoriginal_3_3
 			target5.AddClone(navigator5);
 			target5 = sequence5;
 		}
-		c(runtime5, sequence5);
+		Opcional(runtime5, sequence5);
 	}
-	private static void bk(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
+	private static void NotariospublicosDatosAdquirientesCopSC(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
 		System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.@Output;
 		System.Xml.Xsl.Runtime.ElementContentIterator iterator = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 		iterator.@Create(context, runtime.GetAtomizedName(212), runtime.GetAtomizedName(175));
 		for (; (iterator.@MoveNext() != false); )
 		{
-			dz(runtime, iterator.@Current);
+			ApplyTemplates(runtime, iterator.@Current);
 		}
 	}
-	private static void bl(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
+	private static void NotariospublicosDatosAdquirienteCopSC(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
 		System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.@Output;
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
@@ -870,7 +870,7 @@ public static partial class cadenaoriginal_3_3
 			target1.AddClone(navigator1);
 			target1 = sequence1;
 		}
-		b(runtime1, sequence1);
+		Requerido(runtime1, sequence1);
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence2);
@@ -882,7 +882,7 @@ public static partial class cadenaoriginal_3_3
 			target2.AddClone(navigator2);
 			target2 = sequence2;
 		}
-		c(runtime2, sequence2);
+		Opcional(runtime2, sequence2);
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence3);
@@ -894,7 +894,7 @@ public static partial class cadenaoriginal_3_3
 			target3.AddClone(navigator3);
 			target3 = sequence3;
 		}
-		c(runtime3, sequence3);
+		Opcional(runtime3, sequence3);
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime4 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence4);
@@ -906,7 +906,7 @@ public static partial class cadenaoriginal_3_3
 			target4.AddClone(navigator4);
 			target4 = sequence4;
 		}
-		b(runtime4, sequence4);
+		Requerido(runtime4, sequence4);
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime5 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence5 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence5);
@@ -918,7 +918,7 @@ public static partial class cadenaoriginal_3_3
 			target5.AddClone(navigator5);
 			target5 = sequence5;
 		}
-		c(runtime5, sequence5);
+		Opcional(runtime5, sequence5);
 		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime6 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence6 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence6);
@@ -930,6 +930,6 @@ public static partial class cadenaoriginal_3_3
 			target6.AddClone(navigator6);
 			target6 = sequence6;
 		}
-		b(runtime6, sequence6);
+		Requerido(runtime6, sequence6);
 	}
 }

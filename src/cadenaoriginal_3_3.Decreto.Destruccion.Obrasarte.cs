@@ -6,7 +6,7 @@ using System.Xml.Xsl.Runtime;
 public static partial class cadenaoriginal_3_3 {
 
     // Functions
-    static void bw(XmlQueryRuntime s, System.Xml.XPath.XPathNavigator @as) {
+    static void DecretoVehiculoUsadoEnajenadoPermAlFab(XmlQueryRuntime s, System.Xml.XPath.XPathNavigator @as) {
         XmlQueryOutput by = s.Output;
         {
             XmlQueryRuntime ff = s;
@@ -19,7 +19,7 @@ public static partial class cadenaoriginal_3_3 {
                 fg.AddClone(ea);
                 fg = @do;
             }
-            b(ff, @do);
+            Requerido(ff, @do);
         }
         {
             XmlQueryRuntime fh = s;
@@ -32,7 +32,7 @@ public static partial class cadenaoriginal_3_3 {
                 fi.AddClone(ec);
                 fi = eb;
             }
-            b(fh, eb);
+            Requerido(fh, eb);
         }
         {
             XmlQueryRuntime fj = s;
@@ -45,7 +45,7 @@ public static partial class cadenaoriginal_3_3 {
                 fk.AddClone(ee);
                 fk = ed;
             }
-            b(fj, ed);
+            Requerido(fj, ed);
         }
         {
             XmlQueryRuntime fl = s;
@@ -58,7 +58,7 @@ public static partial class cadenaoriginal_3_3 {
                 fm.AddClone(eg);
                 fm = ef;
             }
-            b(fl, ef);
+            Requerido(fl, ef);
         }
         {
             XmlQueryRuntime fn = s;
@@ -71,7 +71,7 @@ public static partial class cadenaoriginal_3_3 {
                 fo.AddClone(ei);
                 fo = eh;
             }
-            b(fn, eh);
+            Requerido(fn, eh);
         }
         {
             XmlQueryRuntime fp = s;
@@ -84,7 +84,7 @@ public static partial class cadenaoriginal_3_3 {
                 fq.AddClone(ek);
                 fq = ej;
             }
-            c(fp, ej);
+            Opcional(fp, ej);
         }
         {
             XmlQueryRuntime fr = s;
@@ -97,7 +97,7 @@ public static partial class cadenaoriginal_3_3 {
                 fs.AddClone(em);
                 fs = el;
             }
-            c(fr, el);
+            Opcional(fr, el);
         }
         {
             XmlQueryRuntime ft = s;
@@ -110,7 +110,7 @@ public static partial class cadenaoriginal_3_3 {
                 fu.AddClone(eo);
                 fu = en;
             }
-            c(ft, en);
+            Opcional(ft, en);
         }
         {
             XmlQueryRuntime fv = s;
@@ -123,7 +123,7 @@ public static partial class cadenaoriginal_3_3 {
                 fw.AddClone(eq);
                 fw = ep;
             }
-            b(fv, ep);
+            Requerido(fv, ep);
         }
         {
             XmlQueryRuntime fx = s;
@@ -136,7 +136,7 @@ public static partial class cadenaoriginal_3_3 {
                 fy.AddClone(es);
                 fy = er;
             }
-            c(fx, er);
+            Opcional(fx, er);
         }
         {
             XmlQueryRuntime fz = s;
@@ -149,7 +149,7 @@ public static partial class cadenaoriginal_3_3 {
                 ga.AddClone(eu);
                 ga = et;
             }
-            b(fz, et);
+            Requerido(fz, et);
         }
         {
             XmlQueryRuntime gb = s;
@@ -162,7 +162,7 @@ public static partial class cadenaoriginal_3_3 {
                 gc.AddClone(ew);
                 gc = ev;
             }
-            b(gb, ev);
+            Requerido(gb, ev);
         }
         {
             XmlQueryRuntime gd = s;
@@ -175,7 +175,7 @@ public static partial class cadenaoriginal_3_3 {
                 ge.AddClone(ey);
                 ge = ex;
             }
-            b(gd, ex);
+            Requerido(gd, ex);
         }
         {
             XmlQueryRuntime gf = s;
@@ -188,7 +188,7 @@ public static partial class cadenaoriginal_3_3 {
                 gg.AddClone(fa);
                 gg = ez;
             }
-            b(gf, ez);
+            Requerido(gf, ez);
         }
         {
             XmlQueryRuntime gh = s;
@@ -201,7 +201,7 @@ public static partial class cadenaoriginal_3_3 {
                 gi.AddClone(fc);
                 gi = fb;
             }
-            b(gh, fb);
+            Requerido(gh, fb);
         }
         {
             XmlQueryRuntime gj = s;
@@ -214,12 +214,12 @@ public static partial class cadenaoriginal_3_3 {
                 gk.AddClone(fe);
                 gk = fd;
             }
-            b(gj, fd);
+            Requerido(gj, fd);
         }
     }
 
     // Functions
-    static void bx(XmlQueryRuntime s, System.Xml.XPath.XPathNavigator @as) {
+    static void DestruccionCertificadodedestruccion(XmlQueryRuntime s, System.Xml.XPath.XPathNavigator @as) {
         XmlQueryOutput by = s.Output;
         {
             XmlQueryRuntime eh = s;
@@ -232,7 +232,7 @@ public static partial class cadenaoriginal_3_3 {
                 ei.AddClone(ea);
                 ei = @do;
             }
-            b(eh, @do);
+            Requerido(eh, @do);
         }
         {
             XmlQueryRuntime ej = s;
@@ -245,7 +245,7 @@ public static partial class cadenaoriginal_3_3 {
                 ek.AddClone(ec);
                 ek = eb;
             }
-            b(ej, eb);
+            Requerido(ej, eb);
         }
         {
             XmlQueryRuntime el = s;
@@ -258,26 +258,26 @@ public static partial class cadenaoriginal_3_3 {
                 em.AddClone(ee);
                 em = ed;
             }
-            b(el, ed);
+            Requerido(el, ed);
         }
         {
             ElementContentIterator ef = new ElementContentIterator();
             ef.Create(@as, s.GetAtomizedName(255), s.GetAtomizedName(256));
             while (ef.MoveNext()) {
-                dz(s, ef.Current);
+                ApplyTemplates(s, ef.Current);
             }
         }
         {
             ElementContentIterator eg = new ElementContentIterator();
             eg.Create(@as, s.GetAtomizedName(225), s.GetAtomizedName(256));
             while (eg.MoveNext()) {
-                dz(s, eg.Current);
+                ApplyTemplates(s, eg.Current);
             }
         }
     }
 
     // Functions
-    static void bz(XmlQueryRuntime s, System.Xml.XPath.XPathNavigator @as) {
+    static void DestruccionVehiculoDestruido(XmlQueryRuntime s, System.Xml.XPath.XPathNavigator @as) {
         XmlQueryOutput by = s.Output;
         {
             XmlQueryRuntime er = s;
@@ -290,7 +290,7 @@ public static partial class cadenaoriginal_3_3 {
                 es.AddClone(ea);
                 es = @do;
             }
-            b(er, @do);
+            Requerido(er, @do);
         }
         {
             XmlQueryRuntime et = s;
@@ -303,7 +303,7 @@ public static partial class cadenaoriginal_3_3 {
                 eu.AddClone(ec);
                 eu = eb;
             }
-            b(et, eb);
+            Requerido(et, eb);
         }
         {
             XmlQueryRuntime ev = s;
@@ -316,7 +316,7 @@ public static partial class cadenaoriginal_3_3 {
                 ew.AddClone(ee);
                 ew = ed;
             }
-            b(ev, ed);
+            Requerido(ev, ed);
         }
         {
             XmlQueryRuntime ex = s;
@@ -329,7 +329,7 @@ public static partial class cadenaoriginal_3_3 {
                 ey.AddClone(eg);
                 ey = ef;
             }
-            c(ex, ef);
+            Opcional(ex, ef);
         }
         {
             XmlQueryRuntime ez = s;
@@ -342,7 +342,7 @@ public static partial class cadenaoriginal_3_3 {
                 fa.AddClone(ei);
                 fa = eh;
             }
-            c(ez, eh);
+            Opcional(ez, eh);
         }
         {
             XmlQueryRuntime fb = s;
@@ -355,7 +355,7 @@ public static partial class cadenaoriginal_3_3 {
                 fc.AddClone(ek);
                 fc = ej;
             }
-            c(fb, ej);
+            Opcional(fb, ej);
         }
         {
             XmlQueryRuntime fd = s;
@@ -368,7 +368,7 @@ public static partial class cadenaoriginal_3_3 {
                 fe.AddClone(em);
                 fe = el;
             }
-            b(fd, el);
+            Requerido(fd, el);
         }
         {
             XmlQueryRuntime ff = s;
@@ -381,7 +381,7 @@ public static partial class cadenaoriginal_3_3 {
                 fg.AddClone(eo);
                 fg = en;
             }
-            c(ff, en);
+            Opcional(ff, en);
         }
         {
             XmlQueryRuntime fh = s;
@@ -394,12 +394,12 @@ public static partial class cadenaoriginal_3_3 {
                 fi.AddClone(eq);
                 fi = ep;
             }
-            b(fh, ep);
+            Requerido(fh, ep);
         }
     }
 
     // Functions
-    static void ca(XmlQueryRuntime s, System.Xml.XPath.XPathNavigator @as) {
+    static void DestruccionInformacionAduanera(XmlQueryRuntime s, System.Xml.XPath.XPathNavigator @as) {
         XmlQueryOutput by = s.Output;
         {
             XmlQueryRuntime ef = s;
@@ -412,7 +412,7 @@ public static partial class cadenaoriginal_3_3 {
                 eg.AddClone(ea);
                 eg = @do;
             }
-            b(ef, @do);
+            Requerido(ef, @do);
         }
         {
             XmlQueryRuntime eh = s;
@@ -425,7 +425,7 @@ public static partial class cadenaoriginal_3_3 {
                 ei.AddClone(ec);
                 ei = eb;
             }
-            b(eh, eb);
+            Requerido(eh, eb);
         }
         {
             XmlQueryRuntime ej = s;
@@ -438,12 +438,12 @@ public static partial class cadenaoriginal_3_3 {
                 ek.AddClone(ee);
                 ek = ed;
             }
-            b(ej, ed);
+            Requerido(ej, ed);
         }
     }
 
     // Functions
-    static void cb(XmlQueryRuntime s, System.Xml.XPath.XPathNavigator @as) {
+    static void ObrasarteObrasarteantiguedades(XmlQueryRuntime s, System.Xml.XPath.XPathNavigator @as) {
         XmlQueryOutput by = s.Output;
         {
             XmlQueryRuntime er = s;
@@ -456,7 +456,7 @@ public static partial class cadenaoriginal_3_3 {
                 es.AddClone(ea);
                 es = @do;
             }
-            b(er, @do);
+            Requerido(er, @do);
         }
         {
             XmlQueryRuntime et = s;
@@ -469,7 +469,7 @@ public static partial class cadenaoriginal_3_3 {
                 eu.AddClone(ec);
                 eu = eb;
             }
-            b(et, eb);
+            Requerido(et, eb);
         }
         {
             XmlQueryRuntime ev = s;
@@ -482,7 +482,7 @@ public static partial class cadenaoriginal_3_3 {
                 ew.AddClone(ee);
                 ew = ed;
             }
-            c(ev, ed);
+            Opcional(ev, ed);
         }
         {
             XmlQueryRuntime ex = s;
@@ -495,7 +495,7 @@ public static partial class cadenaoriginal_3_3 {
                 ey.AddClone(eg);
                 ey = ef;
             }
-            b(ex, ef);
+            Requerido(ex, ef);
         }
         {
             XmlQueryRuntime ez = s;
@@ -508,7 +508,7 @@ public static partial class cadenaoriginal_3_3 {
                 fa.AddClone(ei);
                 fa = eh;
             }
-            c(ez, eh);
+            Opcional(ez, eh);
         }
         {
             XmlQueryRuntime fb = s;
@@ -521,7 +521,7 @@ public static partial class cadenaoriginal_3_3 {
                 fc.AddClone(ek);
                 fc = ej;
             }
-            c(fb, ej);
+            Opcional(fb, ej);
         }
         {
             XmlQueryRuntime fd = s;
@@ -534,7 +534,7 @@ public static partial class cadenaoriginal_3_3 {
                 fe.AddClone(em);
                 fe = el;
             }
-            c(fd, el);
+            Opcional(fd, el);
         }
         {
             XmlQueryRuntime ff = s;
@@ -547,7 +547,7 @@ public static partial class cadenaoriginal_3_3 {
                 fg.AddClone(eo);
                 fg = en;
             }
-            b(ff, en);
+            Requerido(ff, en);
         }
         {
             XmlQueryRuntime fh = s;
@@ -560,7 +560,7 @@ public static partial class cadenaoriginal_3_3 {
                 fi.AddClone(eq);
                 fi = ep;
             }
-            b(fh, ep);
+            Requerido(fh, ep);
         }
     }
 }

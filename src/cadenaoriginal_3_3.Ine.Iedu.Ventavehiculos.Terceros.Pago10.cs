@@ -8,7 +8,7 @@ using System.CodeDom.Compiler;
 
 #pragma warning disable 437
 public static partial class cadenaoriginal_3_3 {
-    private static void cl(XmlQueryRuntime s, XPathNavigator navigator) {
+    private static void IneINE(XmlQueryRuntime s, XPathNavigator navigator) {
         
         XmlQueryOutput return_value = s.Output;
         XmlQueryRuntime runtime = s;
@@ -18,7 +18,7 @@ public static partial class cadenaoriginal_3_3 {
         XPathNavigator currentNode = null;
         currentNode = SyncToNavigator(currentNode, navigator);
         if (currentNode.MoveToAttribute(s.GetAtomizedName(0), s.GetAtomizedName(1))) { newNodes.AddClone(currentNode); newNodes = callArg; }
-        b(runtime, callArg);
+        Requerido(runtime, callArg);
         XmlQueryRuntime runtime0 = s;
         XmlQueryNodeSequence callArg0 = null;
         callArg0 = XmlQueryNodeSequence.CreateOrReuse(callArg0);
@@ -26,7 +26,7 @@ public static partial class cadenaoriginal_3_3 {
         XPathNavigator currentNode0 = null;
         currentNode0 = SyncToNavigator(currentNode0, navigator);
         if (currentNode0.MoveToAttribute(s.GetAtomizedName(291), s.GetAtomizedName(1))) { newNodes0.AddClone(currentNode0); newNodes0 = callArg0; }
-        b(runtime0, callArg0);
+        Requerido(runtime0, callArg0);
         XmlQueryRuntime runtime1 = s;
         XmlQueryNodeSequence callArg1 = null;
         callArg1 = XmlQueryNodeSequence.CreateOrReuse(callArg1);
@@ -34,7 +34,7 @@ public static partial class cadenaoriginal_3_3 {
         XPathNavigator currentNode1 = null;
         currentNode1 = SyncToNavigator(currentNode1, navigator);
         if (currentNode1.MoveToAttribute(s.GetAtomizedName(292), s.GetAtomizedName(1))) { newNodes1.AddClone(currentNode1); newNodes1 = callArg1; }
-        c(runtime1, callArg1);
+        Opcional(runtime1, callArg1);
         XmlQueryRuntime runtime2 = s;
         XmlQueryNodeSequence callArg2 = null;
         callArg2 = XmlQueryNodeSequence.CreateOrReuse(callArg2);
@@ -42,15 +42,15 @@ public static partial class cadenaoriginal_3_3 {
         XPathNavigator currentNode2 = null;
         currentNode2 = SyncToNavigator(currentNode2, navigator);
         if (currentNode2.MoveToAttribute(s.GetAtomizedName(293), s.GetAtomizedName(1))) { newNodes2.AddClone(currentNode2); newNodes2 = callArg2; }
-        c(runtime2, callArg2);
+        Opcional(runtime2, callArg2);
         ElementContentIterator iter = new ElementContentIterator(); 
         iter.Create(navigator, s.GetAtomizedName(294), s.GetAtomizedName(295));
         while (iter.MoveNext()) { 
             XPathNavigator currentNode4 = iter.Current;
-            dz(s, currentNode4);
+            ApplyTemplates(s, currentNode4);
         }
     }
-    private static void cm(XmlQueryRuntime s, XPathNavigator navigator) {
+    private static void IneEntidad(XmlQueryRuntime s, XPathNavigator navigator) {
         
         XmlQueryOutput return_value = s.Output;
         XmlQueryRuntime runtime = s;
@@ -60,7 +60,7 @@ public static partial class cadenaoriginal_3_3 {
         XPathNavigator currentNode = null;
         currentNode = SyncToNavigator(currentNode, navigator);
         if (currentNode.MoveToAttribute(s.GetAtomizedName(296), s.GetAtomizedName(1))) { newNodes.AddClone(currentNode); newNodes = callArg; }
-        b(runtime, callArg);
+        Requerido(runtime, callArg);
         XmlQueryRuntime runtime0 = s;
         XmlQueryNodeSequence callArg0 = null;
         callArg0 = XmlQueryNodeSequence.CreateOrReuse(callArg0);
@@ -68,15 +68,15 @@ public static partial class cadenaoriginal_3_3 {
         XPathNavigator currentNode0 = null;
         currentNode0 = SyncToNavigator(currentNode0, navigator);
         if (currentNode0.MoveToAttribute(s.GetAtomizedName(297), s.GetAtomizedName(1))) { newNodes0.AddClone(currentNode0); newNodes0 = callArg0; }
-        c(runtime0, callArg0);
+        Opcional(runtime0, callArg0);
         ElementContentIterator iter = new ElementContentIterator(); 
         iter.Create(navigator, s.GetAtomizedName(298), s.GetAtomizedName(295));
         while (iter.MoveNext()) { 
             XPathNavigator currentNode1 = iter.Current;
-            dz(s, currentNode1);
+            ApplyTemplates(s, currentNode1);
         }
     }
-    private static void cn(XmlQueryRuntime s, XPathNavigator navigator) {
+    private static void IneContabilidad(XmlQueryRuntime s, XPathNavigator navigator) {
         
         XmlQueryOutput return_value = s.Output;
         XmlQueryRuntime runtime = s;
@@ -86,9 +86,9 @@ public static partial class cadenaoriginal_3_3 {
         XPathNavigator currentNode = null;
         currentNode = SyncToNavigator(currentNode, navigator);
         if (currentNode.MoveToAttribute(s.GetAtomizedName(293), s.GetAtomizedName(1))) { newNodes.AddClone(currentNode); newNodes = callArg; }
-        b(runtime, callArg);
+        Requerido(runtime, callArg);
     }
-    private static void co(XmlQueryRuntime s, XPathNavigator navigator) {
+    private static void IeduInstEducativas(XmlQueryRuntime s, XPathNavigator navigator) {
         
         XmlQueryOutput return_value = s.Output;
         XmlQueryRuntime runtime = s;
@@ -98,7 +98,7 @@ public static partial class cadenaoriginal_3_3 {
         XPathNavigator currentNode = null;
         currentNode = SyncToNavigator(currentNode, navigator);
         if (currentNode.MoveToAttribute(s.GetAtomizedName(25), s.GetAtomizedName(1))) { newNodes.AddClone(currentNode); newNodes = callArg; }
-        b(runtime, callArg);
+        Requerido(runtime, callArg);
         XmlQueryRuntime runtime0 = s;
         XmlQueryNodeSequence callArg0 = null;
         callArg0 = XmlQueryNodeSequence.CreateOrReuse(callArg0);
@@ -106,7 +106,7 @@ public static partial class cadenaoriginal_3_3 {
         XPathNavigator currentNode0 = null;
         currentNode0 = SyncToNavigator(currentNode0, navigator);
         if (currentNode0.MoveToAttribute(s.GetAtomizedName(299), s.GetAtomizedName(1))) { newNodes0.AddClone(currentNode0); newNodes0 = callArg0; }
-        b(runtime0, callArg0);
+        Requerido(runtime0, callArg0);
         XmlQueryRuntime runtime1 = s;
         XmlQueryNodeSequence callArg1 = null;
         callArg1 = XmlQueryNodeSequence.CreateOrReuse(callArg1);
@@ -114,7 +114,7 @@ public static partial class cadenaoriginal_3_3 {
         XPathNavigator currentNode1 = null;
         currentNode1 = SyncToNavigator(currentNode1, navigator);
         if (currentNode1.MoveToAttribute(s.GetAtomizedName(197), s.GetAtomizedName(1))) { newNodes1.AddClone(currentNode1); newNodes1 = callArg1; }
-        b(runtime1, callArg1);
+        Requerido(runtime1, callArg1);
         XmlQueryRuntime runtime2 = s;
         XmlQueryNodeSequence callArg2 = null;
         callArg2 = XmlQueryNodeSequence.CreateOrReuse(callArg2);
@@ -122,7 +122,7 @@ public static partial class cadenaoriginal_3_3 {
         XPathNavigator currentNode2 = null;
         currentNode2 = SyncToNavigator(currentNode2, navigator);
         if (currentNode2.MoveToAttribute(s.GetAtomizedName(300), s.GetAtomizedName(1))) { newNodes2.AddClone(currentNode2); newNodes2 = callArg2; }
-        b(runtime2, callArg2);
+        Requerido(runtime2, callArg2);
         XmlQueryRuntime runtime3 = s;
         XmlQueryNodeSequence callArg3 = null;
         callArg3 = XmlQueryNodeSequence.CreateOrReuse(callArg3);
@@ -130,7 +130,7 @@ public static partial class cadenaoriginal_3_3 {
         XPathNavigator currentNode3 = null;
         currentNode3 = SyncToNavigator(currentNode3, navigator);
         if (currentNode3.MoveToAttribute(s.GetAtomizedName(301), s.GetAtomizedName(1))) { newNodes3.AddClone(currentNode3); newNodes3 = callArg3; }
-        b(runtime3, callArg3);
+        Requerido(runtime3, callArg3);
         XmlQueryRuntime runtime4 = s;
         XmlQueryNodeSequence callArg4 = null;
         callArg4 = XmlQueryNodeSequence.CreateOrReuse(callArg4);
@@ -138,9 +138,9 @@ public static partial class cadenaoriginal_3_3 {
         XPathNavigator currentNode4 = null;
         currentNode4 = SyncToNavigator(currentNode4, navigator);
         if (currentNode4.MoveToAttribute(s.GetAtomizedName(302), s.GetAtomizedName(1))) { newNodes4.AddClone(currentNode4); newNodes4 = callArg4; }
-        c(runtime4, callArg4);
+        Opcional(runtime4, callArg4);
     }
-    private static void cp(XmlQueryRuntime s, XPathNavigator navigator) {
+    private static void VentavehiculosVentaVehiculos(XmlQueryRuntime s, XPathNavigator navigator) {
         XmlQueryNodeSequence callArg = null;
         XPathNavigator currentNode = null;
         XmlQueryNodeSequence callArg0 = null;
@@ -155,13 +155,13 @@ public static partial class cadenaoriginal_3_3 {
         XmlQueryNodeSequence newNodes = callArg;
         currentNode = SyncToNavigator(currentNode, navigator);
         if (currentNode.MoveToAttribute(s.GetAtomizedName(25), s.GetAtomizedName(1))) { newNodes.AddClone(currentNode); newNodes = callArg; }
-        b(runtime, callArg);
+        Requerido(runtime, callArg);
         XmlQueryRuntime runtime0 = s;
         callArg0 = XmlQueryNodeSequence.CreateOrReuse(callArg0);
         XmlQueryNodeSequence newNodes0 = callArg0;
         currentNode0 = SyncToNavigator(currentNode0, navigator);
         if (currentNode0.MoveToAttribute(s.GetAtomizedName(44), s.GetAtomizedName(1))) { newNodes0.AddClone(currentNode0); newNodes0 = callArg0; }
-        b(runtime0, callArg0);
+        Requerido(runtime0, callArg0);
         currentNode1 = SyncToNavigator(currentNode1, navigator);
         if (currentNode1.MoveToAttribute(s.GetAtomizedName(25), s.GetAtomizedName(1)) && string.Equals(currentNode1.Value, "1.1")) {
             XmlQueryRuntime runtime1 = s;
@@ -169,15 +169,15 @@ public static partial class cadenaoriginal_3_3 {
             XmlQueryNodeSequence newNodes1 = callArg1;
             currentNode2 = SyncToNavigator(currentNode2, navigator);
             if (currentNode2.MoveToAttribute(s.GetAtomizedName(303), s.GetAtomizedName(1))) { newNodes1.AddClone(currentNode2); newNodes1 = callArg1; }
-            b(runtime1, callArg1);
+            Requerido(runtime1, callArg1);
         }
         iter.Create(navigator, s.GetNameFilter(0), false);
         while (iter.MoveNext()) { 
             XPathNavigator i = iter.Current;
-            dz(s, i);
+            ApplyTemplates(s, i);
         }
     }
-    private static void cq(XmlQueryRuntime s, XPathNavigator navigator) {
+    private static void VentavehiculosInformacionAduanera(XmlQueryRuntime s, XPathNavigator navigator) {
         
         XmlQueryOutput return_value = s.Output;
         XmlQueryRuntime runtime = s;
@@ -187,7 +187,7 @@ public static partial class cadenaoriginal_3_3 {
         XPathNavigator currentNode = null;
         currentNode = SyncToNavigator(currentNode, navigator);
         if (currentNode.MoveToAttribute(s.GetAtomizedName(226), s.GetAtomizedName(1))) { newNodes.AddClone(currentNode); newNodes = callArg; }
-        b(runtime, callArg);
+        Requerido(runtime, callArg);
         XmlQueryRuntime runtime0 = s;
         XmlQueryNodeSequence callArg0 = null;
         callArg0 = XmlQueryNodeSequence.CreateOrReuse(callArg0);
@@ -195,7 +195,7 @@ public static partial class cadenaoriginal_3_3 {
         XPathNavigator currentNode0 = null;
         currentNode0 = SyncToNavigator(currentNode0, navigator);
         if (currentNode0.MoveToAttribute(s.GetAtomizedName(156), s.GetAtomizedName(1))) { newNodes0.AddClone(currentNode0); newNodes0 = callArg0; }
-        b(runtime0, callArg0);
+        Requerido(runtime0, callArg0);
         XmlQueryRuntime runtime1 = s;
         XmlQueryNodeSequence callArg1 = null;
         callArg1 = XmlQueryNodeSequence.CreateOrReuse(callArg1);
@@ -203,9 +203,9 @@ public static partial class cadenaoriginal_3_3 {
         XPathNavigator currentNode1 = null;
         currentNode1 = SyncToNavigator(currentNode1, navigator);
         if (currentNode1.MoveToAttribute(s.GetAtomizedName(227), s.GetAtomizedName(1))) { newNodes1.AddClone(currentNode1); newNodes1 = callArg1; }
-        c(runtime1, callArg1);
+        Opcional(runtime1, callArg1);
     }
-    private static void cr(XmlQueryRuntime s, XPathNavigator navigator) {
+    private static void TercerosPorCuentadeTerceros(XmlQueryRuntime s, XPathNavigator navigator) {
         
         XmlQueryOutput return_value = s.Output;
         XmlQueryRuntime runtime = s;
@@ -215,7 +215,7 @@ public static partial class cadenaoriginal_3_3 {
         XPathNavigator currentNode = null;
         currentNode = SyncToNavigator(currentNode, navigator);
         if (currentNode.MoveToAttribute(s.GetAtomizedName(25), s.GetAtomizedName(1))) { newNodes.AddClone(currentNode); newNodes = callArg; }
-        b(runtime, callArg);
+        Requerido(runtime, callArg);
         XmlQueryRuntime runtime0 = s;
         XmlQueryNodeSequence callArg0 = null;
         callArg0 = XmlQueryNodeSequence.CreateOrReuse(callArg0);
@@ -223,7 +223,7 @@ public static partial class cadenaoriginal_3_3 {
         XPathNavigator currentNode0 = null;
         currentNode0 = SyncToNavigator(currentNode0, navigator);
         if (currentNode0.MoveToAttribute(s.GetAtomizedName(157), s.GetAtomizedName(1))) { newNodes0.AddClone(currentNode0); newNodes0 = callArg0; }
-        b(runtime0, callArg0);
+        Requerido(runtime0, callArg0);
         XmlQueryRuntime runtime1 = s;
         XmlQueryNodeSequence callArg1 = null;
         callArg1 = XmlQueryNodeSequence.CreateOrReuse(callArg1);
@@ -231,18 +231,18 @@ public static partial class cadenaoriginal_3_3 {
         XPathNavigator currentNode1 = null;
         currentNode1 = SyncToNavigator(currentNode1, navigator);
         if (currentNode1.MoveToAttribute(s.GetAtomizedName(159), s.GetAtomizedName(1))) { newNodes1.AddClone(currentNode1); newNodes1 = callArg1; }
-        c(runtime1, callArg1);
+        Opcional(runtime1, callArg1);
         DescendantIterator iter = new DescendantIterator(); 
         iter.Create(navigator, s.GetNameFilter(1), false);
         while (iter.MoveNext()) { 
             XPathNavigator currentNode2 = iter.Current;
-            dz(s, currentNode2);
+            ApplyTemplates(s, currentNode2);
         }
         DescendantIterator iter0 = new DescendantIterator(); 
         iter0.Create(navigator, s.GetNameFilter(2), false);
         while (iter0.MoveNext()) { 
             XPathNavigator currentNode3 = iter0.Current;
-            dz(s, currentNode3);
+            ApplyTemplates(s, currentNode3);
         }
         ElementContentIterator probe = new ElementContentIterator(); 
         probe.Create(navigator, s.GetAtomizedName(307), s.GetAtomizedName(306));
@@ -251,7 +251,7 @@ public static partial class cadenaoriginal_3_3 {
             iter1.Create(navigator, s.GetAtomizedName(307), s.GetAtomizedName(306));
             while (iter1.MoveNext()) { 
                 XPathNavigator currentNode4 = iter1.Current;
-                dz(s, currentNode4);
+                ApplyTemplates(s, currentNode4);
             }
         }
         DescendantIterator iter2 = new DescendantIterator(); 
@@ -260,7 +260,7 @@ public static partial class cadenaoriginal_3_3 {
             XPathNavigator currentNode5 = iter2.Current.Clone();
             if (s.GetNameFilter(3).MoveToContent(currentNode5)) {
                 do {
-                    dz(s, currentNode5);
+                    ApplyTemplates(s, currentNode5);
                 } while (s.GetNameFilter(3).MoveToNextContent(currentNode5));
             }
         }
@@ -270,12 +270,12 @@ public static partial class cadenaoriginal_3_3 {
             XPathNavigator currentNode6 = iter3.Current.Clone();
             if (s.GetNameFilter(5).MoveToContent(currentNode6)) {
                 do {
-                    dz(s, currentNode6);
+                    ApplyTemplates(s, currentNode6);
                 } while (s.GetNameFilter(5).MoveToNextContent(currentNode6));
             }
         }
     }
-    private static void cs(XmlQueryRuntime s, XPathNavigator navigator) {
+    private static void TercerosRetencion(XmlQueryRuntime s, XPathNavigator navigator) {
         
         XmlQueryOutput return_value = s.Output;
         XmlQueryRuntime runtime = s;
@@ -285,7 +285,7 @@ public static partial class cadenaoriginal_3_3 {
         XPathNavigator currentNode = null;
         currentNode = SyncToNavigator(currentNode, navigator);
         if (currentNode.MoveToAttribute(s.GetAtomizedName(172), s.GetAtomizedName(1))) { newNodes.AddClone(currentNode); newNodes = callArg; }
-        b(runtime, callArg);
+        Requerido(runtime, callArg);
         XmlQueryRuntime runtime0 = s;
         XmlQueryNodeSequence callArg0 = null;
         callArg0 = XmlQueryNodeSequence.CreateOrReuse(callArg0);
@@ -293,9 +293,9 @@ public static partial class cadenaoriginal_3_3 {
         XPathNavigator currentNode0 = null;
         currentNode0 = SyncToNavigator(currentNode0, navigator);
         if (currentNode0.MoveToAttribute(s.GetAtomizedName(161), s.GetAtomizedName(1))) { newNodes0.AddClone(currentNode0); newNodes0 = callArg0; }
-        b(runtime0, callArg0);
+        Requerido(runtime0, callArg0);
     }
-    private static void ct(XmlQueryRuntime s, XPathNavigator navigator) {
+    private static void TercerosTraslado(XmlQueryRuntime s, XPathNavigator navigator) {
         
         XmlQueryOutput return_value = s.Output;
         XmlQueryRuntime runtime = s;
@@ -305,7 +305,7 @@ public static partial class cadenaoriginal_3_3 {
         XPathNavigator currentNode = null;
         currentNode = SyncToNavigator(currentNode, navigator);
         if (currentNode.MoveToAttribute(s.GetAtomizedName(172), s.GetAtomizedName(1))) { newNodes.AddClone(currentNode); newNodes = callArg; }
-        b(runtime, callArg);
+        Requerido(runtime, callArg);
         XmlQueryRuntime runtime0 = s;
         XmlQueryNodeSequence callArg0 = null;
         callArg0 = XmlQueryNodeSequence.CreateOrReuse(callArg0);
@@ -313,7 +313,7 @@ public static partial class cadenaoriginal_3_3 {
         XPathNavigator currentNode0 = null;
         currentNode0 = SyncToNavigator(currentNode0, navigator);
         if (currentNode0.MoveToAttribute(s.GetAtomizedName(173), s.GetAtomizedName(1))) { newNodes0.AddClone(currentNode0); newNodes0 = callArg0; }
-        b(runtime0, callArg0);
+        Requerido(runtime0, callArg0);
         XmlQueryRuntime runtime1 = s;
         XmlQueryNodeSequence callArg1 = null;
         callArg1 = XmlQueryNodeSequence.CreateOrReuse(callArg1);
@@ -321,9 +321,9 @@ public static partial class cadenaoriginal_3_3 {
         XPathNavigator currentNode1 = null;
         currentNode1 = SyncToNavigator(currentNode1, navigator);
         if (currentNode1.MoveToAttribute(s.GetAtomizedName(161), s.GetAtomizedName(1))) { newNodes1.AddClone(currentNode1); newNodes1 = callArg1; }
-        b(runtime1, callArg1);
+        Requerido(runtime1, callArg1);
     }
-    private static void cu(XmlQueryRuntime s, XPathNavigator navigator) {
+    private static void TercerosInformacionAduanera(XmlQueryRuntime s, XPathNavigator navigator) {
         
         XmlQueryOutput return_value = s.Output;
         XmlQueryRuntime runtime = s;
@@ -333,7 +333,7 @@ public static partial class cadenaoriginal_3_3 {
         XPathNavigator currentNode = null;
         currentNode = SyncToNavigator(currentNode, navigator);
         if (currentNode.MoveToAttribute(s.GetAtomizedName(226), s.GetAtomizedName(1))) { newNodes.AddClone(currentNode); newNodes = callArg; }
-        b(runtime, callArg);
+        Requerido(runtime, callArg);
         XmlQueryRuntime runtime0 = s;
         XmlQueryNodeSequence callArg0 = null;
         callArg0 = XmlQueryNodeSequence.CreateOrReuse(callArg0);
@@ -341,7 +341,7 @@ public static partial class cadenaoriginal_3_3 {
         XPathNavigator currentNode0 = null;
         currentNode0 = SyncToNavigator(currentNode0, navigator);
         if (currentNode0.MoveToAttribute(s.GetAtomizedName(156), s.GetAtomizedName(1))) { newNodes0.AddClone(currentNode0); newNodes0 = callArg0; }
-        b(runtime0, callArg0);
+        Requerido(runtime0, callArg0);
         XmlQueryRuntime runtime1 = s;
         XmlQueryNodeSequence callArg1 = null;
         callArg1 = XmlQueryNodeSequence.CreateOrReuse(callArg1);
@@ -349,9 +349,9 @@ public static partial class cadenaoriginal_3_3 {
         XPathNavigator currentNode1 = null;
         currentNode1 = SyncToNavigator(currentNode1, navigator);
         if (currentNode1.MoveToAttribute(s.GetAtomizedName(227), s.GetAtomizedName(1))) { newNodes1.AddClone(currentNode1); newNodes1 = callArg1; }
-        c(runtime1, callArg1);
+        Opcional(runtime1, callArg1);
     }
-    private static void cv(XmlQueryRuntime s, XPathNavigator navigator) {
+    private static void TercerosCuentaPredial(XmlQueryRuntime s, XPathNavigator navigator) {
         
         XmlQueryOutput return_value = s.Output;
         XmlQueryRuntime runtime = s;
@@ -361,9 +361,9 @@ public static partial class cadenaoriginal_3_3 {
         XPathNavigator currentNode = null;
         currentNode = SyncToNavigator(currentNode, navigator);
         if (currentNode.MoveToAttribute(s.GetAtomizedName(226), s.GetAtomizedName(1))) { newNodes.AddClone(currentNode); newNodes = callArg; }
-        b(runtime, callArg);
+        Requerido(runtime, callArg);
     }
-    private static void cw(XmlQueryRuntime s, XPathNavigator navigator) {
+    private static void TercerosInformacionFiscalTercero(XmlQueryRuntime s, XPathNavigator navigator) {
         
         XmlQueryOutput return_value = s.Output;
         XmlQueryRuntime runtime = s;
@@ -373,7 +373,7 @@ public static partial class cadenaoriginal_3_3 {
         XPathNavigator currentNode = null;
         currentNode = SyncToNavigator(currentNode, navigator);
         if (currentNode.MoveToAttribute(s.GetAtomizedName(310), s.GetAtomizedName(1))) { newNodes.AddClone(currentNode); newNodes = callArg; }
-        b(runtime, callArg);
+        Requerido(runtime, callArg);
         XmlQueryRuntime runtime0 = s;
         XmlQueryNodeSequence callArg0 = null;
         callArg0 = XmlQueryNodeSequence.CreateOrReuse(callArg0);
@@ -381,7 +381,7 @@ public static partial class cadenaoriginal_3_3 {
         XPathNavigator currentNode0 = null;
         currentNode0 = SyncToNavigator(currentNode0, navigator);
         if (currentNode0.MoveToAttribute(s.GetAtomizedName(311), s.GetAtomizedName(1))) { newNodes0.AddClone(currentNode0); newNodes0 = callArg0; }
-        c(runtime0, callArg0);
+        Opcional(runtime0, callArg0);
         XmlQueryRuntime runtime1 = s;
         XmlQueryNodeSequence callArg1 = null;
         callArg1 = XmlQueryNodeSequence.CreateOrReuse(callArg1);
@@ -389,7 +389,7 @@ public static partial class cadenaoriginal_3_3 {
         XPathNavigator currentNode1 = null;
         currentNode1 = SyncToNavigator(currentNode1, navigator);
         if (currentNode1.MoveToAttribute(s.GetAtomizedName(312), s.GetAtomizedName(1))) { newNodes1.AddClone(currentNode1); newNodes1 = callArg1; }
-        c(runtime1, callArg1);
+        Opcional(runtime1, callArg1);
         XmlQueryRuntime runtime2 = s;
         XmlQueryNodeSequence callArg2 = null;
         callArg2 = XmlQueryNodeSequence.CreateOrReuse(callArg2);
@@ -397,7 +397,7 @@ public static partial class cadenaoriginal_3_3 {
         XPathNavigator currentNode2 = null;
         currentNode2 = SyncToNavigator(currentNode2, navigator);
         if (currentNode2.MoveToAttribute(s.GetAtomizedName(313), s.GetAtomizedName(1))) { newNodes2.AddClone(currentNode2); newNodes2 = callArg2; }
-        c(runtime2, callArg2);
+        Opcional(runtime2, callArg2);
         XmlQueryRuntime runtime3 = s;
         XmlQueryNodeSequence callArg3 = null;
         callArg3 = XmlQueryNodeSequence.CreateOrReuse(callArg3);
@@ -405,7 +405,7 @@ public static partial class cadenaoriginal_3_3 {
         XPathNavigator currentNode3 = null;
         currentNode3 = SyncToNavigator(currentNode3, navigator);
         if (currentNode3.MoveToAttribute(s.GetAtomizedName(314), s.GetAtomizedName(1))) { newNodes3.AddClone(currentNode3); newNodes3 = callArg3; }
-        c(runtime3, callArg3);
+        Opcional(runtime3, callArg3);
         XmlQueryRuntime runtime4 = s;
         XmlQueryNodeSequence callArg4 = null;
         callArg4 = XmlQueryNodeSequence.CreateOrReuse(callArg4);
@@ -413,7 +413,7 @@ public static partial class cadenaoriginal_3_3 {
         XPathNavigator currentNode4 = null;
         currentNode4 = SyncToNavigator(currentNode4, navigator);
         if (currentNode4.MoveToAttribute(s.GetAtomizedName(315), s.GetAtomizedName(1))) { newNodes4.AddClone(currentNode4); newNodes4 = callArg4; }
-        c(runtime4, callArg4);
+        Opcional(runtime4, callArg4);
         XmlQueryRuntime runtime5 = s;
         XmlQueryNodeSequence callArg5 = null;
         callArg5 = XmlQueryNodeSequence.CreateOrReuse(callArg5);
@@ -421,7 +421,7 @@ public static partial class cadenaoriginal_3_3 {
         XPathNavigator currentNode5 = null;
         currentNode5 = SyncToNavigator(currentNode5, navigator);
         if (currentNode5.MoveToAttribute(s.GetAtomizedName(316), s.GetAtomizedName(1))) { newNodes5.AddClone(currentNode5); newNodes5 = callArg5; }
-        b(runtime5, callArg5);
+        Requerido(runtime5, callArg5);
         XmlQueryRuntime runtime6 = s;
         XmlQueryNodeSequence callArg6 = null;
         callArg6 = XmlQueryNodeSequence.CreateOrReuse(callArg6);
@@ -429,7 +429,7 @@ public static partial class cadenaoriginal_3_3 {
         XPathNavigator currentNode6 = null;
         currentNode6 = SyncToNavigator(currentNode6, navigator);
         if (currentNode6.MoveToAttribute(s.GetAtomizedName(317), s.GetAtomizedName(1))) { newNodes6.AddClone(currentNode6); newNodes6 = callArg6; }
-        b(runtime6, callArg6);
+        Requerido(runtime6, callArg6);
         XmlQueryRuntime runtime7 = s;
         XmlQueryNodeSequence callArg7 = null;
         callArg7 = XmlQueryNodeSequence.CreateOrReuse(callArg7);
@@ -437,7 +437,7 @@ public static partial class cadenaoriginal_3_3 {
         XPathNavigator currentNode7 = null;
         currentNode7 = SyncToNavigator(currentNode7, navigator);
         if (currentNode7.MoveToAttribute(s.GetAtomizedName(318), s.GetAtomizedName(1))) { newNodes7.AddClone(currentNode7); newNodes7 = callArg7; }
-        b(runtime7, callArg7);
+        Requerido(runtime7, callArg7);
         XmlQueryRuntime runtime8 = s;
         XmlQueryNodeSequence callArg8 = null;
         callArg8 = XmlQueryNodeSequence.CreateOrReuse(callArg8);
@@ -445,9 +445,9 @@ public static partial class cadenaoriginal_3_3 {
         XPathNavigator currentNode8 = null;
         currentNode8 = SyncToNavigator(currentNode8, navigator);
         if (currentNode8.MoveToAttribute(s.GetAtomizedName(319), s.GetAtomizedName(1))) { newNodes8.AddClone(currentNode8); newNodes8 = callArg8; }
-        b(runtime8, callArg8);
+        Requerido(runtime8, callArg8);
     }
-    private static void cx(XmlQueryRuntime s, XPathNavigator navigator) {
+    private static void Pago10Pagos(XmlQueryRuntime s, XPathNavigator navigator) {
         
         XmlQueryOutput return_value = s.Output;
         XmlQueryRuntime runtime = s;
@@ -457,12 +457,12 @@ public static partial class cadenaoriginal_3_3 {
         XPathNavigator currentNode = null;
         currentNode = SyncToNavigator(currentNode, navigator);
         if (currentNode.MoveToAttribute(s.GetAtomizedName(0), s.GetAtomizedName(1))) { newNodes.AddClone(currentNode); newNodes = callArg; }
-        b(runtime, callArg);
+        Requerido(runtime, callArg);
         ElementContentIterator iter = new ElementContentIterator(); 
         iter.Create(navigator, s.GetAtomizedName(320), s.GetAtomizedName(321));
         while (iter.MoveNext()) { 
             XPathNavigator currentNode0 = iter.Current;
-            dz(s, currentNode0);
+            ApplyTemplates(s, currentNode0);
         }
     }
 }

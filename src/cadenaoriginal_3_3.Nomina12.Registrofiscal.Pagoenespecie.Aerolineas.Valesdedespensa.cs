@@ -7,7 +7,7 @@ using System.Runtime.CompilerServices;
 using System.CodeDom.Compiler;
 public static partial class cadenaoriginal_3_3 {
     
-    private static void w(XmlQueryRuntime s, XPathNavigator a) {
+    private static void Nomina12SubContratacion(XmlQueryRuntime s, XPathNavigator a) {
         XmlQueryOutput output = s.Output;
         XmlQueryRuntime runtime = s;
         XmlQueryNodeSequence argSeq2 = null;
@@ -19,7 +19,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq.AddClone(t2);
             resultSeq = argSeq2;
         }
-        b(runtime, argSeq2);
+        Requerido(runtime, argSeq2);
         XmlQueryRuntime runtime1 = s;
         XmlQueryNodeSequence argSeq3 = null;
         argSeq3 = XmlQueryNodeSequence.CreateOrReuse(argSeq3);
@@ -30,10 +30,10 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq1.AddClone(t3);
             resultSeq1 = argSeq3;
         }
-        b(runtime1, argSeq3);
+        Requerido(runtime1, argSeq3);
     }
     
-    private static void x(XmlQueryRuntime s, XPathNavigator a) {
+    private static void Nomina12Percepciones(XmlQueryRuntime s, XPathNavigator a) {
         XmlQueryOutput output = s.Output;
         XmlQueryRuntime runtime = s;
         XmlQueryNodeSequence argSeq2 = null;
@@ -45,7 +45,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq.AddClone(t2);
             resultSeq = argSeq2;
         }
-        c(runtime, argSeq2);
+        Opcional(runtime, argSeq2);
         XmlQueryRuntime runtime1 = s;
         XmlQueryNodeSequence argSeq3 = null;
         argSeq3 = XmlQueryNodeSequence.CreateOrReuse(argSeq3);
@@ -56,7 +56,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq1.AddClone(t3);
             resultSeq1 = argSeq3;
         }
-        c(runtime1, argSeq3);
+        Opcional(runtime1, argSeq3);
         XmlQueryRuntime runtime2 = s;
         XmlQueryNodeSequence argSeq4 = null;
         argSeq4 = XmlQueryNodeSequence.CreateOrReuse(argSeq4);
@@ -67,7 +67,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq2.AddClone(t4);
             resultSeq2 = argSeq4;
         }
-        c(runtime2, argSeq4);
+        Opcional(runtime2, argSeq4);
         XmlQueryRuntime runtime3 = s;
         XmlQueryNodeSequence argSeq5 = null;
         argSeq5 = XmlQueryNodeSequence.CreateOrReuse(argSeq5);
@@ -78,7 +78,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq3.AddClone(t5);
             resultSeq3 = argSeq5;
         }
-        b(runtime3, argSeq5);
+        Requerido(runtime3, argSeq5);
         XmlQueryRuntime runtime4 = s;
         XmlQueryNodeSequence argSeq6 = null;
         argSeq6 = XmlQueryNodeSequence.CreateOrReuse(argSeq6);
@@ -89,25 +89,25 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq4.AddClone(t6);
             resultSeq4 = argSeq6;
         }
-        b(runtime4, argSeq6);
+        Requerido(runtime4, argSeq6);
         ElementContentIterator iterCurr = default(ElementContentIterator);
         iterCurr.Create(a, s.GetAtomizedName(99), s.GetAtomizedName(66));
         while (iterCurr.MoveNext()) {
-            dz(s, iterCurr.Current);
+            ApplyTemplates(s, iterCurr.Current);
         }
         ElementContentIterator iterCurr1 = default(ElementContentIterator);
         iterCurr1.Create(a, s.GetAtomizedName(100), s.GetAtomizedName(66));
         while (iterCurr1.MoveNext()) {
-            dz(s, iterCurr1.Current);
+            ApplyTemplates(s, iterCurr1.Current);
         }
         ElementContentIterator iterCurr2 = default(ElementContentIterator);
         iterCurr2.Create(a, s.GetAtomizedName(101), s.GetAtomizedName(66));
         while (iterCurr2.MoveNext()) {
-            dz(s, iterCurr2.Current);
+            ApplyTemplates(s, iterCurr2.Current);
         }
     }
     
-    private static void y(XmlQueryRuntime s, XPathNavigator a) {
+    private static void Nomina12Percepcion(XmlQueryRuntime s, XPathNavigator a) {
         XmlQueryOutput output = s.Output;
         XmlQueryRuntime runtime = s;
         XmlQueryNodeSequence argSeq2 = null;
@@ -119,7 +119,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq.AddClone(t2);
             resultSeq = argSeq2;
         }
-        b(runtime, argSeq2);
+        Requerido(runtime, argSeq2);
         XmlQueryRuntime runtime1 = s;
         XmlQueryNodeSequence argSeq3 = null;
         argSeq3 = XmlQueryNodeSequence.CreateOrReuse(argSeq3);
@@ -130,7 +130,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq1.AddClone(t3);
             resultSeq1 = argSeq3;
         }
-        b(runtime1, argSeq3);
+        Requerido(runtime1, argSeq3);
         XmlQueryRuntime runtime2 = s;
         XmlQueryNodeSequence argSeq4 = null;
         argSeq4 = XmlQueryNodeSequence.CreateOrReuse(argSeq4);
@@ -141,7 +141,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq2.AddClone(t4);
             resultSeq2 = argSeq4;
         }
-        b(runtime2, argSeq4);
+        Requerido(runtime2, argSeq4);
         XmlQueryRuntime runtime3 = s;
         XmlQueryNodeSequence argSeq5 = null;
         argSeq5 = XmlQueryNodeSequence.CreateOrReuse(argSeq5);
@@ -152,7 +152,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq3.AddClone(t5);
             resultSeq3 = argSeq5;
         }
-        b(runtime3, argSeq5);
+        Requerido(runtime3, argSeq5);
         XmlQueryRuntime runtime4 = s;
         XmlQueryNodeSequence argSeq6 = null;
         argSeq6 = XmlQueryNodeSequence.CreateOrReuse(argSeq6);
@@ -163,20 +163,20 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq4.AddClone(t6);
             resultSeq4 = argSeq6;
         }
-        b(runtime4, argSeq6);
+        Requerido(runtime4, argSeq6);
         ElementContentIterator iterCurr = default(ElementContentIterator);
         iterCurr.Create(a, s.GetAtomizedName(107), s.GetAtomizedName(66));
         while (iterCurr.MoveNext()) {
-            dz(s, iterCurr.Current);
+            ApplyTemplates(s, iterCurr.Current);
         }
         ElementContentIterator iterCurr1 = default(ElementContentIterator);
         iterCurr1.Create(a, s.GetAtomizedName(108), s.GetAtomizedName(66));
         while (iterCurr1.MoveNext()) {
-            dz(s, iterCurr1.Current);
+            ApplyTemplates(s, iterCurr1.Current);
         }
     }
     
-    private static void z(XmlQueryRuntime s, XPathNavigator a) {
+    private static void Nomina12AccionesOTitulos(XmlQueryRuntime s, XPathNavigator a) {
         XmlQueryOutput output = s.Output;
         XmlQueryRuntime runtime = s;
         XmlQueryNodeSequence argSeq2 = null;
@@ -188,7 +188,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq.AddClone(t2);
             resultSeq = argSeq2;
         }
-        b(runtime, argSeq2);
+        Requerido(runtime, argSeq2);
         XmlQueryRuntime runtime1 = s;
         XmlQueryNodeSequence argSeq3 = null;
         argSeq3 = XmlQueryNodeSequence.CreateOrReuse(argSeq3);
@@ -199,10 +199,10 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq1.AddClone(t3);
             resultSeq1 = argSeq3;
         }
-        b(runtime1, argSeq3);
+        Requerido(runtime1, argSeq3);
     }
     
-    private static void aa(XmlQueryRuntime s, XPathNavigator a) {
+    private static void Nomina12HorasExtra(XmlQueryRuntime s, XPathNavigator a) {
         XmlQueryOutput output = s.Output;
         XmlQueryRuntime runtime = s;
         XmlQueryNodeSequence argSeq2 = null;
@@ -214,7 +214,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq.AddClone(t2);
             resultSeq = argSeq2;
         }
-        b(runtime, argSeq2);
+        Requerido(runtime, argSeq2);
         XmlQueryRuntime runtime1 = s;
         XmlQueryNodeSequence argSeq3 = null;
         argSeq3 = XmlQueryNodeSequence.CreateOrReuse(argSeq3);
@@ -225,7 +225,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq1.AddClone(t3);
             resultSeq1 = argSeq3;
         }
-        b(runtime1, argSeq3);
+        Requerido(runtime1, argSeq3);
         XmlQueryRuntime runtime2 = s;
         XmlQueryNodeSequence argSeq4 = null;
         argSeq4 = XmlQueryNodeSequence.CreateOrReuse(argSeq4);
@@ -236,7 +236,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq2.AddClone(t4);
             resultSeq2 = argSeq4;
         }
-        b(runtime2, argSeq4);
+        Requerido(runtime2, argSeq4);
         XmlQueryRuntime runtime3 = s;
         XmlQueryNodeSequence argSeq5 = null;
         argSeq5 = XmlQueryNodeSequence.CreateOrReuse(argSeq5);
@@ -247,10 +247,10 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq3.AddClone(t5);
             resultSeq3 = argSeq5;
         }
-        b(runtime3, argSeq5);
+        Requerido(runtime3, argSeq5);
     }
     
-    private static void ab(XmlQueryRuntime s, XPathNavigator a) {
+    private static void Nomina12JubilacionPensionRetiro(XmlQueryRuntime s, XPathNavigator a) {
         XmlQueryOutput output = s.Output;
         XmlQueryRuntime runtime = s;
         XmlQueryNodeSequence argSeq2 = null;
@@ -262,7 +262,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq.AddClone(t2);
             resultSeq = argSeq2;
         }
-        c(runtime, argSeq2);
+        Opcional(runtime, argSeq2);
         XmlQueryRuntime runtime1 = s;
         XmlQueryNodeSequence argSeq3 = null;
         argSeq3 = XmlQueryNodeSequence.CreateOrReuse(argSeq3);
@@ -273,7 +273,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq1.AddClone(t3);
             resultSeq1 = argSeq3;
         }
-        c(runtime1, argSeq3);
+        Opcional(runtime1, argSeq3);
         XmlQueryRuntime runtime2 = s;
         XmlQueryNodeSequence argSeq4 = null;
         argSeq4 = XmlQueryNodeSequence.CreateOrReuse(argSeq4);
@@ -284,7 +284,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq2.AddClone(t4);
             resultSeq2 = argSeq4;
         }
-        c(runtime2, argSeq4);
+        Opcional(runtime2, argSeq4);
         XmlQueryRuntime runtime3 = s;
         XmlQueryNodeSequence argSeq5 = null;
         argSeq5 = XmlQueryNodeSequence.CreateOrReuse(argSeq5);
@@ -295,7 +295,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq3.AddClone(t5);
             resultSeq3 = argSeq5;
         }
-        b(runtime3, argSeq5);
+        Requerido(runtime3, argSeq5);
         XmlQueryRuntime runtime4 = s;
         XmlQueryNodeSequence argSeq6 = null;
         argSeq6 = XmlQueryNodeSequence.CreateOrReuse(argSeq6);
@@ -306,10 +306,10 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq4.AddClone(t6);
             resultSeq4 = argSeq6;
         }
-        b(runtime4, argSeq6);
+        Requerido(runtime4, argSeq6);
     }
     
-    private static void ac(XmlQueryRuntime s, XPathNavigator a) {
+    private static void Nomina12SeparacionIndemnizacion(XmlQueryRuntime s, XPathNavigator a) {
         XmlQueryOutput output = s.Output;
         XmlQueryRuntime runtime = s;
         XmlQueryNodeSequence argSeq2 = null;
@@ -321,7 +321,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq.AddClone(t2);
             resultSeq = argSeq2;
         }
-        b(runtime, argSeq2);
+        Requerido(runtime, argSeq2);
         XmlQueryRuntime runtime1 = s;
         XmlQueryNodeSequence argSeq3 = null;
         argSeq3 = XmlQueryNodeSequence.CreateOrReuse(argSeq3);
@@ -332,7 +332,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq1.AddClone(t3);
             resultSeq1 = argSeq3;
         }
-        b(runtime1, argSeq3);
+        Requerido(runtime1, argSeq3);
         XmlQueryRuntime runtime2 = s;
         XmlQueryNodeSequence argSeq4 = null;
         argSeq4 = XmlQueryNodeSequence.CreateOrReuse(argSeq4);
@@ -343,7 +343,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq2.AddClone(t4);
             resultSeq2 = argSeq4;
         }
-        b(runtime2, argSeq4);
+        Requerido(runtime2, argSeq4);
         XmlQueryRuntime runtime3 = s;
         XmlQueryNodeSequence argSeq5 = null;
         argSeq5 = XmlQueryNodeSequence.CreateOrReuse(argSeq5);
@@ -354,7 +354,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq3.AddClone(t5);
             resultSeq3 = argSeq5;
         }
-        b(runtime3, argSeq5);
+        Requerido(runtime3, argSeq5);
         XmlQueryRuntime runtime4 = s;
         XmlQueryNodeSequence argSeq6 = null;
         argSeq6 = XmlQueryNodeSequence.CreateOrReuse(argSeq6);
@@ -365,10 +365,10 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq4.AddClone(t6);
             resultSeq4 = argSeq6;
         }
-        b(runtime4, argSeq6);
+        Requerido(runtime4, argSeq6);
     }
     
-    private static void ad(XmlQueryRuntime s, XPathNavigator a) {
+    private static void Nomina12Deducciones(XmlQueryRuntime s, XPathNavigator a) {
         XmlQueryOutput output = s.Output;
         XmlQueryRuntime runtime = s;
         XmlQueryNodeSequence argSeq2 = null;
@@ -380,7 +380,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq.AddClone(t2);
             resultSeq = argSeq2;
         }
-        c(runtime, argSeq2);
+        Opcional(runtime, argSeq2);
         XmlQueryRuntime runtime1 = s;
         XmlQueryNodeSequence argSeq3 = null;
         argSeq3 = XmlQueryNodeSequence.CreateOrReuse(argSeq3);
@@ -391,15 +391,15 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq1.AddClone(t3);
             resultSeq1 = argSeq3;
         }
-        c(runtime1, argSeq3);
+        Opcional(runtime1, argSeq3);
         ElementContentIterator iterCurr = default(ElementContentIterator);
         iterCurr.Create(a, s.GetAtomizedName(124), s.GetAtomizedName(66));
         while (iterCurr.MoveNext()) {
-            dz(s, iterCurr.Current);
+            ApplyTemplates(s, iterCurr.Current);
         }
     }
     
-    private static void ae(XmlQueryRuntime s, XPathNavigator a) {
+    private static void Nomina12Deduccion(XmlQueryRuntime s, XPathNavigator a) {
         XmlQueryOutput output = s.Output;
         XmlQueryRuntime runtime = s;
         XmlQueryNodeSequence argSeq2 = null;
@@ -411,7 +411,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq.AddClone(t2);
             resultSeq = argSeq2;
         }
-        b(runtime, argSeq2);
+        Requerido(runtime, argSeq2);
         XmlQueryRuntime runtime1 = s;
         XmlQueryNodeSequence argSeq3 = null;
         argSeq3 = XmlQueryNodeSequence.CreateOrReuse(argSeq3);
@@ -422,7 +422,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq1.AddClone(t3);
             resultSeq1 = argSeq3;
         }
-        b(runtime1, argSeq3);
+        Requerido(runtime1, argSeq3);
         XmlQueryRuntime runtime2 = s;
         XmlQueryNodeSequence argSeq4 = null;
         argSeq4 = XmlQueryNodeSequence.CreateOrReuse(argSeq4);
@@ -433,7 +433,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq2.AddClone(t4);
             resultSeq2 = argSeq4;
         }
-        b(runtime2, argSeq4);
+        Requerido(runtime2, argSeq4);
         XmlQueryRuntime runtime3 = s;
         XmlQueryNodeSequence argSeq5 = null;
         argSeq5 = XmlQueryNodeSequence.CreateOrReuse(argSeq5);
@@ -444,19 +444,19 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq3.AddClone(t5);
             resultSeq3 = argSeq5;
         }
-        b(runtime3, argSeq5);
+        Requerido(runtime3, argSeq5);
     }
     
-    private static void af(XmlQueryRuntime s, XPathNavigator a) {
+    private static void Nomina12OtrosPagos(XmlQueryRuntime s, XPathNavigator a) {
         XmlQueryOutput output = s.Output;
         ElementContentIterator iterCurr = default(ElementContentIterator);
         iterCurr.Create(a, s.GetAtomizedName(126), s.GetAtomizedName(66));
         while (iterCurr.MoveNext()) {
-            dz(s, iterCurr.Current);
+            ApplyTemplates(s, iterCurr.Current);
         }
     }
     
-    private static void ag(XmlQueryRuntime s, XPathNavigator a) {
+    private static void Nomina12OtroPago(XmlQueryRuntime s, XPathNavigator a) {
         XmlQueryOutput output = s.Output;
         XmlQueryRuntime runtime = s;
         XmlQueryNodeSequence argSeq2 = null;
@@ -468,7 +468,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq.AddClone(t2);
             resultSeq = argSeq2;
         }
-        b(runtime, argSeq2);
+        Requerido(runtime, argSeq2);
         XmlQueryRuntime runtime1 = s;
         XmlQueryNodeSequence argSeq3 = null;
         argSeq3 = XmlQueryNodeSequence.CreateOrReuse(argSeq3);
@@ -479,7 +479,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq1.AddClone(t3);
             resultSeq1 = argSeq3;
         }
-        b(runtime1, argSeq3);
+        Requerido(runtime1, argSeq3);
         XmlQueryRuntime runtime2 = s;
         XmlQueryNodeSequence argSeq4 = null;
         argSeq4 = XmlQueryNodeSequence.CreateOrReuse(argSeq4);
@@ -490,7 +490,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq2.AddClone(t4);
             resultSeq2 = argSeq4;
         }
-        b(runtime2, argSeq4);
+        Requerido(runtime2, argSeq4);
         XmlQueryRuntime runtime3 = s;
         XmlQueryNodeSequence argSeq5 = null;
         argSeq5 = XmlQueryNodeSequence.CreateOrReuse(argSeq5);
@@ -501,20 +501,20 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq3.AddClone(t5);
             resultSeq3 = argSeq5;
         }
-        b(runtime3, argSeq5);
+        Requerido(runtime3, argSeq5);
         ElementContentIterator iterCurr = default(ElementContentIterator);
         iterCurr.Create(a, s.GetAtomizedName(128), s.GetAtomizedName(66));
         while (iterCurr.MoveNext()) {
-            dz(s, iterCurr.Current);
+            ApplyTemplates(s, iterCurr.Current);
         }
         ElementContentIterator iterCurr1 = default(ElementContentIterator);
         iterCurr1.Create(a, s.GetAtomizedName(129), s.GetAtomizedName(66));
         while (iterCurr1.MoveNext()) {
-            dz(s, iterCurr1.Current);
+            ApplyTemplates(s, iterCurr1.Current);
         }
     }
     
-    private static void ah(XmlQueryRuntime s, XPathNavigator a) {
+    private static void Nomina12SubsidioAlEmpleo(XmlQueryRuntime s, XPathNavigator a) {
         XmlQueryOutput output = s.Output;
         XmlQueryRuntime runtime = s;
         XmlQueryNodeSequence argSeq2 = null;
@@ -526,10 +526,10 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq.AddClone(t2);
             resultSeq = argSeq2;
         }
-        b(runtime, argSeq2);
+        Requerido(runtime, argSeq2);
     }
     
-    private static void ai(XmlQueryRuntime s, XPathNavigator a) {
+    private static void Nomina12CompensacionSaldosAFavor(XmlQueryRuntime s, XPathNavigator a) {
         XmlQueryOutput output = s.Output;
         XmlQueryRuntime runtime = s;
         XmlQueryNodeSequence argSeq2 = null;
@@ -541,7 +541,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq.AddClone(t2);
             resultSeq = argSeq2;
         }
-        b(runtime, argSeq2);
+        Requerido(runtime, argSeq2);
         XmlQueryRuntime runtime1 = s;
         XmlQueryNodeSequence argSeq3 = null;
         argSeq3 = XmlQueryNodeSequence.CreateOrReuse(argSeq3);
@@ -552,7 +552,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq1.AddClone(t3);
             resultSeq1 = argSeq3;
         }
-        b(runtime1, argSeq3);
+        Requerido(runtime1, argSeq3);
         XmlQueryRuntime runtime2 = s;
         XmlQueryNodeSequence argSeq4 = null;
         argSeq4 = XmlQueryNodeSequence.CreateOrReuse(argSeq4);
@@ -563,19 +563,19 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq2.AddClone(t4);
             resultSeq2 = argSeq4;
         }
-        b(runtime2, argSeq4);
+        Requerido(runtime2, argSeq4);
     }
     
-    private static void aj(XmlQueryRuntime s, XPathNavigator a) {
+    private static void Nomina12Incapacidades(XmlQueryRuntime s, XPathNavigator a) {
         XmlQueryOutput output = s.Output;
         ElementContentIterator iterCurr = default(ElementContentIterator);
         iterCurr.Create(a, s.GetAtomizedName(134), s.GetAtomizedName(66));
         while (iterCurr.MoveNext()) {
-            dz(s, iterCurr.Current);
+            ApplyTemplates(s, iterCurr.Current);
         }
     }
     
-    private static void ak(XmlQueryRuntime s, XPathNavigator a) {
+    private static void Nomina12Incapacidad(XmlQueryRuntime s, XPathNavigator a) {
         XmlQueryOutput output = s.Output;
         XmlQueryRuntime runtime = s;
         XmlQueryNodeSequence argSeq2 = null;
@@ -587,7 +587,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq.AddClone(t2);
             resultSeq = argSeq2;
         }
-        b(runtime, argSeq2);
+        Requerido(runtime, argSeq2);
         XmlQueryRuntime runtime1 = s;
         XmlQueryNodeSequence argSeq3 = null;
         argSeq3 = XmlQueryNodeSequence.CreateOrReuse(argSeq3);
@@ -598,7 +598,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq1.AddClone(t3);
             resultSeq1 = argSeq3;
         }
-        b(runtime1, argSeq3);
+        Requerido(runtime1, argSeq3);
         XmlQueryRuntime runtime2 = s;
         XmlQueryNodeSequence argSeq4 = null;
         argSeq4 = XmlQueryNodeSequence.CreateOrReuse(argSeq4);
@@ -609,10 +609,10 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq2.AddClone(t4);
             resultSeq2 = argSeq4;
         }
-        c(runtime2, argSeq4);
+        Opcional(runtime2, argSeq4);
     }
     
-    private static void al(XmlQueryRuntime s, XPathNavigator a) {
+    private static void RegistrofiscalCFDIRegistroFiscal(XmlQueryRuntime s, XPathNavigator a) {
         XmlQueryOutput output = s.Output;
         XmlQueryRuntime runtime = s;
         XmlQueryNodeSequence argSeq2 = null;
@@ -624,7 +624,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq.AddClone(t2);
             resultSeq = argSeq2;
         }
-        b(runtime, argSeq2);
+        Requerido(runtime, argSeq2);
         XmlQueryRuntime runtime1 = s;
         XmlQueryNodeSequence argSeq3 = null;
         argSeq3 = XmlQueryNodeSequence.CreateOrReuse(argSeq3);
@@ -635,10 +635,10 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq1.AddClone(t3);
             resultSeq1 = argSeq3;
         }
-        b(runtime1, argSeq3);
+        Requerido(runtime1, argSeq3);
     }
     
-    private static void am(XmlQueryRuntime s, XPathNavigator a) {
+    private static void PagoenespeciePagoEnEspecie(XmlQueryRuntime s, XPathNavigator a) {
         XmlQueryOutput output = s.Output;
         XmlQueryRuntime runtime = s;
         XmlQueryNodeSequence argSeq2 = null;
@@ -650,7 +650,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq.AddClone(t2);
             resultSeq = argSeq2;
         }
-        b(runtime, argSeq2);
+        Requerido(runtime, argSeq2);
         XmlQueryRuntime runtime1 = s;
         XmlQueryNodeSequence argSeq3 = null;
         argSeq3 = XmlQueryNodeSequence.CreateOrReuse(argSeq3);
@@ -661,7 +661,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq1.AddClone(t3);
             resultSeq1 = argSeq3;
         }
-        b(runtime1, argSeq3);
+        Requerido(runtime1, argSeq3);
         XmlQueryRuntime runtime2 = s;
         XmlQueryNodeSequence argSeq4 = null;
         argSeq4 = XmlQueryNodeSequence.CreateOrReuse(argSeq4);
@@ -672,7 +672,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq2.AddClone(t4);
             resultSeq2 = argSeq4;
         }
-        b(runtime2, argSeq4);
+        Requerido(runtime2, argSeq4);
         XmlQueryRuntime runtime3 = s;
         XmlQueryNodeSequence argSeq5 = null;
         argSeq5 = XmlQueryNodeSequence.CreateOrReuse(argSeq5);
@@ -683,7 +683,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq3.AddClone(t5);
             resultSeq3 = argSeq5;
         }
-        b(runtime3, argSeq5);
+        Requerido(runtime3, argSeq5);
         XmlQueryRuntime runtime4 = s;
         XmlQueryNodeSequence argSeq6 = null;
         argSeq6 = XmlQueryNodeSequence.CreateOrReuse(argSeq6);
@@ -694,7 +694,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq4.AddClone(t6);
             resultSeq4 = argSeq6;
         }
-        b(runtime4, argSeq6);
+        Requerido(runtime4, argSeq6);
         XmlQueryRuntime runtime5 = s;
         XmlQueryNodeSequence argSeq7 = null;
         argSeq7 = XmlQueryNodeSequence.CreateOrReuse(argSeq7);
@@ -705,7 +705,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq5.AddClone(t7);
             resultSeq5 = argSeq7;
         }
-        b(runtime5, argSeq7);
+        Requerido(runtime5, argSeq7);
         XmlQueryRuntime runtime6 = s;
         XmlQueryNodeSequence argSeq8 = null;
         argSeq8 = XmlQueryNodeSequence.CreateOrReuse(argSeq8);
@@ -716,10 +716,10 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq6.AddClone(t8);
             resultSeq6 = argSeq8;
         }
-        b(runtime6, argSeq8);
+        Requerido(runtime6, argSeq8);
     }
     
-    private static void an(XmlQueryRuntime s, XPathNavigator a) {
+    private static void AerolineasAerolineas(XmlQueryRuntime s, XPathNavigator a) {
         XmlQueryOutput output = s.Output;
         XmlQueryRuntime runtime = s;
         XmlQueryNodeSequence argSeq2 = null;
@@ -731,7 +731,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq.AddClone(t2);
             resultSeq = argSeq2;
         }
-        b(runtime, argSeq2);
+        Requerido(runtime, argSeq2);
         XmlQueryRuntime runtime1 = s;
         XmlQueryNodeSequence argSeq3 = null;
         argSeq3 = XmlQueryNodeSequence.CreateOrReuse(argSeq3);
@@ -742,15 +742,15 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq1.AddClone(t3);
             resultSeq1 = argSeq3;
         }
-        b(runtime1, argSeq3);
+        Requerido(runtime1, argSeq3);
         ElementContentIterator iterCurr = default(ElementContentIterator);
         iterCurr.Create(a, s.GetAtomizedName(146), s.GetAtomizedName(147));
         while (iterCurr.MoveNext()) {
-            dz(s, iterCurr.Current);
+            ApplyTemplates(s, iterCurr.Current);
         }
     }
     
-    private static void ao(XmlQueryRuntime s, XPathNavigator a) {
+    private static void AerolineasOtrosCargos(XmlQueryRuntime s, XPathNavigator a) {
         XmlQueryOutput output = s.Output;
         XmlQueryRuntime runtime = s;
         XmlQueryNodeSequence argSeq2 = null;
@@ -762,15 +762,15 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq.AddClone(t2);
             resultSeq = argSeq2;
         }
-        b(runtime, argSeq2);
+        Requerido(runtime, argSeq2);
         ElementContentIterator iterCurr = default(ElementContentIterator);
         iterCurr.Create(a, s.GetAtomizedName(149), s.GetAtomizedName(147));
         while (iterCurr.MoveNext()) {
-            dz(s, iterCurr.Current);
+            ApplyTemplates(s, iterCurr.Current);
         }
     }
     
-    private static void ap(XmlQueryRuntime s, XPathNavigator a) {
+    private static void AerolineasCargo(XmlQueryRuntime s, XPathNavigator a) {
         XmlQueryOutput output = s.Output;
         XmlQueryRuntime runtime = s;
         XmlQueryNodeSequence argSeq2 = null;
@@ -782,7 +782,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq.AddClone(t2);
             resultSeq = argSeq2;
         }
-        b(runtime, argSeq2);
+        Requerido(runtime, argSeq2);
         XmlQueryRuntime runtime1 = s;
         XmlQueryNodeSequence argSeq3 = null;
         argSeq3 = XmlQueryNodeSequence.CreateOrReuse(argSeq3);
@@ -793,10 +793,10 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq1.AddClone(t3);
             resultSeq1 = argSeq3;
         }
-        b(runtime1, argSeq3);
+        Requerido(runtime1, argSeq3);
     }
     
-    private static void aq(XmlQueryRuntime s, XPathNavigator a) {
+    private static void ValesdedespensaValesDeDespensa(XmlQueryRuntime s, XPathNavigator a) {
         XmlQueryOutput output = s.Output;
         XmlQueryRuntime runtime = s;
         XmlQueryNodeSequence argSeq2 = null;
@@ -808,7 +808,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq.AddClone(t2);
             resultSeq = argSeq2;
         }
-        b(runtime, argSeq2);
+        Requerido(runtime, argSeq2);
         XmlQueryRuntime runtime1 = s;
         XmlQueryNodeSequence argSeq3 = null;
         argSeq3 = XmlQueryNodeSequence.CreateOrReuse(argSeq3);
@@ -819,7 +819,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq1.AddClone(t3);
             resultSeq1 = argSeq3;
         }
-        b(runtime1, argSeq3);
+        Requerido(runtime1, argSeq3);
         XmlQueryRuntime runtime2 = s;
         XmlQueryNodeSequence argSeq4 = null;
         argSeq4 = XmlQueryNodeSequence.CreateOrReuse(argSeq4);
@@ -830,7 +830,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq2.AddClone(t4);
             resultSeq2 = argSeq4;
         }
-        c(runtime2, argSeq4);
+        Opcional(runtime2, argSeq4);
         XmlQueryRuntime runtime3 = s;
         XmlQueryNodeSequence argSeq5 = null;
         argSeq5 = XmlQueryNodeSequence.CreateOrReuse(argSeq5);
@@ -841,7 +841,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq3.AddClone(t5);
             resultSeq3 = argSeq5;
         }
-        b(runtime3, argSeq5);
+        Requerido(runtime3, argSeq5);
         XmlQueryRuntime runtime4 = s;
         XmlQueryNodeSequence argSeq6 = null;
         argSeq6 = XmlQueryNodeSequence.CreateOrReuse(argSeq6);
@@ -852,24 +852,24 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq4.AddClone(t6);
             resultSeq4 = argSeq6;
         }
-        b(runtime4, argSeq6);
+        Requerido(runtime4, argSeq6);
         ElementContentIterator iterCurr = default(ElementContentIterator);
         iterCurr.Create(a, s.GetAtomizedName(6), s.GetAtomizedName(154));
         while (iterCurr.MoveNext()) {
-            dz(s, iterCurr.Current);
+            ApplyTemplates(s, iterCurr.Current);
         }
     }
     
-    private static void ar(XmlQueryRuntime s, XPathNavigator a) {
+    private static void ValesdedespensaConceptos(XmlQueryRuntime s, XPathNavigator a) {
         XmlQueryOutput output = s.Output;
         ElementContentIterator iterCurr = default(ElementContentIterator);
         iterCurr.Create(a, s.GetAtomizedName(104), s.GetAtomizedName(154));
         while (iterCurr.MoveNext()) {
-            dz(s, iterCurr.Current);
+            ApplyTemplates(s, iterCurr.Current);
         }
     }
     
-    private static void at(XmlQueryRuntime s, XPathNavigator a) {
+    private static void ValesdedespensaConcepto(XmlQueryRuntime s, XPathNavigator a) {
         XmlQueryOutput output = s.Output;
         XmlQueryRuntime runtime = s;
         XmlQueryNodeSequence argSeq2 = null;
@@ -881,7 +881,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq.AddClone(t2);
             resultSeq = argSeq2;
         }
-        b(runtime, argSeq2);
+        Requerido(runtime, argSeq2);
         XmlQueryRuntime runtime1 = s;
         XmlQueryNodeSequence argSeq3 = null;
         argSeq3 = XmlQueryNodeSequence.CreateOrReuse(argSeq3);
@@ -892,7 +892,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq1.AddClone(t3);
             resultSeq1 = argSeq3;
         }
-        b(runtime1, argSeq3);
+        Requerido(runtime1, argSeq3);
         XmlQueryRuntime runtime2 = s;
         XmlQueryNodeSequence argSeq4 = null;
         argSeq4 = XmlQueryNodeSequence.CreateOrReuse(argSeq4);
@@ -903,7 +903,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq2.AddClone(t4);
             resultSeq2 = argSeq4;
         }
-        b(runtime2, argSeq4);
+        Requerido(runtime2, argSeq4);
         XmlQueryRuntime runtime3 = s;
         XmlQueryNodeSequence argSeq5 = null;
         argSeq5 = XmlQueryNodeSequence.CreateOrReuse(argSeq5);
@@ -914,7 +914,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq3.AddClone(t5);
             resultSeq3 = argSeq5;
         }
-        b(runtime3, argSeq5);
+        Requerido(runtime3, argSeq5);
         XmlQueryRuntime runtime4 = s;
         XmlQueryNodeSequence argSeq6 = null;
         argSeq6 = XmlQueryNodeSequence.CreateOrReuse(argSeq6);
@@ -925,7 +925,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq4.AddClone(t6);
             resultSeq4 = argSeq6;
         }
-        b(runtime4, argSeq6);
+        Requerido(runtime4, argSeq6);
         XmlQueryRuntime runtime5 = s;
         XmlQueryNodeSequence argSeq7 = null;
         argSeq7 = XmlQueryNodeSequence.CreateOrReuse(argSeq7);
@@ -936,7 +936,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq5.AddClone(t7);
             resultSeq5 = argSeq7;
         }
-        c(runtime5, argSeq7);
+        Opcional(runtime5, argSeq7);
         XmlQueryRuntime runtime6 = s;
         XmlQueryNodeSequence argSeq8 = null;
         argSeq8 = XmlQueryNodeSequence.CreateOrReuse(argSeq8);
@@ -947,6 +947,6 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq6.AddClone(t8);
             resultSeq6 = argSeq8;
         }
-        b(runtime6, argSeq8);
+        Requerido(runtime6, argSeq8);
     }
 }

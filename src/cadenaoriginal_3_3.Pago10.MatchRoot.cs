@@ -1,6 +1,6 @@
     public static partial class cadenaoriginal_3_3 {
         
-        private static void cy(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s, global::System.Xml.XPath.XPathNavigator a) {
+        private static void Pago10Pago(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s, global::System.Xml.XPath.XPathNavigator a) {
             global::System.Xml.Xsl.Runtime.XmlQueryOutput w = s.Output;
             global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0108 = s;
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
@@ -12,7 +12,7 @@
                 s0109.AddClone(n);
                 s0109 = b;
             }
-            cadenaoriginal_3_3.b(s0108, b);
+            cadenaoriginal_3_3.Requerido(s0108, b);
             global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0110 = s;
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0001 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b0001 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0001);
@@ -23,7 +23,7 @@
                 s0111.AddClone(n0001);
                 s0111 = b0001;
             }
-            cadenaoriginal_3_3.b(s0110, b0001);
+            cadenaoriginal_3_3.Requerido(s0110, b0001);
             global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0112 = s;
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0002 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b0002 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0002);
@@ -34,7 +34,7 @@
                 s0113.AddClone(n0002);
                 s0113 = b0002;
             }
-            cadenaoriginal_3_3.b(s0112, b0002);
+            cadenaoriginal_3_3.Requerido(s0112, b0002);
             global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0114 = s;
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0003 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b0003 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0003);
@@ -45,7 +45,7 @@
                 s0115.AddClone(n0003);
                 s0115 = b0003;
             }
-            c(s0114, b0003);
+            Opcional(s0114, b0003);
             global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0116 = s;
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0004 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b0004 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0004);
@@ -56,7 +56,7 @@
                 s0117.AddClone(n0004);
                 s0117 = b0004;
             }
-            cadenaoriginal_3_3.b(s0116, b0004);
+            cadenaoriginal_3_3.Requerido(s0116, b0004);
             global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0118 = s;
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0005 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b0005 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0005);
@@ -67,7 +67,7 @@
                 s0119.AddClone(n0005);
                 s0119 = b0005;
             }
-            c(s0118, b0005);
+            Opcional(s0118, b0005);
             global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0120 = s;
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0006 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b0006 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0006);
@@ -78,7 +78,7 @@
                 s0121.AddClone(n0006);
                 s0121 = b0006;
             }
-            c(s0120, b0006);
+            Opcional(s0120, b0006);
             global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0122 = s;
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0007 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b0007 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0007);
@@ -89,7 +89,7 @@
                 s0123.AddClone(n0007);
                 s0123 = b0007;
             }
-            c(s0122, b0007);
+            Opcional(s0122, b0007);
             global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0124 = s;
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0008 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b0008 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0008);
@@ -100,7 +100,7 @@
                 s0125.AddClone(n0008);
                 s0125 = b0008;
             }
-            c(s0124, b0008);
+            Opcional(s0124, b0008);
             global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0126 = s;
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0009 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b0009 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0009);
@@ -111,7 +111,7 @@
                 s0127.AddClone(n0009);
                 s0127 = b0009;
             }
-            c(s0126, b0009);
+            Opcional(s0126, b0009);
             global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0128 = s;
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0010 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b0010 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0010);
@@ -122,7 +122,7 @@
                 s0129.AddClone(n0010);
                 s0129 = b0010;
             }
-            c(s0128, b0010);
+            Opcional(s0128, b0010);
             global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0130 = s;
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0011 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b0011 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0011);
@@ -133,7 +133,7 @@
                 s0131.AddClone(n0011);
                 s0131 = b0011;
             }
-            c(s0130, b0011);
+            Opcional(s0130, b0011);
             global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0132 = s;
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0012 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b0012 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0012);
@@ -144,7 +144,7 @@
                 s0133.AddClone(n0012);
                 s0133 = b0012;
             }
-            c(s0132, b0012);
+            Opcional(s0132, b0012);
             global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0134 = s;
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0013 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b0013 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0013);
@@ -155,7 +155,7 @@
                 s0135.AddClone(n0013);
                 s0135 = b0013;
             }
-            c(s0134, b0013);
+            Opcional(s0134, b0013);
             global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0136 = s;
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0014 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b0014 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0014);
@@ -166,20 +166,20 @@
                 s0137.AddClone(n0014);
                 s0137 = b0014;
             }
-            c(s0136, b0014);
+            Opcional(s0136, b0014);
             global::System.Xml.Xsl.Runtime.ElementContentIterator v = default(global::System.Xml.Xsl.Runtime.ElementContentIterator);
             v.Create(a, s.GetAtomizedName(336), s.GetAtomizedName(321));
             while (true) {
                 if ((v.MoveNext() == false)) {
                     break;
                 }
-                dz(s, v.Current);
+                ApplyTemplates(s, v.Current);
             }
 
-            dv(s, a);
+            Pago10PagoRest(s, a);
         }
         
-        private static void cz(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s, global::System.Xml.XPath.XPathNavigator a) {
+        private static void Pago10DoctoRelacionado(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s, global::System.Xml.XPath.XPathNavigator a) {
             global::System.Xml.Xsl.Runtime.XmlQueryOutput w = s.Output;
             global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0108 = s;
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
@@ -191,7 +191,7 @@
                 s0109.AddClone(n);
                 s0109 = b;
             }
-            cadenaoriginal_3_3.b(s0108, b);
+            cadenaoriginal_3_3.Requerido(s0108, b);
             global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0110 = s;
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0001 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b0001 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0001);
@@ -202,7 +202,7 @@
                 s0111.AddClone(n0001);
                 s0111 = b0001;
             }
-            c(s0110, b0001);
+            Opcional(s0110, b0001);
             global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0112 = s;
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0002 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b0002 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0002);
@@ -213,7 +213,7 @@
                 s0113.AddClone(n0002);
                 s0113 = b0002;
             }
-            c(s0112, b0002);
+            Opcional(s0112, b0002);
             global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0114 = s;
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0003 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b0003 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0003);
@@ -224,7 +224,7 @@
                 s0115.AddClone(n0003);
                 s0115 = b0003;
             }
-            cadenaoriginal_3_3.b(s0114, b0003);
+            cadenaoriginal_3_3.Requerido(s0114, b0003);
             global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0116 = s;
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0004 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b0004 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0004);
@@ -235,7 +235,7 @@
                 s0117.AddClone(n0004);
                 s0117 = b0004;
             }
-            c(s0116, b0004);
+            Opcional(s0116, b0004);
             global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0118 = s;
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0005 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b0005 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0005);
@@ -246,7 +246,7 @@
                 s0119.AddClone(n0005);
                 s0119 = b0005;
             }
-            cadenaoriginal_3_3.b(s0118, b0005);
+            cadenaoriginal_3_3.Requerido(s0118, b0005);
             global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0120 = s;
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0006 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b0006 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0006);
@@ -257,7 +257,7 @@
                 s0121.AddClone(n0006);
                 s0121 = b0006;
             }
-            c(s0120, b0006);
+            Opcional(s0120, b0006);
             global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0122 = s;
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0007 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b0007 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0007);
@@ -268,7 +268,7 @@
                 s0123.AddClone(n0007);
                 s0123 = b0007;
             }
-            c(s0122, b0007);
+            Opcional(s0122, b0007);
             global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0124 = s;
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0008 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b0008 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0008);
@@ -279,7 +279,7 @@
                 s0125.AddClone(n0008);
                 s0125 = b0008;
             }
-            c(s0124, b0008);
+            Opcional(s0124, b0008);
             global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0126 = s;
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0009 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b0009 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0009);
@@ -290,10 +290,10 @@
                 s0127.AddClone(n0009);
                 s0127 = b0009;
             }
-            c(s0126, b0009);
+            Opcional(s0126, b0009);
         }
         
-        private static void da(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s, global::System.Xml.XPath.XPathNavigator a) {
+        private static void Pago10Impuestos(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s, global::System.Xml.XPath.XPathNavigator a) {
             global::System.Xml.Xsl.Runtime.XmlQueryOutput w = s.Output;
             global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0108 = s;
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
@@ -305,7 +305,7 @@
                 s0109.AddClone(n);
                 s0109 = b;
             }
-            c(s0108, b);
+            Opcional(s0108, b);
             global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0110 = s;
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0001 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b0001 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0001);
@@ -316,14 +316,14 @@
                 s0111.AddClone(n0001);
                 s0111 = b0001;
             }
-            c(s0110, b0001);
+            Opcional(s0110, b0001);
             global::System.Xml.Xsl.Runtime.ElementContentIterator v = default(global::System.Xml.Xsl.Runtime.ElementContentIterator);
             v.Create(a, s.GetAtomizedName(309), s.GetAtomizedName(321));
             while (true) {
                 if ((v.MoveNext() == false)) {
                     break;
                 }
-                dz(s, v.Current);
+                ApplyTemplates(s, v.Current);
             }
 
             global::System.Xml.Xsl.Runtime.ElementContentIterator c0001 = default(global::System.Xml.Xsl.Runtime.ElementContentIterator);
@@ -332,11 +332,11 @@
                 if ((c0001.MoveNext() == false)) {
                     return;
                 }
-                dz(s, c0001.Current);
+                ApplyTemplates(s, c0001.Current);
             }
         }
         
-        private static void db(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s, global::System.Xml.XPath.XPathNavigator a) {
+        private static void Pago10Retenciones(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s, global::System.Xml.XPath.XPathNavigator a) {
             global::System.Xml.Xsl.Runtime.XmlQueryOutput w = s.Output;
             global::System.Xml.Xsl.Runtime.ElementContentIterator v = default(global::System.Xml.Xsl.Runtime.ElementContentIterator);
             v.Create(a, s.GetAtomizedName(308), s.GetAtomizedName(321));
@@ -344,11 +344,11 @@
                 if ((v.MoveNext() == false)) {
                     return;
                 }
-                dz(s, v.Current);
+                ApplyTemplates(s, v.Current);
             }
         }
         
-        private static void dc(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s, global::System.Xml.XPath.XPathNavigator a) {
+        private static void Pago10Traslados(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s, global::System.Xml.XPath.XPathNavigator a) {
             global::System.Xml.Xsl.Runtime.XmlQueryOutput w = s.Output;
             global::System.Xml.Xsl.Runtime.ElementContentIterator v = default(global::System.Xml.Xsl.Runtime.ElementContentIterator);
             v.Create(a, s.GetAtomizedName(9), s.GetAtomizedName(321));
@@ -356,11 +356,11 @@
                 if ((v.MoveNext() == false)) {
                     return;
                 }
-                dz(s, v.Current);
+                ApplyTemplates(s, v.Current);
             }
         }
         
-        private static void dd(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s, global::System.Xml.XPath.XPathNavigator a) {
+        private static void Pago10Retencion(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s, global::System.Xml.XPath.XPathNavigator a) {
             global::System.Xml.Xsl.Runtime.XmlQueryOutput w = s.Output;
             global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0108 = s;
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
@@ -372,7 +372,7 @@
                 s0109.AddClone(n);
                 s0109 = b;
             }
-            cadenaoriginal_3_3.b(s0108, b);
+            cadenaoriginal_3_3.Requerido(s0108, b);
             global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0110 = s;
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0001 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b0001 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0001);
@@ -383,10 +383,10 @@
                 s0111.AddClone(n0001);
                 s0111 = b0001;
             }
-            cadenaoriginal_3_3.b(s0110, b0001);
+            cadenaoriginal_3_3.Requerido(s0110, b0001);
         }
         
-        private static void de(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s, global::System.Xml.XPath.XPathNavigator a) {
+        private static void Pago10Traslado(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s, global::System.Xml.XPath.XPathNavigator a) {
             global::System.Xml.Xsl.Runtime.XmlQueryOutput w = s.Output;
             global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0108 = s;
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
@@ -398,7 +398,7 @@
                 s0109.AddClone(n);
                 s0109 = b;
             }
-            cadenaoriginal_3_3.b(s0108, b);
+            cadenaoriginal_3_3.Requerido(s0108, b);
             global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0110 = s;
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0001 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b0001 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0001);
@@ -409,7 +409,7 @@
                 s0111.AddClone(n0001);
                 s0111 = b0001;
             }
-            cadenaoriginal_3_3.b(s0110, b0001);
+            cadenaoriginal_3_3.Requerido(s0110, b0001);
             global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0112 = s;
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0002 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b0002 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0002);
@@ -420,7 +420,7 @@
                 s0113.AddClone(n0002);
                 s0113 = b0002;
             }
-            cadenaoriginal_3_3.b(s0112, b0002);
+            cadenaoriginal_3_3.Requerido(s0112, b0002);
             global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0114 = s;
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0003 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b0003 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0003);
@@ -431,10 +431,10 @@
                 s0115.AddClone(n0003);
                 s0115 = b0003;
             }
-            cadenaoriginal_3_3.b(s0114, b0003);
+            cadenaoriginal_3_3.Requerido(s0114, b0003);
         }
         
-        private static void df(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s, global::System.Xml.XPath.XPathNavigator a) {
+        private static void MatchRoot(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s, global::System.Xml.XPath.XPathNavigator a) {
             global::System.Xml.Xsl.Runtime.XmlQueryOutput w = s.Output;
             w.WriteString("|");
             global::System.Xml.Xsl.Runtime.ElementContentIterator v = default(global::System.Xml.Xsl.Runtime.ElementContentIterator);
@@ -446,13 +446,13 @@
                 if ((v.MoveNext() == false)) {
                     break;
                 }
-                dz(s, v.Current);
+                ApplyTemplates(s, v.Current);
             }
 
             w.WriteString("||");
         }
         
-        private static void dv(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s, global::System.Xml.XPath.XPathNavigator a) {
+        private static void Pago10PagoRest(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s, global::System.Xml.XPath.XPathNavigator a) {
             global::System.Xml.Xsl.Runtime.XmlQueryOutput w = s.Output;
             global::System.Xml.Xsl.Runtime.ElementContentIterator v = default(global::System.Xml.Xsl.Runtime.ElementContentIterator);
             v.Create(a, s.GetAtomizedName(368), s.GetAtomizedName(321));
@@ -460,7 +460,7 @@
                 if ((v.MoveNext() == false)) {
                     return;
                 }
-                dz(s, v.Current);
+                ApplyTemplates(s, v.Current);
             }
         }
     }

@@ -1,6 +1,6 @@
 static public partial class cadenaoriginal_3_3 {
     
-    private static void bm(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
+    private static void VehiculousadoMatchRoot(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         output.WriteString("|");
         System.Xml.Xsl.Runtime.ElementContentIterator children1 = default;
@@ -9,12 +9,12 @@ static public partial class cadenaoriginal_3_3 {
         root1.MoveToRoot();
         children1.Create(root1, runtime.GetAtomizedName(213), runtime.GetAtomizedName(214));
         while (children1.MoveNext()) {
-            dz(runtime, children1.Current);
+            ApplyTemplates(runtime, children1.Current);
         }
         output.WriteString("||");
     }
     
-    private static void bn(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
+    private static void VehiculousadoVehiculoUsado(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime1 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs1 = default;
@@ -26,7 +26,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail1.AddClone(attrNav1);
             attrsTail1 = attrs1;
         }
-        b(callRuntime1, attrs1);
+        Requerido(callRuntime1, attrs1);
         System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime2 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs2 = default;
         attrs2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs2);
@@ -37,7 +37,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail2.AddClone(attrNav2);
             attrsTail2 = attrs2;
         }
-        b(callRuntime2, attrs2);
+        Requerido(callRuntime2, attrs2);
         System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime3 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs3 = default;
         attrs3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs3);
@@ -48,7 +48,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail3.AddClone(attrNav3);
             attrsTail3 = attrs3;
         }
-        b(callRuntime3, attrs3);
+        Requerido(callRuntime3, attrs3);
         System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime4 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs4 = default;
         attrs4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs4);
@@ -59,7 +59,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail4.AddClone(attrNav4);
             attrsTail4 = attrs4;
         }
-        b(callRuntime4, attrs4);
+        Requerido(callRuntime4, attrs4);
         System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime5 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs5 = default;
         attrs5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs5);
@@ -70,7 +70,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail5.AddClone(attrNav5);
             attrsTail5 = attrs5;
         }
-        b(callRuntime5, attrs5);
+        Requerido(callRuntime5, attrs5);
         System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime6 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs6 = default;
         attrs6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs6);
@@ -81,7 +81,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail6.AddClone(attrNav6);
             attrsTail6 = attrs6;
         }
-        b(callRuntime6, attrs6);
+        Requerido(callRuntime6, attrs6);
         System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime7 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs7 = default;
         attrs7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs7);
@@ -92,7 +92,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail7.AddClone(attrNav7);
             attrsTail7 = attrs7;
         }
-        b(callRuntime7, attrs7);
+        Requerido(callRuntime7, attrs7);
         System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime8 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs8 = default;
         attrs8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs8);
@@ -103,7 +103,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail8.AddClone(attrNav8);
             attrsTail8 = attrs8;
         }
-        c(callRuntime8, attrs8);
+        Opcional(callRuntime8, attrs8);
         System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime9 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs9 = default;
         attrs9 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs9);
@@ -114,7 +114,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail9.AddClone(attrNav9);
             attrsTail9 = attrs9;
         }
-        c(callRuntime9, attrs9);
+        Opcional(callRuntime9, attrs9);
         System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime10 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs10 = default;
         attrs10 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs10);
@@ -125,7 +125,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail10.AddClone(attrNav10);
             attrsTail10 = attrs10;
         }
-        c(callRuntime10, attrs10);
+        Opcional(callRuntime10, attrs10);
         System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime11 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs11 = default;
         attrs11 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs11);
@@ -136,15 +136,15 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail11.AddClone(attrNav11);
             attrsTail11 = attrs11;
         }
-        b(callRuntime11, attrs11);
+        Requerido(callRuntime11, attrs11);
         System.Xml.Xsl.Runtime.ElementContentIterator children1 = default;
         children1.Create(navigator, runtime.GetAtomizedName(225), runtime.GetAtomizedName(214));
         while (children1.MoveNext()) {
-            dz(runtime, children1.Current);
+            ApplyTemplates(runtime, children1.Current);
         }
     }
     
-    private static void bo(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
+    private static void VehiculousadoInformacionAduanera(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime1 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs1 = default;
@@ -156,7 +156,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail1.AddClone(attrNav1);
             attrsTail1 = attrs1;
         }
-        b(callRuntime1, attrs1);
+        Requerido(callRuntime1, attrs1);
         System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime2 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs2 = default;
         attrs2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs2);
@@ -167,7 +167,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail2.AddClone(attrNav2);
             attrsTail2 = attrs2;
         }
-        b(callRuntime2, attrs2);
+        Requerido(callRuntime2, attrs2);
         System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime3 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs3 = default;
         attrs3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs3);
@@ -178,10 +178,10 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail3.AddClone(attrNav3);
             attrsTail3 = attrs3;
         }
-        c(callRuntime3, attrs3);
+        Opcional(callRuntime3, attrs3);
     }
     
-    private static void bp(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
+    private static void ServicioparcialParcialesconstruccion(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime1 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs1 = default;
@@ -193,7 +193,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail1.AddClone(attrNav1);
             attrsTail1 = attrs1;
         }
-        b(callRuntime1, attrs1);
+        Requerido(callRuntime1, attrs1);
         System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime2 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs2 = default;
         attrs2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs2);
@@ -204,15 +204,15 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail2.AddClone(attrNav2);
             attrsTail2 = attrs2;
         }
-        b(callRuntime2, attrs2);
+        Requerido(callRuntime2, attrs2);
         System.Xml.Xsl.Runtime.ElementContentIterator children1 = default;
         children1.Create(navigator, runtime.GetAtomizedName(229), runtime.GetAtomizedName(230));
         while (children1.MoveNext()) {
-            dz(runtime, children1.Current);
+            ApplyTemplates(runtime, children1.Current);
         }
     }
     
-    private static void bq(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
+    private static void ServicioparcialInmueble(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime1 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs1 = default;
@@ -224,7 +224,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail1.AddClone(attrNav1);
             attrsTail1 = attrs1;
         }
-        b(callRuntime1, attrs1);
+        Requerido(callRuntime1, attrs1);
         System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime2 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs2 = default;
         attrs2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs2);
@@ -235,7 +235,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail2.AddClone(attrNav2);
             attrsTail2 = attrs2;
         }
-        c(callRuntime2, attrs2);
+        Opcional(callRuntime2, attrs2);
         System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime3 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs3 = default;
         attrs3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs3);
@@ -246,7 +246,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail3.AddClone(attrNav3);
             attrsTail3 = attrs3;
         }
-        c(callRuntime3, attrs3);
+        Opcional(callRuntime3, attrs3);
         System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime4 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs4 = default;
         attrs4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs4);
@@ -257,7 +257,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail4.AddClone(attrNav4);
             attrsTail4 = attrs4;
         }
-        c(callRuntime4, attrs4);
+        Opcional(callRuntime4, attrs4);
         System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime5 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs5 = default;
         attrs5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs5);
@@ -268,7 +268,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail5.AddClone(attrNav5);
             attrsTail5 = attrs5;
         }
-        c(callRuntime5, attrs5);
+        Opcional(callRuntime5, attrs5);
         System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime6 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs6 = default;
         attrs6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs6);
@@ -279,7 +279,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail6.AddClone(attrNav6);
             attrsTail6 = attrs6;
         }
-        c(callRuntime6, attrs6);
+        Opcional(callRuntime6, attrs6);
         System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime7 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs7 = default;
         attrs7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs7);
@@ -290,7 +290,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail7.AddClone(attrNav7);
             attrsTail7 = attrs7;
         }
-        b(callRuntime7, attrs7);
+        Requerido(callRuntime7, attrs7);
         System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime8 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs8 = default;
         attrs8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs8);
@@ -301,7 +301,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail8.AddClone(attrNav8);
             attrsTail8 = attrs8;
         }
-        b(callRuntime8, attrs8);
+        Requerido(callRuntime8, attrs8);
         System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime9 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs9 = default;
         attrs9 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs9);
@@ -312,10 +312,10 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail9.AddClone(attrNav9);
             attrsTail9 = attrs9;
         }
-        b(callRuntime9, attrs9);
+        Requerido(callRuntime9, attrs9);
     }
     
-    private static void br(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
+    private static void DecretoRenovacionysustitucionvehiculos(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime1 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs1 = default;
@@ -327,7 +327,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail1.AddClone(attrNav1);
             attrsTail1 = attrs1;
         }
-        b(callRuntime1, attrs1);
+        Requerido(callRuntime1, attrs1);
         System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime2 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs2 = default;
         attrs2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs2);
@@ -338,20 +338,20 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail2.AddClone(attrNav2);
             attrsTail2 = attrs2;
         }
-        b(callRuntime2, attrs2);
+        Requerido(callRuntime2, attrs2);
         System.Xml.Xsl.Runtime.ElementContentIterator children1 = default;
         children1.Create(navigator, runtime.GetAtomizedName(232), runtime.GetAtomizedName(233));
         while (children1.MoveNext()) {
-            dz(runtime, children1.Current);
+            ApplyTemplates(runtime, children1.Current);
         }
         System.Xml.Xsl.Runtime.ElementContentIterator children2 = default;
         children2.Create(navigator, runtime.GetAtomizedName(234), runtime.GetAtomizedName(233));
         while (children2.MoveNext()) {
-            dz(runtime, children2.Current);
+            ApplyTemplates(runtime, children2.Current);
         }
     }
     
-    private static void bs(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
+    private static void DecretoDecretoRenovVehicular(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime1 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs1 = default;
@@ -363,20 +363,20 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail1.AddClone(attrNav1);
             attrsTail1 = attrs1;
         }
-        b(callRuntime1, attrs1);
+        Requerido(callRuntime1, attrs1);
         System.Xml.Xsl.Runtime.ElementContentIterator children1 = default;
         children1.Create(navigator, runtime.GetAtomizedName(236), runtime.GetAtomizedName(233));
         while (children1.MoveNext()) {
-            dz(runtime, children1.Current);
+            ApplyTemplates(runtime, children1.Current);
         }
         System.Xml.Xsl.Runtime.ElementContentIterator children2 = default;
         children2.Create(navigator, runtime.GetAtomizedName(237), runtime.GetAtomizedName(233));
         while (children2.MoveNext()) {
-            dz(runtime, children2.Current);
+            ApplyTemplates(runtime, children2.Current);
         }
     }
     
-    private static void bt(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
+    private static void DecretoDecretoSustitVehicular(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime1 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs1 = default;
@@ -388,20 +388,20 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail1.AddClone(attrNav1);
             attrsTail1 = attrs1;
         }
-        b(callRuntime1, attrs1);
+        Requerido(callRuntime1, attrs1);
         System.Xml.Xsl.Runtime.ElementContentIterator children1 = default;
         children1.Create(navigator, runtime.GetAtomizedName(238), runtime.GetAtomizedName(233));
         while (children1.MoveNext()) {
-            dz(runtime, children1.Current);
+            ApplyTemplates(runtime, children1.Current);
         }
         System.Xml.Xsl.Runtime.ElementContentIterator children2 = default;
         children2.Create(navigator, runtime.GetAtomizedName(237), runtime.GetAtomizedName(233));
         while (children2.MoveNext()) {
-            dz(runtime, children2.Current);
+            ApplyTemplates(runtime, children2.Current);
         }
     }
     
-    private static void bu(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
+    private static void DecretoVehiculosUsadosEnajenadoPermAlF(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime1 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs1 = default;
@@ -413,7 +413,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail1.AddClone(attrNav1);
             attrsTail1 = attrs1;
         }
-        b(callRuntime1, attrs1);
+        Requerido(callRuntime1, attrs1);
         System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime2 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs2 = default;
         attrs2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs2);
@@ -424,7 +424,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail2.AddClone(attrNav2);
             attrsTail2 = attrs2;
         }
-        b(callRuntime2, attrs2);
+        Requerido(callRuntime2, attrs2);
         System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime3 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs3 = default;
         attrs3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs3);
@@ -435,7 +435,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail3.AddClone(attrNav3);
             attrsTail3 = attrs3;
         }
-        b(callRuntime3, attrs3);
+        Requerido(callRuntime3, attrs3);
         System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime4 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs4 = default;
         attrs4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs4);
@@ -446,7 +446,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail4.AddClone(attrNav4);
             attrsTail4 = attrs4;
         }
-        b(callRuntime4, attrs4);
+        Requerido(callRuntime4, attrs4);
         System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime5 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs5 = default;
         attrs5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs5);
@@ -457,7 +457,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail5.AddClone(attrNav5);
             attrsTail5 = attrs5;
         }
-        b(callRuntime5, attrs5);
+        Requerido(callRuntime5, attrs5);
         System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime6 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs6 = default;
         attrs6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs6);
@@ -468,7 +468,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail6.AddClone(attrNav6);
             attrsTail6 = attrs6;
         }
-        c(callRuntime6, attrs6);
+        Opcional(callRuntime6, attrs6);
         System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime7 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs7 = default;
         attrs7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs7);
@@ -479,7 +479,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail7.AddClone(attrNav7);
             attrsTail7 = attrs7;
         }
-        c(callRuntime7, attrs7);
+        Opcional(callRuntime7, attrs7);
         System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime8 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs8 = default;
         attrs8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs8);
@@ -490,7 +490,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail8.AddClone(attrNav8);
             attrsTail8 = attrs8;
         }
-        c(callRuntime8, attrs8);
+        Opcional(callRuntime8, attrs8);
         System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime9 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs9 = default;
         attrs9 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs9);
@@ -501,7 +501,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail9.AddClone(attrNav9);
             attrsTail9 = attrs9;
         }
-        b(callRuntime9, attrs9);
+        Requerido(callRuntime9, attrs9);
         System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime10 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs10 = default;
         attrs10 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs10);
@@ -512,7 +512,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail10.AddClone(attrNav10);
             attrsTail10 = attrs10;
         }
-        c(callRuntime10, attrs10);
+        Opcional(callRuntime10, attrs10);
         System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime11 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs11 = default;
         attrs11 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs11);
@@ -523,7 +523,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail11.AddClone(attrNav11);
             attrsTail11 = attrs11;
         }
-        b(callRuntime11, attrs11);
+        Requerido(callRuntime11, attrs11);
         System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime12 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs12 = default;
         attrs12 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs12);
@@ -534,7 +534,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail12.AddClone(attrNav12);
             attrsTail12 = attrs12;
         }
-        c(callRuntime12, attrs12);
+        Opcional(callRuntime12, attrs12);
         System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime13 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs13 = default;
         attrs13 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs13);
@@ -545,7 +545,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail13.AddClone(attrNav13);
             attrsTail13 = attrs13;
         }
-        c(callRuntime13, attrs13);
+        Opcional(callRuntime13, attrs13);
         System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime14 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs14 = default;
         attrs14 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs14);
@@ -556,7 +556,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail14.AddClone(attrNav14);
             attrsTail14 = attrs14;
         }
-        c(callRuntime14, attrs14);
+        Opcional(callRuntime14, attrs14);
         System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime15 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs15 = default;
         attrs15 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs15);
@@ -567,10 +567,10 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail15.AddClone(attrNav15);
             attrsTail15 = attrs15;
         }
-        b(callRuntime15, attrs15);
+        Requerido(callRuntime15, attrs15);
     }
     
-    private static void bv(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
+    private static void DecretoVehiculoNuvoSemEnajenadoFabAlPe(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime1 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs1 = default;
@@ -582,7 +582,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail1.AddClone(attrNav1);
             attrsTail1 = attrs1;
         }
-        b(callRuntime1, attrs1);
+        Requerido(callRuntime1, attrs1);
         System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime2 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs2 = default;
         attrs2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs2);
@@ -593,7 +593,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail2.AddClone(attrNav2);
             attrsTail2 = attrs2;
         }
-        c(callRuntime2, attrs2);
+        Opcional(callRuntime2, attrs2);
         System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime3 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs3 = default;
         attrs3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs3);
@@ -604,7 +604,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail3.AddClone(attrNav3);
             attrsTail3 = attrs3;
         }
-        b(callRuntime3, attrs3);
+        Requerido(callRuntime3, attrs3);
         System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime4 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs4 = default;
         attrs4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs4);
@@ -615,6 +615,6 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail4.AddClone(attrNav4);
             attrsTail4 = attrs4;
         }
-        c(callRuntime4, attrs4);
+        Opcional(callRuntime4, attrs4);
     }
 }

@@ -292,35 +292,35 @@ public static partial class cadenaoriginal_3_3
     private static void Root(XmlQueryRuntime runtime) {
         XmlQueryOutput output = runtime.Output;
         output.WriteStartRoot();
-        dz(runtime, runtime.ExternalContext.DefaultDataSource);
+        ApplyTemplates(runtime, runtime.ExternalContext.DefaultDataSource);
         output.WriteEndRoot();
     }
     
-    private static void b(XmlQueryRuntime runtime, IList<XPathNavigator> valuesArg) {
+    private static void Requerido(XmlQueryRuntime runtime, IList<XPathNavigator> valuesArg) {
         XmlQueryOutput output = runtime.Output;
         output.WriteString("|");
-        d(runtime, valuesArg);
+        ManejaEspacios(runtime, valuesArg);
     }
     
-    private static void c(XmlQueryRuntime runtime, IList<XPathNavigator> valuesArg) {
+    private static void Opcional(XmlQueryRuntime runtime, IList<XPathNavigator> valuesArg) {
         XmlQueryOutput output = runtime.Output;
         if ((valuesArg.Count == 0)) {
         }
         else {
             output.WriteString("|");
-            d(runtime, valuesArg);
+            ManejaEspacios(runtime, valuesArg);
             return;
         }
     }
     
-    private static void d(XmlQueryRuntime runtime, IList<XPathNavigator> valuesArg) {
+    private static void ManejaEspacios(XmlQueryRuntime runtime, IList<XPathNavigator> valuesArg) {
         XmlQueryOutput output = runtime.Output;
         output.WriteString(XsltFunctions.NormalizeSpace(((0 < valuesArg.Count) 
                         ? valuesArg[0].Value
                         : "")));
     }
     
-    private static void e(XmlQueryRuntime runtime, XPathNavigator navigatorThis) {
+    private static void Ecc11EstadoDeCuentaCombustible(XmlQueryRuntime runtime, XPathNavigator navigatorThis) {
         XmlQueryOutput output = runtime.Output;
         XmlQueryRuntime runtimeArg = ((XmlQueryRuntime)(runtime));
         XmlQueryNodeSequence sequence0 = default(XmlQueryNodeSequence);
@@ -332,7 +332,7 @@ public static partial class cadenaoriginal_3_3
             valuesArg.AddClone(navigator0);
             valuesArg = sequence0;
         }
-        b(runtimeArg, sequence0);
+        Requerido(runtimeArg, sequence0);
         XmlQueryRuntime runtimeArg0 = ((XmlQueryRuntime)(runtime));
         XmlQueryNodeSequence sequence1 = default(XmlQueryNodeSequence);
         sequence1 = XmlQueryNodeSequence.CreateOrReuse(sequence1);
@@ -343,7 +343,7 @@ public static partial class cadenaoriginal_3_3
             valuesArg0.AddClone(navigator1);
             valuesArg0 = sequence1;
         }
-        b(runtimeArg0, sequence1);
+        Requerido(runtimeArg0, sequence1);
         XmlQueryRuntime runtimeArg1 = ((XmlQueryRuntime)(runtime));
         XmlQueryNodeSequence sequence2 = default(XmlQueryNodeSequence);
         sequence2 = XmlQueryNodeSequence.CreateOrReuse(sequence2);
@@ -354,7 +354,7 @@ public static partial class cadenaoriginal_3_3
             valuesArg1.AddClone(navigator2);
             valuesArg1 = sequence2;
         }
-        b(runtimeArg1, sequence2);
+        Requerido(runtimeArg1, sequence2);
         XmlQueryRuntime runtimeArg2 = ((XmlQueryRuntime)(runtime));
         XmlQueryNodeSequence sequence3 = default(XmlQueryNodeSequence);
         sequence3 = XmlQueryNodeSequence.CreateOrReuse(sequence3);
@@ -365,7 +365,7 @@ public static partial class cadenaoriginal_3_3
             valuesArg2.AddClone(navigator3);
             valuesArg2 = sequence3;
         }
-        b(runtimeArg2, sequence3);
+        Requerido(runtimeArg2, sequence3);
         XmlQueryRuntime runtimeArg3 = ((XmlQueryRuntime)(runtime));
         XmlQueryNodeSequence sequence4 = default(XmlQueryNodeSequence);
         sequence4 = XmlQueryNodeSequence.CreateOrReuse(sequence4);
@@ -376,33 +376,33 @@ public static partial class cadenaoriginal_3_3
             valuesArg3.AddClone(navigator4);
             valuesArg3 = sequence4;
         }
-        b(runtimeArg3, sequence4);
+        Requerido(runtimeArg3, sequence4);
         ElementContentIterator iter0 = default(ElementContentIterator);
         iter0.Create(navigatorThis, runtime.GetAtomizedName(6), runtime.GetAtomizedName(7));
         while (iter0.MoveNext()) {
-            dz(runtime, iter0.Current);
+            ApplyTemplates(runtime, iter0.Current);
         }
     }
     
-    private static void f(XmlQueryRuntime runtime, XPathNavigator navigatorThis) {
+    private static void Ecc11Conceptos(XmlQueryRuntime runtime, XPathNavigator navigatorThis) {
         XmlQueryOutput output = runtime.Output;
         ElementContentIterator iter0 = default(ElementContentIterator);
         iter0.Create(navigatorThis, runtime.GetAtomizedName(8), runtime.GetAtomizedName(7));
         while (iter0.MoveNext()) {
-            dz(runtime, iter0.Current);
+            ApplyTemplates(runtime, iter0.Current);
         }
     }
     
-    private static void g(XmlQueryRuntime runtime, XPathNavigator navigatorThis) {
+    private static void Ecc11Traslados(XmlQueryRuntime runtime, XPathNavigator navigatorThis) {
         XmlQueryOutput output = runtime.Output;
         ElementContentIterator iter0 = default(ElementContentIterator);
         iter0.Create(navigatorThis, runtime.GetAtomizedName(9), runtime.GetAtomizedName(7));
         while (iter0.MoveNext()) {
-            dz(runtime, iter0.Current);
+            ApplyTemplates(runtime, iter0.Current);
         }
     }
     
-    private static void h(XmlQueryRuntime runtime, XPathNavigator navigatorThis) {
+    private static void Ecc11ConceptoEstadoDeCuentaCombustible(XmlQueryRuntime runtime, XPathNavigator navigatorThis) {
         XmlQueryOutput output = runtime.Output;
         XmlQueryRuntime runtimeArg = ((XmlQueryRuntime)(runtime));
         XmlQueryNodeSequence sequence0 = default(XmlQueryNodeSequence);
@@ -414,7 +414,7 @@ public static partial class cadenaoriginal_3_3
             valuesArg.AddClone(navigator0);
             valuesArg = sequence0;
         }
-        b(runtimeArg, sequence0);
+        Requerido(runtimeArg, sequence0);
         XmlQueryRuntime runtimeArg0 = ((XmlQueryRuntime)(runtime));
         XmlQueryNodeSequence sequence1 = default(XmlQueryNodeSequence);
         sequence1 = XmlQueryNodeSequence.CreateOrReuse(sequence1);
@@ -425,7 +425,7 @@ public static partial class cadenaoriginal_3_3
             valuesArg0.AddClone(navigator1);
             valuesArg0 = sequence1;
         }
-        b(runtimeArg0, sequence1);
+        Requerido(runtimeArg0, sequence1);
         XmlQueryRuntime runtimeArg1 = ((XmlQueryRuntime)(runtime));
         XmlQueryNodeSequence sequence2 = default(XmlQueryNodeSequence);
         sequence2 = XmlQueryNodeSequence.CreateOrReuse(sequence2);
@@ -436,7 +436,7 @@ public static partial class cadenaoriginal_3_3
             valuesArg1.AddClone(navigator2);
             valuesArg1 = sequence2;
         }
-        b(runtimeArg1, sequence2);
+        Requerido(runtimeArg1, sequence2);
         XmlQueryRuntime runtimeArg2 = ((XmlQueryRuntime)(runtime));
         XmlQueryNodeSequence sequence3 = default(XmlQueryNodeSequence);
         sequence3 = XmlQueryNodeSequence.CreateOrReuse(sequence3);
@@ -447,7 +447,7 @@ public static partial class cadenaoriginal_3_3
             valuesArg2.AddClone(navigator3);
             valuesArg2 = sequence3;
         }
-        b(runtimeArg2, sequence3);
+        Requerido(runtimeArg2, sequence3);
         XmlQueryRuntime runtimeArg3 = ((XmlQueryRuntime)(runtime));
         XmlQueryNodeSequence sequence4 = default(XmlQueryNodeSequence);
         sequence4 = XmlQueryNodeSequence.CreateOrReuse(sequence4);
@@ -458,7 +458,7 @@ public static partial class cadenaoriginal_3_3
             valuesArg3.AddClone(navigator4);
             valuesArg3 = sequence4;
         }
-        c(runtimeArg3, sequence4);
+        Opcional(runtimeArg3, sequence4);
         XmlQueryRuntime runtimeArg4 = ((XmlQueryRuntime)(runtime));
         XmlQueryNodeSequence sequence5 = default(XmlQueryNodeSequence);
         sequence5 = XmlQueryNodeSequence.CreateOrReuse(sequence5);
@@ -469,7 +469,7 @@ public static partial class cadenaoriginal_3_3
             valuesArg4.AddClone(navigator5);
             valuesArg4 = sequence5;
         }
-        b(runtimeArg4, sequence5);
+        Requerido(runtimeArg4, sequence5);
         XmlQueryRuntime runtimeArg5 = ((XmlQueryRuntime)(runtime));
         XmlQueryNodeSequence sequence6 = default(XmlQueryNodeSequence);
         sequence6 = XmlQueryNodeSequence.CreateOrReuse(sequence6);
@@ -480,7 +480,7 @@ public static partial class cadenaoriginal_3_3
             valuesArg5.AddClone(navigator6);
             valuesArg5 = sequence6;
         }
-        b(runtimeArg5, sequence6);
+        Requerido(runtimeArg5, sequence6);
         XmlQueryRuntime runtimeArg6 = ((XmlQueryRuntime)(runtime));
         XmlQueryNodeSequence sequence7 = default(XmlQueryNodeSequence);
         sequence7 = XmlQueryNodeSequence.CreateOrReuse(sequence7);
@@ -491,7 +491,7 @@ public static partial class cadenaoriginal_3_3
             valuesArg6.AddClone(navigator7);
             valuesArg6 = sequence7;
         }
-        c(runtimeArg6, sequence7);
+        Opcional(runtimeArg6, sequence7);
         XmlQueryRuntime runtimeArg7 = ((XmlQueryRuntime)(runtime));
         XmlQueryNodeSequence sequence8 = default(XmlQueryNodeSequence);
         sequence8 = XmlQueryNodeSequence.CreateOrReuse(sequence8);
@@ -502,7 +502,7 @@ public static partial class cadenaoriginal_3_3
             valuesArg7.AddClone(navigator8);
             valuesArg7 = sequence8;
         }
-        b(runtimeArg7, sequence8);
+        Requerido(runtimeArg7, sequence8);
         XmlQueryRuntime runtimeArg8 = ((XmlQueryRuntime)(runtime));
         XmlQueryNodeSequence sequence9 = default(XmlQueryNodeSequence);
         sequence9 = XmlQueryNodeSequence.CreateOrReuse(sequence9);
@@ -513,7 +513,7 @@ public static partial class cadenaoriginal_3_3
             valuesArg8.AddClone(navigator9);
             valuesArg8 = sequence9;
         }
-        b(runtimeArg8, sequence9);
+        Requerido(runtimeArg8, sequence9);
         XmlQueryRuntime runtimeArg9 = ((XmlQueryRuntime)(runtime));
         XmlQueryNodeSequence sequence10 = default(XmlQueryNodeSequence);
         sequence10 = XmlQueryNodeSequence.CreateOrReuse(sequence10);
@@ -524,7 +524,7 @@ public static partial class cadenaoriginal_3_3
             valuesArg9.AddClone(navigator10);
             valuesArg9 = sequence10;
         }
-        b(runtimeArg9, sequence10);
+        Requerido(runtimeArg9, sequence10);
         XmlQueryRuntime runtimeArg10 = ((XmlQueryRuntime)(runtime));
         XmlQueryNodeSequence sequence11 = default(XmlQueryNodeSequence);
         sequence11 = XmlQueryNodeSequence.CreateOrReuse(sequence11);
@@ -535,15 +535,15 @@ public static partial class cadenaoriginal_3_3
             valuesArg10.AddClone(navigator11);
             valuesArg10 = sequence11;
         }
-        b(runtimeArg10, sequence11);
+        Requerido(runtimeArg10, sequence11);
         ElementContentIterator iter0 = default(ElementContentIterator);
         iter0.Create(navigatorThis, runtime.GetAtomizedName(22), runtime.GetAtomizedName(7));
         while (iter0.MoveNext()) {
-            dz(runtime, iter0.Current);
+            ApplyTemplates(runtime, iter0.Current);
         }
     }
     
-    private static void i(XmlQueryRuntime runtime, XPathNavigator navigatorThis) {
+    private static void Ecc11Traslado(XmlQueryRuntime runtime, XPathNavigator navigatorThis) {
         XmlQueryOutput output = runtime.Output;
         XmlQueryRuntime runtimeArg = ((XmlQueryRuntime)(runtime));
         XmlQueryNodeSequence sequence0 = default(XmlQueryNodeSequence);
@@ -555,7 +555,7 @@ public static partial class cadenaoriginal_3_3
             valuesArg.AddClone(navigator0);
             valuesArg = sequence0;
         }
-        b(runtimeArg, sequence0);
+        Requerido(runtimeArg, sequence0);
         XmlQueryRuntime runtimeArg0 = ((XmlQueryRuntime)(runtime));
         XmlQueryNodeSequence sequence1 = default(XmlQueryNodeSequence);
         sequence1 = XmlQueryNodeSequence.CreateOrReuse(sequence1);
@@ -566,7 +566,7 @@ public static partial class cadenaoriginal_3_3
             valuesArg0.AddClone(navigator1);
             valuesArg0 = sequence1;
         }
-        b(runtimeArg0, sequence1);
+        Requerido(runtimeArg0, sequence1);
         XmlQueryRuntime runtimeArg1 = ((XmlQueryRuntime)(runtime));
         XmlQueryNodeSequence sequence2 = default(XmlQueryNodeSequence);
         sequence2 = XmlQueryNodeSequence.CreateOrReuse(sequence2);
@@ -577,10 +577,10 @@ public static partial class cadenaoriginal_3_3
             valuesArg1.AddClone(navigator2);
             valuesArg1 = sequence2;
         }
-        b(runtimeArg1, sequence2);
+        Requerido(runtimeArg1, sequence2);
     }
     
-    private static void j(XmlQueryRuntime runtime, XPathNavigator navigatorThis) {
+    private static void DonatDonatarias(XmlQueryRuntime runtime, XPathNavigator navigatorThis) {
         XmlQueryOutput output = runtime.Output;
         XmlQueryRuntime runtimeArg = ((XmlQueryRuntime)(runtime));
         XmlQueryNodeSequence sequence0 = default(XmlQueryNodeSequence);
@@ -592,7 +592,7 @@ public static partial class cadenaoriginal_3_3
             valuesArg.AddClone(navigator0);
             valuesArg = sequence0;
         }
-        b(runtimeArg, sequence0);
+        Requerido(runtimeArg, sequence0);
         XmlQueryRuntime runtimeArg0 = ((XmlQueryRuntime)(runtime));
         XmlQueryNodeSequence sequence1 = default(XmlQueryNodeSequence);
         sequence1 = XmlQueryNodeSequence.CreateOrReuse(sequence1);
@@ -603,7 +603,7 @@ public static partial class cadenaoriginal_3_3
             valuesArg0.AddClone(navigator1);
             valuesArg0 = sequence1;
         }
-        b(runtimeArg0, sequence1);
+        Requerido(runtimeArg0, sequence1);
         XmlQueryRuntime runtimeArg1 = ((XmlQueryRuntime)(runtime));
         XmlQueryNodeSequence sequence2 = default(XmlQueryNodeSequence);
         sequence2 = XmlQueryNodeSequence.CreateOrReuse(sequence2);
@@ -614,7 +614,7 @@ public static partial class cadenaoriginal_3_3
             valuesArg1.AddClone(navigator2);
             valuesArg1 = sequence2;
         }
-        b(runtimeArg1, sequence2);
+        Requerido(runtimeArg1, sequence2);
         XmlQueryRuntime runtimeArg2 = ((XmlQueryRuntime)(runtime));
         XmlQueryNodeSequence sequence3 = default(XmlQueryNodeSequence);
         sequence3 = XmlQueryNodeSequence.CreateOrReuse(sequence3);
@@ -625,10 +625,10 @@ public static partial class cadenaoriginal_3_3
             valuesArg2.AddClone(navigator3);
             valuesArg2 = sequence3;
         }
-        b(runtimeArg2, sequence3);
+        Requerido(runtimeArg2, sequence3);
     }
     
-    private static void k(XmlQueryRuntime runtime, XPathNavigator navigatorThis) {
+    private static void DivisasDivisas(XmlQueryRuntime runtime, XPathNavigator navigatorThis) {
         XmlQueryOutput output = runtime.Output;
         XmlQueryRuntime runtimeArg = ((XmlQueryRuntime)(runtime));
         XmlQueryNodeSequence sequence0 = default(XmlQueryNodeSequence);
@@ -640,7 +640,7 @@ public static partial class cadenaoriginal_3_3
             valuesArg.AddClone(navigator0);
             valuesArg = sequence0;
         }
-        b(runtimeArg, sequence0);
+        Requerido(runtimeArg, sequence0);
         XmlQueryRuntime runtimeArg0 = ((XmlQueryRuntime)(runtime));
         XmlQueryNodeSequence sequence1 = default(XmlQueryNodeSequence);
         sequence1 = XmlQueryNodeSequence.CreateOrReuse(sequence1);
@@ -651,10 +651,10 @@ public static partial class cadenaoriginal_3_3
             valuesArg0.AddClone(navigator1);
             valuesArg0 = sequence1;
         }
-        b(runtimeArg0, sequence1);
+        Requerido(runtimeArg0, sequence1);
     }
     
-    private static void l(XmlQueryRuntime runtime, XPathNavigator navigatorThis) {
+    private static void ImplocalImpuestosLocales(XmlQueryRuntime runtime, XPathNavigator navigatorThis) {
         XmlQueryOutput output = runtime.Output;
         XmlQueryRuntime runtimeArg = ((XmlQueryRuntime)(runtime));
         XmlQueryNodeSequence sequence0 = default(XmlQueryNodeSequence);
@@ -666,7 +666,7 @@ public static partial class cadenaoriginal_3_3
             valuesArg.AddClone(navigator0);
             valuesArg = sequence0;
         }
-        b(runtimeArg, sequence0);
+        Requerido(runtimeArg, sequence0);
         XmlQueryRuntime runtimeArg0 = ((XmlQueryRuntime)(runtime));
         XmlQueryNodeSequence sequence1 = default(XmlQueryNodeSequence);
         sequence1 = XmlQueryNodeSequence.CreateOrReuse(sequence1);
@@ -677,7 +677,7 @@ public static partial class cadenaoriginal_3_3
             valuesArg0.AddClone(navigator1);
             valuesArg0 = sequence1;
         }
-        b(runtimeArg0, sequence1);
+        Requerido(runtimeArg0, sequence1);
         XmlQueryRuntime runtimeArg1 = ((XmlQueryRuntime)(runtime));
         XmlQueryNodeSequence sequence2 = default(XmlQueryNodeSequence);
         sequence2 = XmlQueryNodeSequence.CreateOrReuse(sequence2);
@@ -688,7 +688,7 @@ public static partial class cadenaoriginal_3_3
             valuesArg1.AddClone(navigator2);
             valuesArg1 = sequence2;
         }
-        b(runtimeArg1, sequence2);
+        Requerido(runtimeArg1, sequence2);
         ElementContentIterator iter0 = default(ElementContentIterator);
         iter0.Create(navigatorThis, runtime.GetAtomizedName(32), runtime.GetAtomizedName(33));
         XmlQueryRuntime runtimeArg2 = default(XmlQueryRuntime);
@@ -709,7 +709,7 @@ public static partial class cadenaoriginal_3_3
                 valuesArg2.AddClone(navigator3);
                 valuesArg2 = sequence3;
             }
-            b(runtimeArg2, sequence3);
+            Requerido(runtimeArg2, sequence3);
             runtimeArg3 = ((XmlQueryRuntime)(runtime));
             sequence4 = XmlQueryNodeSequence.CreateOrReuse(sequence4);
             XmlQueryNodeSequence valuesArg3 = sequence4;
@@ -718,7 +718,7 @@ public static partial class cadenaoriginal_3_3
                 valuesArg3.AddClone(navigator4);
                 valuesArg3 = sequence4;
             }
-            b(runtimeArg3, sequence4);
+            Requerido(runtimeArg3, sequence4);
             runtimeArg4 = ((XmlQueryRuntime)(runtime));
             sequence5 = XmlQueryNodeSequence.CreateOrReuse(sequence5);
             XmlQueryNodeSequence valuesArg4 = sequence5;
@@ -727,7 +727,7 @@ public static partial class cadenaoriginal_3_3
                 valuesArg4.AddClone(navigator5);
                 valuesArg4 = sequence5;
             }
-            b(runtimeArg4, sequence5);
+            Requerido(runtimeArg4, sequence5);
         }
         ElementContentIterator iter1 = default(ElementContentIterator);
         iter1.Create(navigatorThis, runtime.GetAtomizedName(36), runtime.GetAtomizedName(33));
@@ -749,7 +749,7 @@ public static partial class cadenaoriginal_3_3
                 valuesArg5.AddClone(navigator6);
                 valuesArg5 = sequence6;
             }
-            b(runtimeArg5, sequence6);
+            Requerido(runtimeArg5, sequence6);
             runtimeArg6 = ((XmlQueryRuntime)(runtime));
             sequence7 = XmlQueryNodeSequence.CreateOrReuse(sequence7);
             XmlQueryNodeSequence valuesArg6 = sequence7;
@@ -758,7 +758,7 @@ public static partial class cadenaoriginal_3_3
                 valuesArg6.AddClone(navigator7);
                 valuesArg6 = sequence7;
             }
-            b(runtimeArg6, sequence7);
+            Requerido(runtimeArg6, sequence7);
             runtimeArg7 = ((XmlQueryRuntime)(runtime));
             sequence8 = XmlQueryNodeSequence.CreateOrReuse(sequence8);
             XmlQueryNodeSequence valuesArg7 = sequence8;
@@ -767,11 +767,11 @@ public static partial class cadenaoriginal_3_3
                 valuesArg7.AddClone(navigator8);
                 valuesArg7 = sequence8;
             }
-            b(runtimeArg7, sequence8);
+            Requerido(runtimeArg7, sequence8);
         }
     }
     
-    private static void m(XmlQueryRuntime runtime, XPathNavigator navigatorThis) {
+    private static void LeyendasFiscLeyendasFiscales(XmlQueryRuntime runtime, XPathNavigator navigatorThis) {
         XmlQueryOutput output = runtime.Output;
         XmlQueryRuntime runtimeArg = ((XmlQueryRuntime)(runtime));
         XmlQueryNodeSequence sequence0 = default(XmlQueryNodeSequence);
@@ -783,15 +783,15 @@ public static partial class cadenaoriginal_3_3
             valuesArg.AddClone(navigator0);
             valuesArg = sequence0;
         }
-        b(runtimeArg, sequence0);
+        Requerido(runtimeArg, sequence0);
         ElementContentIterator iter0 = default(ElementContentIterator);
         iter0.Create(navigatorThis, runtime.GetAtomizedName(39), runtime.GetAtomizedName(40));
         while (iter0.MoveNext()) {
-            dz(runtime, iter0.Current);
+            ApplyTemplates(runtime, iter0.Current);
         }
     }
     
-    private static void n(XmlQueryRuntime runtime, XPathNavigator navigatorThis) {
+    private static void LeyendasFiscLeyenda(XmlQueryRuntime runtime, XPathNavigator navigatorThis) {
         XmlQueryOutput output = runtime.Output;
         XmlQueryRuntime runtimeArg = ((XmlQueryRuntime)(runtime));
         XmlQueryNodeSequence sequence0 = default(XmlQueryNodeSequence);
@@ -803,7 +803,7 @@ public static partial class cadenaoriginal_3_3
             valuesArg.AddClone(navigator0);
             valuesArg = sequence0;
         }
-        c(runtimeArg, sequence0);
+        Opcional(runtimeArg, sequence0);
         XmlQueryRuntime runtimeArg0 = ((XmlQueryRuntime)(runtime));
         XmlQueryNodeSequence sequence1 = default(XmlQueryNodeSequence);
         sequence1 = XmlQueryNodeSequence.CreateOrReuse(sequence1);
@@ -814,7 +814,7 @@ public static partial class cadenaoriginal_3_3
             valuesArg0.AddClone(navigator1);
             valuesArg0 = sequence1;
         }
-        c(runtimeArg0, sequence1);
+        Opcional(runtimeArg0, sequence1);
         XmlQueryRuntime runtimeArg1 = ((XmlQueryRuntime)(runtime));
         XmlQueryNodeSequence sequence2 = default(XmlQueryNodeSequence);
         sequence2 = XmlQueryNodeSequence.CreateOrReuse(sequence2);
@@ -825,6 +825,6 @@ public static partial class cadenaoriginal_3_3
             valuesArg1.AddClone(navigator2);
             valuesArg1 = sequence2;
         }
-        b(runtimeArg1, sequence2);
+        Requerido(runtimeArg1, sequence2);
     }
 }
