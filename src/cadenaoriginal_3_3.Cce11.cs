@@ -1,7 +1,6 @@
 public static partial class cadenaoriginal_3_3 {
 private static void Cce11ComercioExterior(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
 System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
-System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes1);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail1 = attributes1;
@@ -11,8 +10,7 @@ if (attribute1.MoveToAttribute(runtime.GetAtomizedName(0), runtime.GetAtomizedNa
 tail1.AddClone(attribute1);
 tail1 = attributes1;
 }
-Requerido(runtime1, attributes1);
-System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
+Requerido(runtime, attributes1);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes2);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail2 = attributes2;
@@ -22,8 +20,7 @@ if (attribute2.MoveToAttribute(runtime.GetAtomizedName(264), runtime.GetAtomized
 tail2.AddClone(attribute2);
 tail2 = attributes2;
 }
-Opcional(runtime2, attributes2);
-System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = runtime;
+Opcional(runtime, attributes2);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes3);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail3 = attributes3;
@@ -33,8 +30,7 @@ if (attribute3.MoveToAttribute(runtime.GetAtomizedName(2), runtime.GetAtomizedNa
 tail3.AddClone(attribute3);
 tail3 = attributes3;
 }
-Requerido(runtime3, attributes3);
-System.Xml.Xsl.Runtime.XmlQueryRuntime runtime4 = runtime;
+Requerido(runtime, attributes3);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes4);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail4 = attributes4;
@@ -44,8 +40,7 @@ if (attribute4.MoveToAttribute(runtime.GetAtomizedName(265), runtime.GetAtomized
 tail4.AddClone(attribute4);
 tail4 = attributes4;
 }
-Opcional(runtime4, attributes4);
-System.Xml.Xsl.Runtime.XmlQueryRuntime runtime5 = runtime;
+Opcional(runtime, attributes4);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes5 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes5);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail5 = attributes5;
@@ -55,8 +50,7 @@ if (attribute5.MoveToAttribute(runtime.GetAtomizedName(266), runtime.GetAtomized
 tail5.AddClone(attribute5);
 tail5 = attributes5;
 }
-Opcional(runtime5, attributes5);
-System.Xml.Xsl.Runtime.XmlQueryRuntime runtime6 = runtime;
+Opcional(runtime, attributes5);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes6 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes6);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail6 = attributes6;
@@ -66,8 +60,7 @@ if (attribute6.MoveToAttribute(runtime.GetAtomizedName(267), runtime.GetAtomized
 tail6.AddClone(attribute6);
 tail6 = attributes6;
 }
-Opcional(runtime6, attributes6);
-System.Xml.Xsl.Runtime.XmlQueryRuntime runtime7 = runtime;
+Opcional(runtime, attributes6);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes7 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes7);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail7 = attributes7;
@@ -77,8 +70,7 @@ if (attribute7.MoveToAttribute(runtime.GetAtomizedName(268), runtime.GetAtomized
 tail7.AddClone(attribute7);
 tail7 = attributes7;
 }
-Opcional(runtime7, attributes7);
-System.Xml.Xsl.Runtime.XmlQueryRuntime runtime8 = runtime;
+Opcional(runtime, attributes7);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes8 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes8);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail8 = attributes8;
@@ -88,8 +80,7 @@ if (attribute8.MoveToAttribute(runtime.GetAtomizedName(269), runtime.GetAtomized
 tail8.AddClone(attribute8);
 tail8 = attributes8;
 }
-Opcional(runtime8, attributes8);
-System.Xml.Xsl.Runtime.XmlQueryRuntime runtime9 = runtime;
+Opcional(runtime, attributes8);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes9 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes9 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes9);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail9 = attributes9;
@@ -99,8 +90,7 @@ if (attribute9.MoveToAttribute(runtime.GetAtomizedName(270), runtime.GetAtomized
 tail9.AddClone(attribute9);
 tail9 = attributes9;
 }
-Opcional(runtime9, attributes9);
-System.Xml.Xsl.Runtime.XmlQueryRuntime runtime10 = runtime;
+Opcional(runtime, attributes9);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes10 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes10 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes10);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail10 = attributes10;
@@ -110,8 +100,7 @@ if (attribute10.MoveToAttribute(runtime.GetAtomizedName(271), runtime.GetAtomize
 tail10.AddClone(attribute10);
 tail10 = attributes10;
 }
-Opcional(runtime10, attributes10);
-System.Xml.Xsl.Runtime.XmlQueryRuntime runtime11 = runtime;
+Opcional(runtime, attributes10);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes11 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes11 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes11);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail11 = attributes11;
@@ -121,8 +110,7 @@ if (attribute11.MoveToAttribute(runtime.GetAtomizedName(272), runtime.GetAtomize
 tail11.AddClone(attribute11);
 tail11 = attributes11;
 }
-Opcional(runtime11, attributes11);
-System.Xml.Xsl.Runtime.XmlQueryRuntime runtime12 = runtime;
+Opcional(runtime, attributes11);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes12 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes12 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes12);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail12 = attributes12;
@@ -132,7 +120,7 @@ if (attribute12.MoveToAttribute(runtime.GetAtomizedName(273), runtime.GetAtomize
 tail12.AddClone(attribute12);
 tail12 = attributes12;
 }
-Opcional(runtime12, attributes12);
+Opcional(runtime, attributes12);
 System.Xml.Xsl.Runtime.ElementContentIterator children1 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 children1.Create(current, runtime.GetAtomizedName(65), runtime.GetAtomizedName(274));
 while (true) {
@@ -169,7 +157,6 @@ Cce11ComercioExteriorRest(runtime, current);
 }
 private static void Cce11Emisor(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
 System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
-System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes1);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail1 = attributes1;
@@ -179,7 +166,7 @@ if (attribute1.MoveToAttribute(runtime.GetAtomizedName(71), runtime.GetAtomizedN
 tail1.AddClone(attribute1);
 tail1 = attributes1;
 }
-Opcional(runtime1, attributes1);
+Opcional(runtime, attributes1);
 System.Xml.Xsl.Runtime.ElementContentIterator children1 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 children1.Create(current, runtime.GetAtomizedName(277), runtime.GetAtomizedName(274));
 while (true) {
@@ -191,7 +178,6 @@ ApplyTemplates(runtime, children1.Current);
 }
 private static void Cce11Propietario(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
 System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
-System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes1);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail1 = attributes1;
@@ -201,8 +187,7 @@ if (attribute1.MoveToAttribute(runtime.GetAtomizedName(278), runtime.GetAtomized
 tail1.AddClone(attribute1);
 tail1 = attributes1;
 }
-Requerido(runtime1, attributes1);
-System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
+Requerido(runtime, attributes1);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes2);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail2 = attributes2;
@@ -212,11 +197,10 @@ if (attribute2.MoveToAttribute(runtime.GetAtomizedName(279), runtime.GetAtomized
 tail2.AddClone(attribute2);
 tail2 = attributes2;
 }
-Requerido(runtime2, attributes2);
+Requerido(runtime, attributes2);
 }
 private static void Cce11Receptor(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
 System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
-System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes1);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail1 = attributes1;
@@ -226,7 +210,7 @@ if (attribute1.MoveToAttribute(runtime.GetAtomizedName(278), runtime.GetAtomized
 tail1.AddClone(attribute1);
 tail1 = attributes1;
 }
-Opcional(runtime1, attributes1);
+Opcional(runtime, attributes1);
 System.Xml.Xsl.Runtime.ElementContentIterator children1 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 children1.Create(current, runtime.GetAtomizedName(277), runtime.GetAtomizedName(274));
 while (true) {
@@ -238,7 +222,6 @@ ApplyTemplates(runtime, children1.Current);
 }
 private static void Cce11Destinatario(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
 System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
-System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes1);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail1 = attributes1;
@@ -248,8 +231,7 @@ if (attribute1.MoveToAttribute(runtime.GetAtomizedName(278), runtime.GetAtomized
 tail1.AddClone(attribute1);
 tail1 = attributes1;
 }
-Opcional(runtime1, attributes1);
-System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
+Opcional(runtime, attributes1);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes2);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail2 = attributes2;
@@ -259,7 +241,7 @@ if (attribute2.MoveToAttribute(runtime.GetAtomizedName(204), runtime.GetAtomized
 tail2.AddClone(attribute2);
 tail2 = attributes2;
 }
-Opcional(runtime2, attributes2);
+Opcional(runtime, attributes2);
 System.Xml.Xsl.Runtime.ElementContentIterator children1 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 children1.Create(current, runtime.GetAtomizedName(277), runtime.GetAtomizedName(274));
 while (true) {
@@ -282,7 +264,6 @@ ApplyTemplates(runtime, children1.Current);
 }
 private static void Cce11Domicilio(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
 System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
-System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes1);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail1 = attributes1;
@@ -292,8 +273,7 @@ if (attribute1.MoveToAttribute(runtime.GetAtomizedName(182), runtime.GetAtomized
 tail1.AddClone(attribute1);
 tail1 = attributes1;
 }
-Requerido(runtime1, attributes1);
-System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
+Requerido(runtime, attributes1);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes2);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail2 = attributes2;
@@ -303,8 +283,7 @@ if (attribute2.MoveToAttribute(runtime.GetAtomizedName(281), runtime.GetAtomized
 tail2.AddClone(attribute2);
 tail2 = attributes2;
 }
-Opcional(runtime2, attributes2);
-System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = runtime;
+Opcional(runtime, attributes2);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes3);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail3 = attributes3;
@@ -314,8 +293,7 @@ if (attribute3.MoveToAttribute(runtime.GetAtomizedName(282), runtime.GetAtomized
 tail3.AddClone(attribute3);
 tail3 = attributes3;
 }
-Opcional(runtime3, attributes3);
-System.Xml.Xsl.Runtime.XmlQueryRuntime runtime4 = runtime;
+Opcional(runtime, attributes3);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes4);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail4 = attributes4;
@@ -325,8 +303,7 @@ if (attribute4.MoveToAttribute(runtime.GetAtomizedName(185), runtime.GetAtomized
 tail4.AddClone(attribute4);
 tail4 = attributes4;
 }
-Opcional(runtime4, attributes4);
-System.Xml.Xsl.Runtime.XmlQueryRuntime runtime5 = runtime;
+Opcional(runtime, attributes4);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes5 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes5);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail5 = attributes5;
@@ -336,8 +313,7 @@ if (attribute5.MoveToAttribute(runtime.GetAtomizedName(186), runtime.GetAtomized
 tail5.AddClone(attribute5);
 tail5 = attributes5;
 }
-Opcional(runtime5, attributes5);
-System.Xml.Xsl.Runtime.XmlQueryRuntime runtime6 = runtime;
+Opcional(runtime, attributes5);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes6 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes6);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail6 = attributes6;
@@ -347,8 +323,7 @@ if (attribute6.MoveToAttribute(runtime.GetAtomizedName(187), runtime.GetAtomized
 tail6.AddClone(attribute6);
 tail6 = attributes6;
 }
-Opcional(runtime6, attributes6);
-System.Xml.Xsl.Runtime.XmlQueryRuntime runtime7 = runtime;
+Opcional(runtime, attributes6);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes7 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes7);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail7 = attributes7;
@@ -358,8 +333,7 @@ if (attribute7.MoveToAttribute(runtime.GetAtomizedName(188), runtime.GetAtomized
 tail7.AddClone(attribute7);
 tail7 = attributes7;
 }
-Opcional(runtime7, attributes7);
-System.Xml.Xsl.Runtime.XmlQueryRuntime runtime8 = runtime;
+Opcional(runtime, attributes7);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes8 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes8);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail8 = attributes8;
@@ -369,8 +343,7 @@ if (attribute8.MoveToAttribute(runtime.GetAtomizedName(189), runtime.GetAtomized
 tail8.AddClone(attribute8);
 tail8 = attributes8;
 }
-Requerido(runtime8, attributes8);
-System.Xml.Xsl.Runtime.XmlQueryRuntime runtime9 = runtime;
+Requerido(runtime, attributes8);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes9 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes9 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes9);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail9 = attributes9;
@@ -380,8 +353,7 @@ if (attribute9.MoveToAttribute(runtime.GetAtomizedName(190), runtime.GetAtomized
 tail9.AddClone(attribute9);
 tail9 = attributes9;
 }
-Requerido(runtime9, attributes9);
-System.Xml.Xsl.Runtime.XmlQueryRuntime runtime10 = runtime;
+Requerido(runtime, attributes9);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes10 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes10 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes10);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail10 = attributes10;
@@ -391,11 +363,10 @@ if (attribute10.MoveToAttribute(runtime.GetAtomizedName(191), runtime.GetAtomize
 tail10.AddClone(attribute10);
 tail10 = attributes10;
 }
-Requerido(runtime10, attributes10);
+Requerido(runtime, attributes10);
 }
 private static void Cce11Mercancia(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
 System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
-System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes1);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail1 = attributes1;
@@ -405,8 +376,7 @@ if (attribute1.MoveToAttribute(runtime.GetAtomizedName(16), runtime.GetAtomizedN
 tail1.AddClone(attribute1);
 tail1 = attributes1;
 }
-Requerido(runtime1, attributes1);
-System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
+Requerido(runtime, attributes1);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes2);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail2 = attributes2;
@@ -416,8 +386,7 @@ if (attribute2.MoveToAttribute(runtime.GetAtomizedName(283), runtime.GetAtomized
 tail2.AddClone(attribute2);
 tail2 = attributes2;
 }
-Opcional(runtime2, attributes2);
-System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = runtime;
+Opcional(runtime, attributes2);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes3);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail3 = attributes3;
@@ -427,8 +396,7 @@ if (attribute3.MoveToAttribute(runtime.GetAtomizedName(284), runtime.GetAtomized
 tail3.AddClone(attribute3);
 tail3 = attributes3;
 }
-Opcional(runtime3, attributes3);
-System.Xml.Xsl.Runtime.XmlQueryRuntime runtime4 = runtime;
+Opcional(runtime, attributes3);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes4);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail4 = attributes4;
@@ -438,8 +406,7 @@ if (attribute4.MoveToAttribute(runtime.GetAtomizedName(285), runtime.GetAtomized
 tail4.AddClone(attribute4);
 tail4 = attributes4;
 }
-Opcional(runtime4, attributes4);
-System.Xml.Xsl.Runtime.XmlQueryRuntime runtime5 = runtime;
+Opcional(runtime, attributes4);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes5 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes5);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail5 = attributes5;
@@ -449,8 +416,7 @@ if (attribute5.MoveToAttribute(runtime.GetAtomizedName(286), runtime.GetAtomized
 tail5.AddClone(attribute5);
 tail5 = attributes5;
 }
-Opcional(runtime5, attributes5);
-System.Xml.Xsl.Runtime.XmlQueryRuntime runtime6 = runtime;
+Opcional(runtime, attributes5);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes6 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes6);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail6 = attributes6;
@@ -460,7 +426,7 @@ if (attribute6.MoveToAttribute(runtime.GetAtomizedName(287), runtime.GetAtomized
 tail6.AddClone(attribute6);
 tail6 = attributes6;
 }
-Requerido(runtime6, attributes6);
+Requerido(runtime, attributes6);
 System.Xml.Xsl.Runtime.ElementContentIterator children1 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 children1.Create(current, runtime.GetAtomizedName(288), runtime.GetAtomizedName(274));
 while (true) {
@@ -472,7 +438,6 @@ ApplyTemplates(runtime, children1.Current);
 }
 private static void Cce11DescripcionesEspecificas(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
 System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
-System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes1);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail1 = attributes1;
@@ -482,8 +447,7 @@ if (attribute1.MoveToAttribute(runtime.GetAtomizedName(241), runtime.GetAtomized
 tail1.AddClone(attribute1);
 tail1 = attributes1;
 }
-Requerido(runtime1, attributes1);
-System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
+Requerido(runtime, attributes1);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes2);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail2 = attributes2;
@@ -493,8 +457,7 @@ if (attribute2.MoveToAttribute(runtime.GetAtomizedName(243), runtime.GetAtomized
 tail2.AddClone(attribute2);
 tail2 = attributes2;
 }
-Opcional(runtime2, attributes2);
-System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = runtime;
+Opcional(runtime, attributes2);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes3);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail3 = attributes3;
@@ -504,8 +467,7 @@ if (attribute3.MoveToAttribute(runtime.GetAtomizedName(289), runtime.GetAtomized
 tail3.AddClone(attribute3);
 tail3 = attributes3;
 }
-Opcional(runtime3, attributes3);
-System.Xml.Xsl.Runtime.XmlQueryRuntime runtime4 = runtime;
+Opcional(runtime, attributes3);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes4);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail4 = attributes4;
@@ -515,7 +477,7 @@ if (attribute4.MoveToAttribute(runtime.GetAtomizedName(290), runtime.GetAtomized
 tail4.AddClone(attribute4);
 tail4 = attributes4;
 }
-Opcional(runtime4, attributes4);
+Opcional(runtime, attributes4);
 }
 private static void Cce11ComercioExteriorRest(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
 System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;

@@ -14,7 +14,6 @@ public static partial class cadenaoriginal_3_3
         XmlQueryOutput output = runtime.Output;
         {
             {
-                XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
@@ -24,10 +23,9 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Requerido(runtime1, contextNode1);
+                Requerido(runtime, contextNode1);
             }
             {
-                XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
@@ -37,10 +35,9 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Opcional(runtime1, contextNode1);
+                Opcional(runtime, contextNode1);
             }
             {
-                XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
@@ -50,10 +47,9 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Opcional(runtime1, contextNode1);
+                Opcional(runtime, contextNode1);
             }
             {
-                XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
@@ -63,10 +59,9 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Requerido(runtime1, contextNode1);
+                Requerido(runtime, contextNode1);
             }
             {
-                XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
@@ -76,10 +71,9 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Opcional(runtime1, contextNode1);
+                Opcional(runtime, contextNode1);
             }
             {
-                XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
@@ -89,10 +83,9 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Requerido(runtime1, contextNode1);
+                Requerido(runtime, contextNode1);
             }
             {
-                XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
@@ -102,10 +95,9 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Opcional(runtime1, contextNode1);
+                Opcional(runtime, contextNode1);
             }
             {
-                XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
@@ -115,10 +107,9 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Requerido(runtime1, contextNode1);
+                Requerido(runtime, contextNode1);
             }
             {
-                XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
@@ -128,10 +119,9 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Opcional(runtime1, contextNode1);
+                Opcional(runtime, contextNode1);
             }
             {
-                XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
@@ -141,10 +131,9 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Requerido(runtime1, contextNode1);
+                Requerido(runtime, contextNode1);
             }
             {
-                XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
@@ -154,10 +143,9 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Opcional(runtime1, contextNode1);
+                Opcional(runtime, contextNode1);
             }
             {
-                XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
@@ -167,10 +155,9 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Requerido(runtime1, contextNode1);
+                Requerido(runtime, contextNode1);
             }
             {
-                XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
@@ -180,10 +167,9 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Requerido(runtime1, contextNode1);
+                Requerido(runtime, contextNode1);
             }
             {
-                XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
@@ -193,10 +179,9 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Opcional(runtime1, contextNode1);
+                Opcional(runtime, contextNode1);
             }
             {
-                XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
@@ -206,10 +191,9 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Requerido(runtime1, contextNode1);
+                Requerido(runtime, contextNode1);
             }
             {
-                XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
@@ -219,7 +203,7 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Opcional(runtime1, contextNode1);
+                Opcional(runtime, contextNode1);
             }
             CfdiComprobanteRest(runtime, contextNode);
         }
@@ -229,7 +213,6 @@ public static partial class cadenaoriginal_3_3
     {
         XmlQueryOutput output = runtime.Output;
         {
-            XmlQueryRuntime runtime1 = runtime;
             XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
             XmlQueryNodeSequence args = contextNode1;
             XPathNavigator node1 = null;
@@ -239,7 +222,7 @@ public static partial class cadenaoriginal_3_3
                 args.AddClone(node1);
                 args = contextNode1;
             }
-            Requerido(runtime1, contextNode1);
+            Requerido(runtime, contextNode1);
         }
         ElementContentIterator iter = default(ElementContentIterator);
         iter.Create(contextNode, runtime.GetAtomizedName(361), runtime.GetAtomizedName(349));
@@ -248,7 +231,6 @@ public static partial class cadenaoriginal_3_3
         while (iter.MoveNext())
         {
             {
-                XmlQueryRuntime runtime1 = runtime;
                 contextNode1_1 = XmlQueryNodeSequence.CreateOrReuse(contextNode1_1);
                 XmlQueryNodeSequence args = contextNode1_1;
                 node1_1 = SyncToNavigator(node1_1, iter.Current);
@@ -257,7 +239,7 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1_1);
                     args = contextNode1_1;
                 }
-                Requerido(runtime1, contextNode1_1);
+                Requerido(runtime, contextNode1_1);
             }
         }
     }
@@ -267,7 +249,6 @@ public static partial class cadenaoriginal_3_3
         XmlQueryOutput output = runtime.Output;
         {
             {
-                XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
@@ -277,10 +258,9 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Requerido(runtime1, contextNode1);
+                Requerido(runtime, contextNode1);
             }
             {
-                XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
@@ -290,10 +270,9 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Opcional(runtime1, contextNode1);
+                Opcional(runtime, contextNode1);
             }
             {
-                XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
@@ -303,7 +282,7 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Requerido(runtime1, contextNode1);
+                Requerido(runtime, contextNode1);
             }
         }
     }
@@ -313,7 +292,6 @@ public static partial class cadenaoriginal_3_3
         XmlQueryOutput output = runtime.Output;
         {
             {
-                XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
@@ -323,10 +301,9 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Requerido(runtime1, contextNode1);
+                Requerido(runtime, contextNode1);
             }
             {
-                XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
@@ -336,10 +313,9 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Opcional(runtime1, contextNode1);
+                Opcional(runtime, contextNode1);
             }
             {
-                XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
@@ -349,10 +325,9 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Opcional(runtime1, contextNode1);
+                Opcional(runtime, contextNode1);
             }
             {
-                XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
@@ -362,10 +337,9 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Opcional(runtime1, contextNode1);
+                Opcional(runtime, contextNode1);
             }
             {
-                XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
@@ -375,7 +349,7 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Requerido(runtime1, contextNode1);
+                Requerido(runtime, contextNode1);
             }
         }
     }
@@ -408,7 +382,6 @@ public static partial class cadenaoriginal_3_3
         XmlQueryOutput output = runtime.Output;
         {
             {
-                XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
@@ -418,10 +391,9 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Requerido(runtime1, contextNode1);
+                Requerido(runtime, contextNode1);
             }
             {
-                XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
@@ -431,10 +403,9 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Opcional(runtime1, contextNode1);
+                Opcional(runtime, contextNode1);
             }
             {
-                XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
@@ -444,10 +415,9 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Requerido(runtime1, contextNode1);
+                Requerido(runtime, contextNode1);
             }
             {
-                XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
@@ -457,10 +427,9 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Requerido(runtime1, contextNode1);
+                Requerido(runtime, contextNode1);
             }
             {
-                XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
@@ -470,10 +439,9 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Opcional(runtime1, contextNode1);
+                Opcional(runtime, contextNode1);
             }
             {
-                XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
@@ -483,10 +451,9 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Requerido(runtime1, contextNode1);
+                Requerido(runtime, contextNode1);
             }
             {
-                XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
@@ -496,10 +463,9 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Requerido(runtime1, contextNode1);
+                Requerido(runtime, contextNode1);
             }
             {
-                XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
@@ -509,10 +475,9 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Requerido(runtime1, contextNode1);
+                Requerido(runtime, contextNode1);
             }
             {
-                XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
@@ -522,7 +487,7 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Opcional(runtime1, contextNode1);
+                Opcional(runtime, contextNode1);
             }
             {
                 ElementContentIterator outerIter = default(ElementContentIterator);
@@ -538,7 +503,6 @@ public static partial class cadenaoriginal_3_3
                         while (iter.MoveNext())
                         {
                             {
-                                XmlQueryRuntime runtime1 = runtime;
                                 itemSequence1 = XmlQueryNodeSequence.CreateOrReuse(itemSequence1);
                                 XmlQueryNodeSequence args = itemSequence1;
                                 itemNode1 = SyncToNavigator(itemNode1, iter.Current);
@@ -547,10 +511,9 @@ public static partial class cadenaoriginal_3_3
                                     args.AddClone(itemNode1);
                                     args = itemSequence1;
                                 }
-                                Requerido(runtime1, itemSequence1);
+                                Requerido(runtime, itemSequence1);
                             }
                             {
-                                XmlQueryRuntime runtime1 = runtime;
                                 itemSequence2 = XmlQueryNodeSequence.CreateOrReuse(itemSequence2);
                                 XmlQueryNodeSequence args = itemSequence2;
                                 itemNode2 = SyncToNavigator(itemNode2, iter.Current);
@@ -559,10 +522,9 @@ public static partial class cadenaoriginal_3_3
                                     args.AddClone(itemNode2);
                                     args = itemSequence2;
                                 }
-                                Requerido(runtime1, itemSequence2);
+                                Requerido(runtime, itemSequence2);
                             }
                             {
-                                XmlQueryRuntime runtime1 = runtime;
                                 itemSequence3 = XmlQueryNodeSequence.CreateOrReuse(itemSequence3);
                                 XmlQueryNodeSequence args = itemSequence3;
                                 itemNode3 = SyncToNavigator(itemNode3, iter.Current);
@@ -571,10 +533,9 @@ public static partial class cadenaoriginal_3_3
                                     args.AddClone(itemNode3);
                                     args = itemSequence3;
                                 }
-                                Requerido(runtime1, itemSequence3);
+                                Requerido(runtime, itemSequence3);
                             }
                             {
-                                XmlQueryRuntime runtime1 = runtime;
                                 itemSequence4 = XmlQueryNodeSequence.CreateOrReuse(itemSequence4);
                                 XmlQueryNodeSequence args = itemSequence4;
                                 itemNode4 = SyncToNavigator(itemNode4, iter.Current);
@@ -583,10 +544,9 @@ public static partial class cadenaoriginal_3_3
                                     args.AddClone(itemNode4);
                                     args = itemSequence4;
                                 }
-                                Opcional(runtime1, itemSequence4);
+                                Opcional(runtime, itemSequence4);
                             }
                             {
-                                XmlQueryRuntime runtime1 = runtime;
                                 itemSequence5 = XmlQueryNodeSequence.CreateOrReuse(itemSequence5);
                                 XmlQueryNodeSequence args = itemSequence5;
                                 itemNode5 = SyncToNavigator(itemNode5, iter.Current);
@@ -595,7 +555,7 @@ public static partial class cadenaoriginal_3_3
                                     args.AddClone(itemNode5);
                                     args = itemSequence5;
                                 }
-                                Opcional(runtime1, itemSequence5);
+                                Opcional(runtime, itemSequence5);
                             }
                         }
                     }
@@ -609,7 +569,6 @@ public static partial class cadenaoriginal_3_3
     {
         XmlQueryOutput output = runtime.Output;
         {
-            XmlQueryRuntime runtime1 = runtime;
             XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
             XmlQueryNodeSequence args = contextNode1;
             XPathNavigator node1 = null;
@@ -619,7 +578,7 @@ public static partial class cadenaoriginal_3_3
                 args.AddClone(node1);
                 args = contextNode1;
             }
-            Requerido(runtime1, contextNode1);
+            Requerido(runtime, contextNode1);
         }
     }
     
@@ -627,7 +586,6 @@ public static partial class cadenaoriginal_3_3
     {
         XmlQueryOutput output = runtime.Output;
         {
-            XmlQueryRuntime runtime1 = runtime;
             XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
             XmlQueryNodeSequence args = contextNode1;
             XPathNavigator node1 = null;
@@ -637,7 +595,7 @@ public static partial class cadenaoriginal_3_3
                 args.AddClone(node1);
                 args = contextNode1;
             }
-            Requerido(runtime1, contextNode1);
+            Requerido(runtime, contextNode1);
         }
     }
     
@@ -668,7 +626,6 @@ public static partial class cadenaoriginal_3_3
         XmlQueryOutput output = runtime.Output;
         {
             {
-                XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
@@ -678,10 +635,9 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Requerido(runtime1, contextNode1);
+                Requerido(runtime, contextNode1);
             }
             {
-                XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
@@ -691,10 +647,9 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Opcional(runtime1, contextNode1);
+                Opcional(runtime, contextNode1);
             }
             {
-                XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
@@ -704,10 +659,9 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Requerido(runtime1, contextNode1);
+                Requerido(runtime, contextNode1);
             }
             {
-                XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
@@ -717,10 +671,9 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Opcional(runtime1, contextNode1);
+                Opcional(runtime, contextNode1);
             }
             {
-                XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
@@ -730,10 +683,9 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Requerido(runtime1, contextNode1);
+                Requerido(runtime, contextNode1);
             }
             {
-                XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
@@ -743,10 +695,9 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Opcional(runtime1, contextNode1);
+                Opcional(runtime, contextNode1);
             }
             {
-                XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
@@ -756,7 +707,7 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Opcional(runtime1, contextNode1);
+                Opcional(runtime, contextNode1);
             }
             {
                 DescendantIterator iter = default(DescendantIterator);
@@ -795,7 +746,6 @@ public static partial class cadenaoriginal_3_3
                     while (iter.MoveNext())
                     {
                         {
-                            XmlQueryRuntime runtime1 = runtime;
                             itemSequence1 = XmlQueryNodeSequence.CreateOrReuse(itemSequence1);
                             XmlQueryNodeSequence args = itemSequence1;
                             itemNode1 = SyncToNavigator(itemNode1, iter.Current);
@@ -804,10 +754,9 @@ public static partial class cadenaoriginal_3_3
                                 args.AddClone(itemNode1);
                                 args = itemSequence1;
                             }
-                            Requerido(runtime1, itemSequence1);
+                            Requerido(runtime, itemSequence1);
                         }
                         {
-                            XmlQueryRuntime runtime1 = runtime;
                             itemSequence2 = XmlQueryNodeSequence.CreateOrReuse(itemSequence2);
                             XmlQueryNodeSequence args = itemSequence2;
                             itemNode2 = SyncToNavigator(itemNode2, iter.Current);
@@ -816,13 +765,12 @@ public static partial class cadenaoriginal_3_3
                                 args.AddClone(itemNode2);
                                 args = itemSequence2;
                             }
-                            Requerido(runtime1, itemSequence2);
+                            Requerido(runtime, itemSequence2);
                         }
                     }
                 }
             }
             {
-                XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
@@ -832,7 +780,7 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Opcional(runtime1, contextNode1);
+                Opcional(runtime, contextNode1);
             }
             {
                 ElementContentIterator middleIter = default(ElementContentIterator);
@@ -844,7 +792,6 @@ public static partial class cadenaoriginal_3_3
                     while (iter.MoveNext())
                     {
                         {
-                            XmlQueryRuntime runtime1 = runtime;
                             itemSequence3 = XmlQueryNodeSequence.CreateOrReuse(itemSequence3);
                             XmlQueryNodeSequence args = itemSequence3;
                             itemNode3 = SyncToNavigator(itemNode3, iter.Current);
@@ -853,10 +800,9 @@ public static partial class cadenaoriginal_3_3
                                 args.AddClone(itemNode3);
                                 args = itemSequence3;
                             }
-                            Requerido(runtime1, itemSequence3);
+                            Requerido(runtime, itemSequence3);
                         }
                         {
-                            XmlQueryRuntime runtime1 = runtime;
                             itemSequence4 = XmlQueryNodeSequence.CreateOrReuse(itemSequence4);
                             XmlQueryNodeSequence args = itemSequence4;
                             itemNode4 = SyncToNavigator(itemNode4, iter.Current);
@@ -865,10 +811,9 @@ public static partial class cadenaoriginal_3_3
                                 args.AddClone(itemNode4);
                                 args = itemSequence4;
                             }
-                            Requerido(runtime1, itemSequence4);
+                            Requerido(runtime, itemSequence4);
                         }
                         {
-                            XmlQueryRuntime runtime1 = runtime;
                             itemSequence5 = XmlQueryNodeSequence.CreateOrReuse(itemSequence5);
                             XmlQueryNodeSequence args = itemSequence5;
                             itemNode5 = SyncToNavigator(itemNode5, iter.Current);
@@ -877,10 +822,9 @@ public static partial class cadenaoriginal_3_3
                                 args.AddClone(itemNode5);
                                 args = itemSequence5;
                             }
-                            Requerido(runtime1, itemSequence5);
+                            Requerido(runtime, itemSequence5);
                         }
                         {
-                            XmlQueryRuntime runtime1 = runtime;
                             itemSequence6 = XmlQueryNodeSequence.CreateOrReuse(itemSequence6);
                             XmlQueryNodeSequence args = itemSequence6;
                             itemNode6 = SyncToNavigator(itemNode6, iter.Current);
@@ -889,13 +833,12 @@ public static partial class cadenaoriginal_3_3
                                 args.AddClone(itemNode6);
                                 args = itemSequence6;
                             }
-                            Requerido(runtime1, itemSequence6);
+                            Requerido(runtime, itemSequence6);
                         }
                     }
                 }
             }
             {
-                XmlQueryRuntime runtime1 = runtime;
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
                 XmlQueryNodeSequence args = contextNode1;
                 XPathNavigator node1 = null;
@@ -905,7 +848,7 @@ public static partial class cadenaoriginal_3_3
                     args.AddClone(node1);
                     args = contextNode1;
                 }
-                Opcional(runtime1, contextNode1);
+                Opcional(runtime, contextNode1);
             }
         }
     }
@@ -938,7 +881,6 @@ public static partial class cadenaoriginal_3_3
                         while (iter.MoveNext())
                         {
                             {
-                                XmlQueryRuntime runtime1 = runtime;
                                 itemSequence1 = XmlQueryNodeSequence.CreateOrReuse(itemSequence1);
                                 XmlQueryNodeSequence args = itemSequence1;
                                 itemNode1 = SyncToNavigator(itemNode1, iter.Current);
@@ -947,10 +889,9 @@ public static partial class cadenaoriginal_3_3
                                     args.AddClone(itemNode1);
                                     args = itemSequence1;
                                 }
-                                Requerido(runtime1, itemSequence1);
+                                Requerido(runtime, itemSequence1);
                             }
                             {
-                                XmlQueryRuntime runtime1 = runtime;
                                 itemSequence2 = XmlQueryNodeSequence.CreateOrReuse(itemSequence2);
                                 XmlQueryNodeSequence args = itemSequence2;
                                 itemNode2 = SyncToNavigator(itemNode2, iter.Current);
@@ -959,10 +900,9 @@ public static partial class cadenaoriginal_3_3
                                     args.AddClone(itemNode2);
                                     args = itemSequence2;
                                 }
-                                Requerido(runtime1, itemSequence2);
+                                Requerido(runtime, itemSequence2);
                             }
                             {
-                                XmlQueryRuntime runtime1 = runtime;
                                 itemSequence3 = XmlQueryNodeSequence.CreateOrReuse(itemSequence3);
                                 XmlQueryNodeSequence args = itemSequence3;
                                 itemNode3 = SyncToNavigator(itemNode3, iter.Current);
@@ -971,10 +911,9 @@ public static partial class cadenaoriginal_3_3
                                     args.AddClone(itemNode3);
                                     args = itemSequence3;
                                 }
-                                Requerido(runtime1, itemSequence3);
+                                Requerido(runtime, itemSequence3);
                             }
                             {
-                                XmlQueryRuntime runtime1 = runtime;
                                 itemSequence4 = XmlQueryNodeSequence.CreateOrReuse(itemSequence4);
                                 XmlQueryNodeSequence args = itemSequence4;
                                 itemNode4 = SyncToNavigator(itemNode4, iter.Current);
@@ -983,10 +922,9 @@ public static partial class cadenaoriginal_3_3
                                     args.AddClone(itemNode4);
                                     args = itemSequence4;
                                 }
-                                Requerido(runtime1, itemSequence4);
+                                Requerido(runtime, itemSequence4);
                             }
                             {
-                                XmlQueryRuntime runtime1 = runtime;
                                 itemSequence5 = XmlQueryNodeSequence.CreateOrReuse(itemSequence5);
                                 XmlQueryNodeSequence args = itemSequence5;
                                 itemNode5 = SyncToNavigator(itemNode5, iter.Current);
@@ -995,7 +933,7 @@ public static partial class cadenaoriginal_3_3
                                     args.AddClone(itemNode5);
                                     args = itemSequence5;
                                 }
-                                Requerido(runtime1, itemSequence5);
+                                Requerido(runtime, itemSequence5);
                             }
                         }
                     }

@@ -3,7 +3,6 @@ public static partial class cadenaoriginal_3_3
 	private static void ConsumodecombustiblesConsumoDeCombustibles(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
 		System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.@Output;
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = sequence1;
@@ -14,8 +13,7 @@ public static partial class cadenaoriginal_3_3
 			target1.AddClone(navigator1);
 			target1 = sequence1;
 		}
-		Requerido(runtime1, sequence1);
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
+		Requerido(runtime, sequence1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence2);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target2 = sequence2;
@@ -26,8 +24,7 @@ public static partial class cadenaoriginal_3_3
 			target2.AddClone(navigator2);
 			target2 = sequence2;
 		}
-		Requerido(runtime2, sequence2);
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = runtime;
+		Requerido(runtime, sequence2);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence3);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target3 = sequence3;
@@ -38,8 +35,7 @@ public static partial class cadenaoriginal_3_3
 			target3.AddClone(navigator3);
 			target3 = sequence3;
 		}
-		Requerido(runtime3, sequence3);
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime4 = runtime;
+		Requerido(runtime, sequence3);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence4);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target4 = sequence4;
@@ -50,8 +46,7 @@ public static partial class cadenaoriginal_3_3
 			target4.AddClone(navigator4);
 			target4 = sequence4;
 		}
-		Opcional(runtime4, sequence4);
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime5 = runtime;
+		Opcional(runtime, sequence4);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence5 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence5);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target5 = sequence5;
@@ -62,7 +57,7 @@ public static partial class cadenaoriginal_3_3
 			target5.AddClone(navigator5);
 			target5 = sequence5;
 		}
-		Requerido(runtime5, sequence5);
+		Requerido(runtime, sequence5);
 		System.Xml.Xsl.Runtime.ElementContentIterator iterator = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 		iterator.@Create(context, runtime.GetAtomizedName(6), runtime.GetAtomizedName(163));
 		for (; (iterator.@MoveNext() != false); )
@@ -83,7 +78,6 @@ public static partial class cadenaoriginal_3_3
 	private static void ConsumodecombustiblesConceptoConsumoDeCombustibles(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
 		System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.@Output;
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = sequence1;
@@ -94,8 +88,7 @@ public static partial class cadenaoriginal_3_3
 			target1.AddClone(navigator1);
 			target1 = sequence1;
 		}
-		Requerido(runtime1, sequence1);
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
+		Requerido(runtime, sequence1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence2);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target2 = sequence2;
@@ -106,8 +99,7 @@ public static partial class cadenaoriginal_3_3
 			target2.AddClone(navigator2);
 			target2 = sequence2;
 		}
-		Requerido(runtime2, sequence2);
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = runtime;
+		Requerido(runtime, sequence2);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence3);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target3 = sequence3;
@@ -118,8 +110,7 @@ public static partial class cadenaoriginal_3_3
 			target3.AddClone(navigator3);
 			target3 = sequence3;
 		}
-		Requerido(runtime3, sequence3);
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime4 = runtime;
+		Requerido(runtime, sequence3);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence4);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target4 = sequence4;
@@ -130,8 +121,7 @@ public static partial class cadenaoriginal_3_3
 			target4.AddClone(navigator4);
 			target4 = sequence4;
 		}
-		Requerido(runtime4, sequence4);
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime5 = runtime;
+		Requerido(runtime, sequence4);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence5 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence5);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target5 = sequence5;
@@ -142,8 +132,7 @@ public static partial class cadenaoriginal_3_3
 			target5.AddClone(navigator5);
 			target5 = sequence5;
 		}
-		Requerido(runtime5, sequence5);
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime6 = runtime;
+		Requerido(runtime, sequence5);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence6 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence6);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target6 = sequence6;
@@ -154,8 +143,7 @@ public static partial class cadenaoriginal_3_3
 			target6.AddClone(navigator6);
 			target6 = sequence6;
 		}
-		Requerido(runtime6, sequence6);
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime7 = runtime;
+		Requerido(runtime, sequence6);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence7 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence7);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target7 = sequence7;
@@ -166,8 +154,7 @@ public static partial class cadenaoriginal_3_3
 			target7.AddClone(navigator7);
 			target7 = sequence7;
 		}
-		Requerido(runtime7, sequence7);
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime8 = runtime;
+		Requerido(runtime, sequence7);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence8 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence8);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target8 = sequence8;
@@ -178,8 +165,7 @@ public static partial class cadenaoriginal_3_3
 			target8.AddClone(navigator8);
 			target8 = sequence8;
 		}
-		Requerido(runtime8, sequence8);
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime9 = runtime;
+		Requerido(runtime, sequence8);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence9 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence9 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence9);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target9 = sequence9;
@@ -190,7 +176,7 @@ public static partial class cadenaoriginal_3_3
 			target9.AddClone(navigator9);
 			target9 = sequence9;
 		}
-		Requerido(runtime9, sequence9);
+		Requerido(runtime, sequence9);
 		System.Xml.Xsl.Runtime.ElementContentIterator iterator = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 		iterator.@Create(context, runtime.GetAtomizedName(170), runtime.GetAtomizedName(163));
 		for (; (iterator.@MoveNext() != false); )
@@ -211,7 +197,6 @@ public static partial class cadenaoriginal_3_3
 	private static void ConsumodecombustiblesDeterminado(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
 		System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.@Output;
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = sequence1;
@@ -222,8 +207,7 @@ public static partial class cadenaoriginal_3_3
 			target1.AddClone(navigator1);
 			target1 = sequence1;
 		}
-		Requerido(runtime1, sequence1);
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
+		Requerido(runtime, sequence1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence2);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target2 = sequence2;
@@ -234,8 +218,7 @@ public static partial class cadenaoriginal_3_3
 			target2.AddClone(navigator2);
 			target2 = sequence2;
 		}
-		Requerido(runtime2, sequence2);
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = runtime;
+		Requerido(runtime, sequence2);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence3);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target3 = sequence3;
@@ -246,12 +229,11 @@ public static partial class cadenaoriginal_3_3
 			target3.AddClone(navigator3);
 			target3 = sequence3;
 		}
-		Requerido(runtime3, sequence3);
+		Requerido(runtime, sequence3);
 	}
 	private static void NotariospublicosNotariosPublicos(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
 		System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.@Output;
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = sequence1;
@@ -262,7 +244,7 @@ public static partial class cadenaoriginal_3_3
 			target1.AddClone(navigator1);
 			target1 = sequence1;
 		}
-		Requerido(runtime1, sequence1);
+		Requerido(runtime, sequence1);
 		System.Xml.Xsl.Runtime.ElementContentIterator iterator1 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 		iterator1.@Create(context, runtime.GetAtomizedName(174), runtime.GetAtomizedName(175));
 		for (; (iterator1.@MoveNext() != false); )
@@ -307,7 +289,6 @@ public static partial class cadenaoriginal_3_3
 	private static void NotariospublicosDescInmueble(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
 		System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.@Output;
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = sequence1;
@@ -318,8 +299,7 @@ public static partial class cadenaoriginal_3_3
 			target1.AddClone(navigator1);
 			target1 = sequence1;
 		}
-		Requerido(runtime1, sequence1);
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
+		Requerido(runtime, sequence1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence2);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target2 = sequence2;
@@ -330,8 +310,7 @@ public static partial class cadenaoriginal_3_3
 			target2.AddClone(navigator2);
 			target2 = sequence2;
 		}
-		Requerido(runtime2, sequence2);
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = runtime;
+		Requerido(runtime, sequence2);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence3);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target3 = sequence3;
@@ -342,8 +321,7 @@ public static partial class cadenaoriginal_3_3
 			target3.AddClone(navigator3);
 			target3 = sequence3;
 		}
-		Opcional(runtime3, sequence3);
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime4 = runtime;
+		Opcional(runtime, sequence3);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence4);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target4 = sequence4;
@@ -354,8 +332,7 @@ public static partial class cadenaoriginal_3_3
 			target4.AddClone(navigator4);
 			target4 = sequence4;
 		}
-		Opcional(runtime4, sequence4);
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime5 = runtime;
+		Opcional(runtime, sequence4);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence5 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence5);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target5 = sequence5;
@@ -366,8 +343,7 @@ public static partial class cadenaoriginal_3_3
 			target5.AddClone(navigator5);
 			target5 = sequence5;
 		}
-		Opcional(runtime5, sequence5);
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime6 = runtime;
+		Opcional(runtime, sequence5);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence6 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence6);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target6 = sequence6;
@@ -378,8 +354,7 @@ public static partial class cadenaoriginal_3_3
 			target6.AddClone(navigator6);
 			target6 = sequence6;
 		}
-		Opcional(runtime6, sequence6);
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime7 = runtime;
+		Opcional(runtime, sequence6);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence7 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence7);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target7 = sequence7;
@@ -390,8 +365,7 @@ public static partial class cadenaoriginal_3_3
 			target7.AddClone(navigator7);
 			target7 = sequence7;
 		}
-		Opcional(runtime7, sequence7);
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime8 = runtime;
+		Opcional(runtime, sequence7);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence8 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence8);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target8 = sequence8;
@@ -402,8 +376,7 @@ public static partial class cadenaoriginal_3_3
 			target8.AddClone(navigator8);
 			target8 = sequence8;
 		}
-		Requerido(runtime8, sequence8);
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime9 = runtime;
+		Requerido(runtime, sequence8);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence9 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence9 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence9);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target9 = sequence9;
@@ -414,8 +387,7 @@ public static partial class cadenaoriginal_3_3
 			target9.AddClone(navigator9);
 			target9 = sequence9;
 		}
-		Requerido(runtime9, sequence9);
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime10 = runtime;
+		Requerido(runtime, sequence9);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence10 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence10 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence10);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target10 = sequence10;
@@ -426,8 +398,7 @@ public static partial class cadenaoriginal_3_3
 			target10.AddClone(navigator10);
 			target10 = sequence10;
 		}
-		Requerido(runtime10, sequence10);
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime11 = runtime;
+		Requerido(runtime, sequence10);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence11 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence11 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence11);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target11 = sequence11;
@@ -438,12 +409,11 @@ public static partial class cadenaoriginal_3_3
 			target11.AddClone(navigator11);
 			target11 = sequence11;
 		}
-		Requerido(runtime11, sequence11);
+		Requerido(runtime, sequence11);
 	}
 	private static void NotariospublicosDatosOperacion(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
 		System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.@Output;
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = sequence1;
@@ -454,8 +424,7 @@ public static partial class cadenaoriginal_3_3
 			target1.AddClone(navigator1);
 			target1 = sequence1;
 		}
-		Requerido(runtime1, sequence1);
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
+		Requerido(runtime, sequence1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence2);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target2 = sequence2;
@@ -466,8 +435,7 @@ public static partial class cadenaoriginal_3_3
 			target2.AddClone(navigator2);
 			target2 = sequence2;
 		}
-		Requerido(runtime2, sequence2);
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = runtime;
+		Requerido(runtime, sequence2);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence3);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target3 = sequence3;
@@ -478,8 +446,7 @@ public static partial class cadenaoriginal_3_3
 			target3.AddClone(navigator3);
 			target3 = sequence3;
 		}
-		Requerido(runtime3, sequence3);
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime4 = runtime;
+		Requerido(runtime, sequence3);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence4);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target4 = sequence4;
@@ -490,8 +457,7 @@ public static partial class cadenaoriginal_3_3
 			target4.AddClone(navigator4);
 			target4 = sequence4;
 		}
-		Requerido(runtime4, sequence4);
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime5 = runtime;
+		Requerido(runtime, sequence4);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence5 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence5);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target5 = sequence5;
@@ -502,12 +468,11 @@ public static partial class cadenaoriginal_3_3
 			target5.AddClone(navigator5);
 			target5 = sequence5;
 		}
-		Requerido(runtime5, sequence5);
+		Requerido(runtime, sequence5);
 	}
 	private static void NotariospublicosDatosNotario(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
 		System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.@Output;
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = sequence1;
@@ -518,8 +483,7 @@ public static partial class cadenaoriginal_3_3
 			target1.AddClone(navigator1);
 			target1 = sequence1;
 		}
-		Requerido(runtime1, sequence1);
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
+		Requerido(runtime, sequence1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence2);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target2 = sequence2;
@@ -530,8 +494,7 @@ public static partial class cadenaoriginal_3_3
 			target2.AddClone(navigator2);
 			target2 = sequence2;
 		}
-		Requerido(runtime2, sequence2);
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = runtime;
+		Requerido(runtime, sequence2);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence3);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target3 = sequence3;
@@ -542,8 +505,7 @@ public static partial class cadenaoriginal_3_3
 			target3.AddClone(navigator3);
 			target3 = sequence3;
 		}
-		Requerido(runtime3, sequence3);
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime4 = runtime;
+		Requerido(runtime, sequence3);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence4);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target4 = sequence4;
@@ -554,7 +516,7 @@ public static partial class cadenaoriginal_3_3
 			target4.AddClone(navigator4);
 			target4 = sequence4;
 		}
-		Opcional(runtime4, sequence4);
+		Opcional(runtime, sequence4);
 	}
 	private static void NotariospublicosDatosEnajenante(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
@@ -565,7 +527,6 @@ public static partial class cadenaoriginal_3_3
 		System.Xml.Xsl.Runtime.ElementContentIterator probe2 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 		System.Xml.Xsl.Runtime.ElementContentIterator iterator2 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 		System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.@Output;
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
 		sequence1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = sequence1;
 		navigator1 = SyncToNavigator(navigator1, context);
@@ -574,7 +535,7 @@ public static partial class cadenaoriginal_3_3
 			target1.AddClone(navigator1);
 			target1 = sequence1;
 		}
-		Requerido(runtime1, sequence1);
+		Requerido(runtime, sequence1);
 		probe1.@Create(context, runtime.GetAtomizedName(202), runtime.GetAtomizedName(175));
 		if (probe1.@MoveNext())
 		{
@@ -597,7 +558,6 @@ public static partial class cadenaoriginal_3_3
 	private static void NotariospublicosDatosUnEnajenante(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
 		System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.@Output;
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = sequence1;
@@ -608,8 +568,7 @@ public static partial class cadenaoriginal_3_3
 			target1.AddClone(navigator1);
 			target1 = sequence1;
 		}
-		Requerido(runtime1, sequence1);
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
+		Requerido(runtime, sequence1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence2);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target2 = sequence2;
@@ -620,8 +579,7 @@ public static partial class cadenaoriginal_3_3
 			target2.AddClone(navigator2);
 			target2 = sequence2;
 		}
-		Requerido(runtime2, sequence2);
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = runtime;
+		Requerido(runtime, sequence2);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence3);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target3 = sequence3;
@@ -632,8 +590,7 @@ public static partial class cadenaoriginal_3_3
 			target3.AddClone(navigator3);
 			target3 = sequence3;
 		}
-		Opcional(runtime3, sequence3);
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime4 = runtime;
+		Opcional(runtime, sequence3);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence4);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target4 = sequence4;
@@ -644,8 +601,7 @@ public static partial class cadenaoriginal_3_3
 			target4.AddClone(navigator4);
 			target4 = sequence4;
 		}
-		Requerido(runtime4, sequence4);
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime5 = runtime;
+		Requerido(runtime, sequence4);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence5 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence5);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target5 = sequence5;
@@ -656,7 +612,7 @@ public static partial class cadenaoriginal_3_3
 			target5.AddClone(navigator5);
 			target5 = sequence5;
 		}
-		Requerido(runtime5, sequence5);
+		Requerido(runtime, sequence5);
 	}
 	private static void NotariospublicosDatosEnajenantesCopSC(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
@@ -671,7 +627,6 @@ public static partial class cadenaoriginal_3_3
 	private static void NotariospublicosDatosEnajenanteCopSC(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
 		System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.@Output;
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = sequence1;
@@ -682,8 +637,7 @@ public static partial class cadenaoriginal_3_3
 			target1.AddClone(navigator1);
 			target1 = sequence1;
 		}
-		Requerido(runtime1, sequence1);
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
+		Requerido(runtime, sequence1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence2);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target2 = sequence2;
@@ -694,8 +648,7 @@ public static partial class cadenaoriginal_3_3
 			target2.AddClone(navigator2);
 			target2 = sequence2;
 		}
-		Opcional(runtime2, sequence2);
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = runtime;
+		Opcional(runtime, sequence2);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence3);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target3 = sequence3;
@@ -706,8 +659,7 @@ public static partial class cadenaoriginal_3_3
 			target3.AddClone(navigator3);
 			target3 = sequence3;
 		}
-		Opcional(runtime3, sequence3);
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime4 = runtime;
+		Opcional(runtime, sequence3);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence4);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target4 = sequence4;
@@ -718,8 +670,7 @@ public static partial class cadenaoriginal_3_3
 			target4.AddClone(navigator4);
 			target4 = sequence4;
 		}
-		Requerido(runtime4, sequence4);
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime5 = runtime;
+		Requerido(runtime, sequence4);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence5 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence5);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target5 = sequence5;
@@ -730,8 +681,7 @@ public static partial class cadenaoriginal_3_3
 			target5.AddClone(navigator5);
 			target5 = sequence5;
 		}
-		Opcional(runtime5, sequence5);
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime6 = runtime;
+		Opcional(runtime, sequence5);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence6 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence6);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target6 = sequence6;
@@ -742,7 +692,7 @@ public static partial class cadenaoriginal_3_3
 			target6.AddClone(navigator6);
 			target6 = sequence6;
 		}
-		Requerido(runtime6, sequence6);
+		Requerido(runtime, sequence6);
 	}
 	private static void NotariospublicosDatosAdquiriente(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
@@ -753,7 +703,6 @@ public static partial class cadenaoriginal_3_3
 		System.Xml.Xsl.Runtime.ElementContentIterator probe2 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 		System.Xml.Xsl.Runtime.ElementContentIterator iterator2 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 		System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.@Output;
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
 		sequence1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = sequence1;
 		navigator1 = SyncToNavigator(navigator1, context);
@@ -762,7 +711,7 @@ public static partial class cadenaoriginal_3_3
 			target1.AddClone(navigator1);
 			target1 = sequence1;
 		}
-		Requerido(runtime1, sequence1);
+		Requerido(runtime, sequence1);
 		probe1.@Create(context, runtime.GetAtomizedName(210), runtime.GetAtomizedName(175));
 		if (probe1.@MoveNext())
 		{
@@ -785,7 +734,6 @@ public static partial class cadenaoriginal_3_3
 	private static void NotariospublicosDatosUnAdquiriente(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
 		System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.@Output;
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = sequence1;
@@ -796,8 +744,7 @@ public static partial class cadenaoriginal_3_3
 			target1.AddClone(navigator1);
 			target1 = sequence1;
 		}
-		Requerido(runtime1, sequence1);
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
+		Requerido(runtime, sequence1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence2);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target2 = sequence2;
@@ -808,8 +755,7 @@ public static partial class cadenaoriginal_3_3
 			target2.AddClone(navigator2);
 			target2 = sequence2;
 		}
-		Opcional(runtime2, sequence2);
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = runtime;
+		Opcional(runtime, sequence2);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence3);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target3 = sequence3;
@@ -820,8 +766,7 @@ public static partial class cadenaoriginal_3_3
 			target3.AddClone(navigator3);
 			target3 = sequence3;
 		}
-		Opcional(runtime3, sequence3);
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime4 = runtime;
+		Opcional(runtime, sequence3);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence4);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target4 = sequence4;
@@ -832,8 +777,7 @@ public static partial class cadenaoriginal_3_3
 			target4.AddClone(navigator4);
 			target4 = sequence4;
 		}
-		Requerido(runtime4, sequence4);
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime5 = runtime;
+		Requerido(runtime, sequence4);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence5 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence5);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target5 = sequence5;
@@ -844,7 +788,7 @@ public static partial class cadenaoriginal_3_3
 			target5.AddClone(navigator5);
 			target5 = sequence5;
 		}
-		Opcional(runtime5, sequence5);
+		Opcional(runtime, sequence5);
 	}
 	private static void NotariospublicosDatosAdquirientesCopSC(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
@@ -859,7 +803,6 @@ public static partial class cadenaoriginal_3_3
 	private static void NotariospublicosDatosAdquirienteCopSC(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
 		System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.@Output;
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = sequence1;
@@ -870,8 +813,7 @@ public static partial class cadenaoriginal_3_3
 			target1.AddClone(navigator1);
 			target1 = sequence1;
 		}
-		Requerido(runtime1, sequence1);
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
+		Requerido(runtime, sequence1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence2);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target2 = sequence2;
@@ -882,8 +824,7 @@ public static partial class cadenaoriginal_3_3
 			target2.AddClone(navigator2);
 			target2 = sequence2;
 		}
-		Opcional(runtime2, sequence2);
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = runtime;
+		Opcional(runtime, sequence2);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence3);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target3 = sequence3;
@@ -894,8 +835,7 @@ public static partial class cadenaoriginal_3_3
 			target3.AddClone(navigator3);
 			target3 = sequence3;
 		}
-		Opcional(runtime3, sequence3);
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime4 = runtime;
+		Opcional(runtime, sequence3);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence4);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target4 = sequence4;
@@ -906,8 +846,7 @@ public static partial class cadenaoriginal_3_3
 			target4.AddClone(navigator4);
 			target4 = sequence4;
 		}
-		Requerido(runtime4, sequence4);
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime5 = runtime;
+		Requerido(runtime, sequence4);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence5 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence5);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target5 = sequence5;
@@ -918,8 +857,7 @@ public static partial class cadenaoriginal_3_3
 			target5.AddClone(navigator5);
 			target5 = sequence5;
 		}
-		Opcional(runtime5, sequence5);
-		System.Xml.Xsl.Runtime.XmlQueryRuntime runtime6 = runtime;
+		Opcional(runtime, sequence5);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence6 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence6);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target6 = sequence6;
@@ -930,6 +868,6 @@ public static partial class cadenaoriginal_3_3
 			target6.AddClone(navigator6);
 			target6 = sequence6;
 		}
-		Requerido(runtime6, sequence6);
+		Requerido(runtime, sequence6);
 	}
 }

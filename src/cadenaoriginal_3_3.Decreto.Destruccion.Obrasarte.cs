@@ -9,7 +9,6 @@ public static partial class cadenaoriginal_3_3 {
     static void DecretoVehiculoUsadoEnajenadoPermAlFab(XmlQueryRuntime s, System.Xml.XPath.XPathNavigator @as) {
         XmlQueryOutput by = s.Output;
         {
-            XmlQueryRuntime ff = s;
             XmlQueryNodeSequence @do = null;
             @do = XmlQueryNodeSequence.CreateOrReuse(@do);
             XmlQueryNodeSequence fg = @do;
@@ -19,10 +18,9 @@ public static partial class cadenaoriginal_3_3 {
                 fg.AddClone(ea);
                 fg = @do;
             }
-            Requerido(ff, @do);
+            Requerido(s, @do);
         }
         {
-            XmlQueryRuntime fh = s;
             XmlQueryNodeSequence eb = null;
             eb = XmlQueryNodeSequence.CreateOrReuse(eb);
             XmlQueryNodeSequence fi = eb;
@@ -32,10 +30,9 @@ public static partial class cadenaoriginal_3_3 {
                 fi.AddClone(ec);
                 fi = eb;
             }
-            Requerido(fh, eb);
+            Requerido(s, eb);
         }
         {
-            XmlQueryRuntime fj = s;
             XmlQueryNodeSequence ed = null;
             ed = XmlQueryNodeSequence.CreateOrReuse(ed);
             XmlQueryNodeSequence fk = ed;
@@ -45,10 +42,9 @@ public static partial class cadenaoriginal_3_3 {
                 fk.AddClone(ee);
                 fk = ed;
             }
-            Requerido(fj, ed);
+            Requerido(s, ed);
         }
         {
-            XmlQueryRuntime fl = s;
             XmlQueryNodeSequence ef = null;
             ef = XmlQueryNodeSequence.CreateOrReuse(ef);
             XmlQueryNodeSequence fm = ef;
@@ -58,10 +54,9 @@ public static partial class cadenaoriginal_3_3 {
                 fm.AddClone(eg);
                 fm = ef;
             }
-            Requerido(fl, ef);
+            Requerido(s, ef);
         }
         {
-            XmlQueryRuntime fn = s;
             XmlQueryNodeSequence eh = null;
             eh = XmlQueryNodeSequence.CreateOrReuse(eh);
             XmlQueryNodeSequence fo = eh;
@@ -71,10 +66,9 @@ public static partial class cadenaoriginal_3_3 {
                 fo.AddClone(ei);
                 fo = eh;
             }
-            Requerido(fn, eh);
+            Requerido(s, eh);
         }
         {
-            XmlQueryRuntime fp = s;
             XmlQueryNodeSequence ej = null;
             ej = XmlQueryNodeSequence.CreateOrReuse(ej);
             XmlQueryNodeSequence fq = ej;
@@ -84,10 +78,9 @@ public static partial class cadenaoriginal_3_3 {
                 fq.AddClone(ek);
                 fq = ej;
             }
-            Opcional(fp, ej);
+            Opcional(s, ej);
         }
         {
-            XmlQueryRuntime fr = s;
             XmlQueryNodeSequence el = null;
             el = XmlQueryNodeSequence.CreateOrReuse(el);
             XmlQueryNodeSequence fs = el;
@@ -97,10 +90,9 @@ public static partial class cadenaoriginal_3_3 {
                 fs.AddClone(em);
                 fs = el;
             }
-            Opcional(fr, el);
+            Opcional(s, el);
         }
         {
-            XmlQueryRuntime ft = s;
             XmlQueryNodeSequence en = null;
             en = XmlQueryNodeSequence.CreateOrReuse(en);
             XmlQueryNodeSequence fu = en;
@@ -110,10 +102,9 @@ public static partial class cadenaoriginal_3_3 {
                 fu.AddClone(eo);
                 fu = en;
             }
-            Opcional(ft, en);
+            Opcional(s, en);
         }
         {
-            XmlQueryRuntime fv = s;
             XmlQueryNodeSequence ep = null;
             ep = XmlQueryNodeSequence.CreateOrReuse(ep);
             XmlQueryNodeSequence fw = ep;
@@ -123,10 +114,9 @@ public static partial class cadenaoriginal_3_3 {
                 fw.AddClone(eq);
                 fw = ep;
             }
-            Requerido(fv, ep);
+            Requerido(s, ep);
         }
         {
-            XmlQueryRuntime fx = s;
             XmlQueryNodeSequence er = null;
             er = XmlQueryNodeSequence.CreateOrReuse(er);
             XmlQueryNodeSequence fy = er;
@@ -136,10 +126,9 @@ public static partial class cadenaoriginal_3_3 {
                 fy.AddClone(es);
                 fy = er;
             }
-            Opcional(fx, er);
+            Opcional(s, er);
         }
         {
-            XmlQueryRuntime fz = s;
             XmlQueryNodeSequence et = null;
             et = XmlQueryNodeSequence.CreateOrReuse(et);
             XmlQueryNodeSequence ga = et;
@@ -149,10 +138,9 @@ public static partial class cadenaoriginal_3_3 {
                 ga.AddClone(eu);
                 ga = et;
             }
-            Requerido(fz, et);
+            Requerido(s, et);
         }
         {
-            XmlQueryRuntime gb = s;
             XmlQueryNodeSequence ev = null;
             ev = XmlQueryNodeSequence.CreateOrReuse(ev);
             XmlQueryNodeSequence gc = ev;
@@ -162,10 +150,9 @@ public static partial class cadenaoriginal_3_3 {
                 gc.AddClone(ew);
                 gc = ev;
             }
-            Requerido(gb, ev);
+            Requerido(s, ev);
         }
         {
-            XmlQueryRuntime gd = s;
             XmlQueryNodeSequence ex = null;
             ex = XmlQueryNodeSequence.CreateOrReuse(ex);
             XmlQueryNodeSequence ge = ex;
@@ -175,10 +162,9 @@ public static partial class cadenaoriginal_3_3 {
                 ge.AddClone(ey);
                 ge = ex;
             }
-            Requerido(gd, ex);
+            Requerido(s, ex);
         }
         {
-            XmlQueryRuntime gf = s;
             XmlQueryNodeSequence ez = null;
             ez = XmlQueryNodeSequence.CreateOrReuse(ez);
             XmlQueryNodeSequence gg = ez;
@@ -188,10 +174,9 @@ public static partial class cadenaoriginal_3_3 {
                 gg.AddClone(fa);
                 gg = ez;
             }
-            Requerido(gf, ez);
+            Requerido(s, ez);
         }
         {
-            XmlQueryRuntime gh = s;
             XmlQueryNodeSequence fb = null;
             fb = XmlQueryNodeSequence.CreateOrReuse(fb);
             XmlQueryNodeSequence gi = fb;
@@ -201,10 +186,9 @@ public static partial class cadenaoriginal_3_3 {
                 gi.AddClone(fc);
                 gi = fb;
             }
-            Requerido(gh, fb);
+            Requerido(s, fb);
         }
         {
-            XmlQueryRuntime gj = s;
             XmlQueryNodeSequence fd = null;
             fd = XmlQueryNodeSequence.CreateOrReuse(fd);
             XmlQueryNodeSequence gk = fd;
@@ -214,7 +198,7 @@ public static partial class cadenaoriginal_3_3 {
                 gk.AddClone(fe);
                 gk = fd;
             }
-            Requerido(gj, fd);
+            Requerido(s, fd);
         }
     }
 
@@ -222,7 +206,6 @@ public static partial class cadenaoriginal_3_3 {
     static void DestruccionCertificadodedestruccion(XmlQueryRuntime s, System.Xml.XPath.XPathNavigator @as) {
         XmlQueryOutput by = s.Output;
         {
-            XmlQueryRuntime eh = s;
             XmlQueryNodeSequence @do = null;
             @do = XmlQueryNodeSequence.CreateOrReuse(@do);
             XmlQueryNodeSequence ei = @do;
@@ -232,10 +215,9 @@ public static partial class cadenaoriginal_3_3 {
                 ei.AddClone(ea);
                 ei = @do;
             }
-            Requerido(eh, @do);
+            Requerido(s, @do);
         }
         {
-            XmlQueryRuntime ej = s;
             XmlQueryNodeSequence eb = null;
             eb = XmlQueryNodeSequence.CreateOrReuse(eb);
             XmlQueryNodeSequence ek = eb;
@@ -245,10 +227,9 @@ public static partial class cadenaoriginal_3_3 {
                 ek.AddClone(ec);
                 ek = eb;
             }
-            Requerido(ej, eb);
+            Requerido(s, eb);
         }
         {
-            XmlQueryRuntime el = s;
             XmlQueryNodeSequence ed = null;
             ed = XmlQueryNodeSequence.CreateOrReuse(ed);
             XmlQueryNodeSequence em = ed;
@@ -258,7 +239,7 @@ public static partial class cadenaoriginal_3_3 {
                 em.AddClone(ee);
                 em = ed;
             }
-            Requerido(el, ed);
+            Requerido(s, ed);
         }
         {
             ElementContentIterator ef = new ElementContentIterator();
@@ -280,7 +261,6 @@ public static partial class cadenaoriginal_3_3 {
     static void DestruccionVehiculoDestruido(XmlQueryRuntime s, System.Xml.XPath.XPathNavigator @as) {
         XmlQueryOutput by = s.Output;
         {
-            XmlQueryRuntime er = s;
             XmlQueryNodeSequence @do = null;
             @do = XmlQueryNodeSequence.CreateOrReuse(@do);
             XmlQueryNodeSequence es = @do;
@@ -290,10 +270,9 @@ public static partial class cadenaoriginal_3_3 {
                 es.AddClone(ea);
                 es = @do;
             }
-            Requerido(er, @do);
+            Requerido(s, @do);
         }
         {
-            XmlQueryRuntime et = s;
             XmlQueryNodeSequence eb = null;
             eb = XmlQueryNodeSequence.CreateOrReuse(eb);
             XmlQueryNodeSequence eu = eb;
@@ -303,10 +282,9 @@ public static partial class cadenaoriginal_3_3 {
                 eu.AddClone(ec);
                 eu = eb;
             }
-            Requerido(et, eb);
+            Requerido(s, eb);
         }
         {
-            XmlQueryRuntime ev = s;
             XmlQueryNodeSequence ed = null;
             ed = XmlQueryNodeSequence.CreateOrReuse(ed);
             XmlQueryNodeSequence ew = ed;
@@ -316,10 +294,9 @@ public static partial class cadenaoriginal_3_3 {
                 ew.AddClone(ee);
                 ew = ed;
             }
-            Requerido(ev, ed);
+            Requerido(s, ed);
         }
         {
-            XmlQueryRuntime ex = s;
             XmlQueryNodeSequence ef = null;
             ef = XmlQueryNodeSequence.CreateOrReuse(ef);
             XmlQueryNodeSequence ey = ef;
@@ -329,10 +306,9 @@ public static partial class cadenaoriginal_3_3 {
                 ey.AddClone(eg);
                 ey = ef;
             }
-            Opcional(ex, ef);
+            Opcional(s, ef);
         }
         {
-            XmlQueryRuntime ez = s;
             XmlQueryNodeSequence eh = null;
             eh = XmlQueryNodeSequence.CreateOrReuse(eh);
             XmlQueryNodeSequence fa = eh;
@@ -342,10 +318,9 @@ public static partial class cadenaoriginal_3_3 {
                 fa.AddClone(ei);
                 fa = eh;
             }
-            Opcional(ez, eh);
+            Opcional(s, eh);
         }
         {
-            XmlQueryRuntime fb = s;
             XmlQueryNodeSequence ej = null;
             ej = XmlQueryNodeSequence.CreateOrReuse(ej);
             XmlQueryNodeSequence fc = ej;
@@ -355,10 +330,9 @@ public static partial class cadenaoriginal_3_3 {
                 fc.AddClone(ek);
                 fc = ej;
             }
-            Opcional(fb, ej);
+            Opcional(s, ej);
         }
         {
-            XmlQueryRuntime fd = s;
             XmlQueryNodeSequence el = null;
             el = XmlQueryNodeSequence.CreateOrReuse(el);
             XmlQueryNodeSequence fe = el;
@@ -368,10 +342,9 @@ public static partial class cadenaoriginal_3_3 {
                 fe.AddClone(em);
                 fe = el;
             }
-            Requerido(fd, el);
+            Requerido(s, el);
         }
         {
-            XmlQueryRuntime ff = s;
             XmlQueryNodeSequence en = null;
             en = XmlQueryNodeSequence.CreateOrReuse(en);
             XmlQueryNodeSequence fg = en;
@@ -381,10 +354,9 @@ public static partial class cadenaoriginal_3_3 {
                 fg.AddClone(eo);
                 fg = en;
             }
-            Opcional(ff, en);
+            Opcional(s, en);
         }
         {
-            XmlQueryRuntime fh = s;
             XmlQueryNodeSequence ep = null;
             ep = XmlQueryNodeSequence.CreateOrReuse(ep);
             XmlQueryNodeSequence fi = ep;
@@ -394,7 +366,7 @@ public static partial class cadenaoriginal_3_3 {
                 fi.AddClone(eq);
                 fi = ep;
             }
-            Requerido(fh, ep);
+            Requerido(s, ep);
         }
     }
 
@@ -402,7 +374,6 @@ public static partial class cadenaoriginal_3_3 {
     static void DestruccionInformacionAduanera(XmlQueryRuntime s, System.Xml.XPath.XPathNavigator @as) {
         XmlQueryOutput by = s.Output;
         {
-            XmlQueryRuntime ef = s;
             XmlQueryNodeSequence @do = null;
             @do = XmlQueryNodeSequence.CreateOrReuse(@do);
             XmlQueryNodeSequence eg = @do;
@@ -412,10 +383,9 @@ public static partial class cadenaoriginal_3_3 {
                 eg.AddClone(ea);
                 eg = @do;
             }
-            Requerido(ef, @do);
+            Requerido(s, @do);
         }
         {
-            XmlQueryRuntime eh = s;
             XmlQueryNodeSequence eb = null;
             eb = XmlQueryNodeSequence.CreateOrReuse(eb);
             XmlQueryNodeSequence ei = eb;
@@ -425,10 +395,9 @@ public static partial class cadenaoriginal_3_3 {
                 ei.AddClone(ec);
                 ei = eb;
             }
-            Requerido(eh, eb);
+            Requerido(s, eb);
         }
         {
-            XmlQueryRuntime ej = s;
             XmlQueryNodeSequence ed = null;
             ed = XmlQueryNodeSequence.CreateOrReuse(ed);
             XmlQueryNodeSequence ek = ed;
@@ -438,7 +407,7 @@ public static partial class cadenaoriginal_3_3 {
                 ek.AddClone(ee);
                 ek = ed;
             }
-            Requerido(ej, ed);
+            Requerido(s, ed);
         }
     }
 
@@ -446,7 +415,6 @@ public static partial class cadenaoriginal_3_3 {
     static void ObrasarteObrasarteantiguedades(XmlQueryRuntime s, System.Xml.XPath.XPathNavigator @as) {
         XmlQueryOutput by = s.Output;
         {
-            XmlQueryRuntime er = s;
             XmlQueryNodeSequence @do = null;
             @do = XmlQueryNodeSequence.CreateOrReuse(@do);
             XmlQueryNodeSequence es = @do;
@@ -456,10 +424,9 @@ public static partial class cadenaoriginal_3_3 {
                 es.AddClone(ea);
                 es = @do;
             }
-            Requerido(er, @do);
+            Requerido(s, @do);
         }
         {
-            XmlQueryRuntime et = s;
             XmlQueryNodeSequence eb = null;
             eb = XmlQueryNodeSequence.CreateOrReuse(eb);
             XmlQueryNodeSequence eu = eb;
@@ -469,10 +436,9 @@ public static partial class cadenaoriginal_3_3 {
                 eu.AddClone(ec);
                 eu = eb;
             }
-            Requerido(et, eb);
+            Requerido(s, eb);
         }
         {
-            XmlQueryRuntime ev = s;
             XmlQueryNodeSequence ed = null;
             ed = XmlQueryNodeSequence.CreateOrReuse(ed);
             XmlQueryNodeSequence ew = ed;
@@ -482,10 +448,9 @@ public static partial class cadenaoriginal_3_3 {
                 ew.AddClone(ee);
                 ew = ed;
             }
-            Opcional(ev, ed);
+            Opcional(s, ed);
         }
         {
-            XmlQueryRuntime ex = s;
             XmlQueryNodeSequence ef = null;
             ef = XmlQueryNodeSequence.CreateOrReuse(ef);
             XmlQueryNodeSequence ey = ef;
@@ -495,10 +460,9 @@ public static partial class cadenaoriginal_3_3 {
                 ey.AddClone(eg);
                 ey = ef;
             }
-            Requerido(ex, ef);
+            Requerido(s, ef);
         }
         {
-            XmlQueryRuntime ez = s;
             XmlQueryNodeSequence eh = null;
             eh = XmlQueryNodeSequence.CreateOrReuse(eh);
             XmlQueryNodeSequence fa = eh;
@@ -508,10 +472,9 @@ public static partial class cadenaoriginal_3_3 {
                 fa.AddClone(ei);
                 fa = eh;
             }
-            Opcional(ez, eh);
+            Opcional(s, eh);
         }
         {
-            XmlQueryRuntime fb = s;
             XmlQueryNodeSequence ej = null;
             ej = XmlQueryNodeSequence.CreateOrReuse(ej);
             XmlQueryNodeSequence fc = ej;
@@ -521,10 +484,9 @@ public static partial class cadenaoriginal_3_3 {
                 fc.AddClone(ek);
                 fc = ej;
             }
-            Opcional(fb, ej);
+            Opcional(s, ej);
         }
         {
-            XmlQueryRuntime fd = s;
             XmlQueryNodeSequence el = null;
             el = XmlQueryNodeSequence.CreateOrReuse(el);
             XmlQueryNodeSequence fe = el;
@@ -534,10 +496,9 @@ public static partial class cadenaoriginal_3_3 {
                 fe.AddClone(em);
                 fe = el;
             }
-            Opcional(fd, el);
+            Opcional(s, el);
         }
         {
-            XmlQueryRuntime ff = s;
             XmlQueryNodeSequence en = null;
             en = XmlQueryNodeSequence.CreateOrReuse(en);
             XmlQueryNodeSequence fg = en;
@@ -547,10 +508,9 @@ public static partial class cadenaoriginal_3_3 {
                 fg.AddClone(eo);
                 fg = en;
             }
-            Requerido(ff, en);
+            Requerido(s, en);
         }
         {
-            XmlQueryRuntime fh = s;
             XmlQueryNodeSequence ep = null;
             ep = XmlQueryNodeSequence.CreateOrReuse(ep);
             XmlQueryNodeSequence fi = ep;
@@ -560,7 +520,7 @@ public static partial class cadenaoriginal_3_3 {
                 fi.AddClone(eq);
                 fi = ep;
             }
-            Requerido(fh, ep);
+            Requerido(s, ep);
         }
     }
 }

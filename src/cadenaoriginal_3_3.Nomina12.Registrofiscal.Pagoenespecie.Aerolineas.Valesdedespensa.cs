@@ -9,7 +9,6 @@ public static partial class cadenaoriginal_3_3 {
     
     private static void Nomina12SubContratacion(XmlQueryRuntime s, XPathNavigator a) {
         XmlQueryOutput output = s.Output;
-        XmlQueryRuntime runtime = s;
         XmlQueryNodeSequence argSeq2 = null;
         argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
         XmlQueryNodeSequence resultSeq = argSeq2;
@@ -19,8 +18,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq.AddClone(t2);
             resultSeq = argSeq2;
         }
-        Requerido(runtime, argSeq2);
-        XmlQueryRuntime runtime1 = s;
+        Requerido(s, argSeq2);
         XmlQueryNodeSequence argSeq3 = null;
         argSeq3 = XmlQueryNodeSequence.CreateOrReuse(argSeq3);
         XmlQueryNodeSequence resultSeq1 = argSeq3;
@@ -30,12 +28,11 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq1.AddClone(t3);
             resultSeq1 = argSeq3;
         }
-        Requerido(runtime1, argSeq3);
+        Requerido(s, argSeq3);
     }
     
     private static void Nomina12Percepciones(XmlQueryRuntime s, XPathNavigator a) {
         XmlQueryOutput output = s.Output;
-        XmlQueryRuntime runtime = s;
         XmlQueryNodeSequence argSeq2 = null;
         argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
         XmlQueryNodeSequence resultSeq = argSeq2;
@@ -45,8 +42,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq.AddClone(t2);
             resultSeq = argSeq2;
         }
-        Opcional(runtime, argSeq2);
-        XmlQueryRuntime runtime1 = s;
+        Opcional(s, argSeq2);
         XmlQueryNodeSequence argSeq3 = null;
         argSeq3 = XmlQueryNodeSequence.CreateOrReuse(argSeq3);
         XmlQueryNodeSequence resultSeq1 = argSeq3;
@@ -56,8 +52,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq1.AddClone(t3);
             resultSeq1 = argSeq3;
         }
-        Opcional(runtime1, argSeq3);
-        XmlQueryRuntime runtime2 = s;
+        Opcional(s, argSeq3);
         XmlQueryNodeSequence argSeq4 = null;
         argSeq4 = XmlQueryNodeSequence.CreateOrReuse(argSeq4);
         XmlQueryNodeSequence resultSeq2 = argSeq4;
@@ -67,8 +62,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq2.AddClone(t4);
             resultSeq2 = argSeq4;
         }
-        Opcional(runtime2, argSeq4);
-        XmlQueryRuntime runtime3 = s;
+        Opcional(s, argSeq4);
         XmlQueryNodeSequence argSeq5 = null;
         argSeq5 = XmlQueryNodeSequence.CreateOrReuse(argSeq5);
         XmlQueryNodeSequence resultSeq3 = argSeq5;
@@ -78,8 +72,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq3.AddClone(t5);
             resultSeq3 = argSeq5;
         }
-        Requerido(runtime3, argSeq5);
-        XmlQueryRuntime runtime4 = s;
+        Requerido(s, argSeq5);
         XmlQueryNodeSequence argSeq6 = null;
         argSeq6 = XmlQueryNodeSequence.CreateOrReuse(argSeq6);
         XmlQueryNodeSequence resultSeq4 = argSeq6;
@@ -89,7 +82,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq4.AddClone(t6);
             resultSeq4 = argSeq6;
         }
-        Requerido(runtime4, argSeq6);
+        Requerido(s, argSeq6);
         ElementContentIterator iterCurr = default(ElementContentIterator);
         iterCurr.Create(a, s.GetAtomizedName(99), s.GetAtomizedName(66));
         while (iterCurr.MoveNext()) {
@@ -109,7 +102,6 @@ public static partial class cadenaoriginal_3_3 {
     
     private static void Nomina12Percepcion(XmlQueryRuntime s, XPathNavigator a) {
         XmlQueryOutput output = s.Output;
-        XmlQueryRuntime runtime = s;
         XmlQueryNodeSequence argSeq2 = null;
         argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
         XmlQueryNodeSequence resultSeq = argSeq2;
@@ -119,8 +111,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq.AddClone(t2);
             resultSeq = argSeq2;
         }
-        Requerido(runtime, argSeq2);
-        XmlQueryRuntime runtime1 = s;
+        Requerido(s, argSeq2);
         XmlQueryNodeSequence argSeq3 = null;
         argSeq3 = XmlQueryNodeSequence.CreateOrReuse(argSeq3);
         XmlQueryNodeSequence resultSeq1 = argSeq3;
@@ -130,8 +121,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq1.AddClone(t3);
             resultSeq1 = argSeq3;
         }
-        Requerido(runtime1, argSeq3);
-        XmlQueryRuntime runtime2 = s;
+        Requerido(s, argSeq3);
         XmlQueryNodeSequence argSeq4 = null;
         argSeq4 = XmlQueryNodeSequence.CreateOrReuse(argSeq4);
         XmlQueryNodeSequence resultSeq2 = argSeq4;
@@ -141,8 +131,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq2.AddClone(t4);
             resultSeq2 = argSeq4;
         }
-        Requerido(runtime2, argSeq4);
-        XmlQueryRuntime runtime3 = s;
+        Requerido(s, argSeq4);
         XmlQueryNodeSequence argSeq5 = null;
         argSeq5 = XmlQueryNodeSequence.CreateOrReuse(argSeq5);
         XmlQueryNodeSequence resultSeq3 = argSeq5;
@@ -152,8 +141,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq3.AddClone(t5);
             resultSeq3 = argSeq5;
         }
-        Requerido(runtime3, argSeq5);
-        XmlQueryRuntime runtime4 = s;
+        Requerido(s, argSeq5);
         XmlQueryNodeSequence argSeq6 = null;
         argSeq6 = XmlQueryNodeSequence.CreateOrReuse(argSeq6);
         XmlQueryNodeSequence resultSeq4 = argSeq6;
@@ -163,7 +151,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq4.AddClone(t6);
             resultSeq4 = argSeq6;
         }
-        Requerido(runtime4, argSeq6);
+        Requerido(s, argSeq6);
         ElementContentIterator iterCurr = default(ElementContentIterator);
         iterCurr.Create(a, s.GetAtomizedName(107), s.GetAtomizedName(66));
         while (iterCurr.MoveNext()) {
@@ -178,7 +166,6 @@ public static partial class cadenaoriginal_3_3 {
     
     private static void Nomina12AccionesOTitulos(XmlQueryRuntime s, XPathNavigator a) {
         XmlQueryOutput output = s.Output;
-        XmlQueryRuntime runtime = s;
         XmlQueryNodeSequence argSeq2 = null;
         argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
         XmlQueryNodeSequence resultSeq = argSeq2;
@@ -188,8 +175,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq.AddClone(t2);
             resultSeq = argSeq2;
         }
-        Requerido(runtime, argSeq2);
-        XmlQueryRuntime runtime1 = s;
+        Requerido(s, argSeq2);
         XmlQueryNodeSequence argSeq3 = null;
         argSeq3 = XmlQueryNodeSequence.CreateOrReuse(argSeq3);
         XmlQueryNodeSequence resultSeq1 = argSeq3;
@@ -199,12 +185,11 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq1.AddClone(t3);
             resultSeq1 = argSeq3;
         }
-        Requerido(runtime1, argSeq3);
+        Requerido(s, argSeq3);
     }
     
     private static void Nomina12HorasExtra(XmlQueryRuntime s, XPathNavigator a) {
         XmlQueryOutput output = s.Output;
-        XmlQueryRuntime runtime = s;
         XmlQueryNodeSequence argSeq2 = null;
         argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
         XmlQueryNodeSequence resultSeq = argSeq2;
@@ -214,8 +199,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq.AddClone(t2);
             resultSeq = argSeq2;
         }
-        Requerido(runtime, argSeq2);
-        XmlQueryRuntime runtime1 = s;
+        Requerido(s, argSeq2);
         XmlQueryNodeSequence argSeq3 = null;
         argSeq3 = XmlQueryNodeSequence.CreateOrReuse(argSeq3);
         XmlQueryNodeSequence resultSeq1 = argSeq3;
@@ -225,8 +209,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq1.AddClone(t3);
             resultSeq1 = argSeq3;
         }
-        Requerido(runtime1, argSeq3);
-        XmlQueryRuntime runtime2 = s;
+        Requerido(s, argSeq3);
         XmlQueryNodeSequence argSeq4 = null;
         argSeq4 = XmlQueryNodeSequence.CreateOrReuse(argSeq4);
         XmlQueryNodeSequence resultSeq2 = argSeq4;
@@ -236,8 +219,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq2.AddClone(t4);
             resultSeq2 = argSeq4;
         }
-        Requerido(runtime2, argSeq4);
-        XmlQueryRuntime runtime3 = s;
+        Requerido(s, argSeq4);
         XmlQueryNodeSequence argSeq5 = null;
         argSeq5 = XmlQueryNodeSequence.CreateOrReuse(argSeq5);
         XmlQueryNodeSequence resultSeq3 = argSeq5;
@@ -247,12 +229,11 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq3.AddClone(t5);
             resultSeq3 = argSeq5;
         }
-        Requerido(runtime3, argSeq5);
+        Requerido(s, argSeq5);
     }
     
     private static void Nomina12JubilacionPensionRetiro(XmlQueryRuntime s, XPathNavigator a) {
         XmlQueryOutput output = s.Output;
-        XmlQueryRuntime runtime = s;
         XmlQueryNodeSequence argSeq2 = null;
         argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
         XmlQueryNodeSequence resultSeq = argSeq2;
@@ -262,8 +243,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq.AddClone(t2);
             resultSeq = argSeq2;
         }
-        Opcional(runtime, argSeq2);
-        XmlQueryRuntime runtime1 = s;
+        Opcional(s, argSeq2);
         XmlQueryNodeSequence argSeq3 = null;
         argSeq3 = XmlQueryNodeSequence.CreateOrReuse(argSeq3);
         XmlQueryNodeSequence resultSeq1 = argSeq3;
@@ -273,8 +253,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq1.AddClone(t3);
             resultSeq1 = argSeq3;
         }
-        Opcional(runtime1, argSeq3);
-        XmlQueryRuntime runtime2 = s;
+        Opcional(s, argSeq3);
         XmlQueryNodeSequence argSeq4 = null;
         argSeq4 = XmlQueryNodeSequence.CreateOrReuse(argSeq4);
         XmlQueryNodeSequence resultSeq2 = argSeq4;
@@ -284,8 +263,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq2.AddClone(t4);
             resultSeq2 = argSeq4;
         }
-        Opcional(runtime2, argSeq4);
-        XmlQueryRuntime runtime3 = s;
+        Opcional(s, argSeq4);
         XmlQueryNodeSequence argSeq5 = null;
         argSeq5 = XmlQueryNodeSequence.CreateOrReuse(argSeq5);
         XmlQueryNodeSequence resultSeq3 = argSeq5;
@@ -295,8 +273,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq3.AddClone(t5);
             resultSeq3 = argSeq5;
         }
-        Requerido(runtime3, argSeq5);
-        XmlQueryRuntime runtime4 = s;
+        Requerido(s, argSeq5);
         XmlQueryNodeSequence argSeq6 = null;
         argSeq6 = XmlQueryNodeSequence.CreateOrReuse(argSeq6);
         XmlQueryNodeSequence resultSeq4 = argSeq6;
@@ -306,12 +283,11 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq4.AddClone(t6);
             resultSeq4 = argSeq6;
         }
-        Requerido(runtime4, argSeq6);
+        Requerido(s, argSeq6);
     }
     
     private static void Nomina12SeparacionIndemnizacion(XmlQueryRuntime s, XPathNavigator a) {
         XmlQueryOutput output = s.Output;
-        XmlQueryRuntime runtime = s;
         XmlQueryNodeSequence argSeq2 = null;
         argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
         XmlQueryNodeSequence resultSeq = argSeq2;
@@ -321,8 +297,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq.AddClone(t2);
             resultSeq = argSeq2;
         }
-        Requerido(runtime, argSeq2);
-        XmlQueryRuntime runtime1 = s;
+        Requerido(s, argSeq2);
         XmlQueryNodeSequence argSeq3 = null;
         argSeq3 = XmlQueryNodeSequence.CreateOrReuse(argSeq3);
         XmlQueryNodeSequence resultSeq1 = argSeq3;
@@ -332,8 +307,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq1.AddClone(t3);
             resultSeq1 = argSeq3;
         }
-        Requerido(runtime1, argSeq3);
-        XmlQueryRuntime runtime2 = s;
+        Requerido(s, argSeq3);
         XmlQueryNodeSequence argSeq4 = null;
         argSeq4 = XmlQueryNodeSequence.CreateOrReuse(argSeq4);
         XmlQueryNodeSequence resultSeq2 = argSeq4;
@@ -343,8 +317,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq2.AddClone(t4);
             resultSeq2 = argSeq4;
         }
-        Requerido(runtime2, argSeq4);
-        XmlQueryRuntime runtime3 = s;
+        Requerido(s, argSeq4);
         XmlQueryNodeSequence argSeq5 = null;
         argSeq5 = XmlQueryNodeSequence.CreateOrReuse(argSeq5);
         XmlQueryNodeSequence resultSeq3 = argSeq5;
@@ -354,8 +327,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq3.AddClone(t5);
             resultSeq3 = argSeq5;
         }
-        Requerido(runtime3, argSeq5);
-        XmlQueryRuntime runtime4 = s;
+        Requerido(s, argSeq5);
         XmlQueryNodeSequence argSeq6 = null;
         argSeq6 = XmlQueryNodeSequence.CreateOrReuse(argSeq6);
         XmlQueryNodeSequence resultSeq4 = argSeq6;
@@ -365,12 +337,11 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq4.AddClone(t6);
             resultSeq4 = argSeq6;
         }
-        Requerido(runtime4, argSeq6);
+        Requerido(s, argSeq6);
     }
     
     private static void Nomina12Deducciones(XmlQueryRuntime s, XPathNavigator a) {
         XmlQueryOutput output = s.Output;
-        XmlQueryRuntime runtime = s;
         XmlQueryNodeSequence argSeq2 = null;
         argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
         XmlQueryNodeSequence resultSeq = argSeq2;
@@ -380,8 +351,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq.AddClone(t2);
             resultSeq = argSeq2;
         }
-        Opcional(runtime, argSeq2);
-        XmlQueryRuntime runtime1 = s;
+        Opcional(s, argSeq2);
         XmlQueryNodeSequence argSeq3 = null;
         argSeq3 = XmlQueryNodeSequence.CreateOrReuse(argSeq3);
         XmlQueryNodeSequence resultSeq1 = argSeq3;
@@ -391,7 +361,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq1.AddClone(t3);
             resultSeq1 = argSeq3;
         }
-        Opcional(runtime1, argSeq3);
+        Opcional(s, argSeq3);
         ElementContentIterator iterCurr = default(ElementContentIterator);
         iterCurr.Create(a, s.GetAtomizedName(124), s.GetAtomizedName(66));
         while (iterCurr.MoveNext()) {
@@ -401,7 +371,6 @@ public static partial class cadenaoriginal_3_3 {
     
     private static void Nomina12Deduccion(XmlQueryRuntime s, XPathNavigator a) {
         XmlQueryOutput output = s.Output;
-        XmlQueryRuntime runtime = s;
         XmlQueryNodeSequence argSeq2 = null;
         argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
         XmlQueryNodeSequence resultSeq = argSeq2;
@@ -411,8 +380,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq.AddClone(t2);
             resultSeq = argSeq2;
         }
-        Requerido(runtime, argSeq2);
-        XmlQueryRuntime runtime1 = s;
+        Requerido(s, argSeq2);
         XmlQueryNodeSequence argSeq3 = null;
         argSeq3 = XmlQueryNodeSequence.CreateOrReuse(argSeq3);
         XmlQueryNodeSequence resultSeq1 = argSeq3;
@@ -422,8 +390,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq1.AddClone(t3);
             resultSeq1 = argSeq3;
         }
-        Requerido(runtime1, argSeq3);
-        XmlQueryRuntime runtime2 = s;
+        Requerido(s, argSeq3);
         XmlQueryNodeSequence argSeq4 = null;
         argSeq4 = XmlQueryNodeSequence.CreateOrReuse(argSeq4);
         XmlQueryNodeSequence resultSeq2 = argSeq4;
@@ -433,8 +400,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq2.AddClone(t4);
             resultSeq2 = argSeq4;
         }
-        Requerido(runtime2, argSeq4);
-        XmlQueryRuntime runtime3 = s;
+        Requerido(s, argSeq4);
         XmlQueryNodeSequence argSeq5 = null;
         argSeq5 = XmlQueryNodeSequence.CreateOrReuse(argSeq5);
         XmlQueryNodeSequence resultSeq3 = argSeq5;
@@ -444,7 +410,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq3.AddClone(t5);
             resultSeq3 = argSeq5;
         }
-        Requerido(runtime3, argSeq5);
+        Requerido(s, argSeq5);
     }
     
     private static void Nomina12OtrosPagos(XmlQueryRuntime s, XPathNavigator a) {
@@ -458,7 +424,6 @@ public static partial class cadenaoriginal_3_3 {
     
     private static void Nomina12OtroPago(XmlQueryRuntime s, XPathNavigator a) {
         XmlQueryOutput output = s.Output;
-        XmlQueryRuntime runtime = s;
         XmlQueryNodeSequence argSeq2 = null;
         argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
         XmlQueryNodeSequence resultSeq = argSeq2;
@@ -468,8 +433,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq.AddClone(t2);
             resultSeq = argSeq2;
         }
-        Requerido(runtime, argSeq2);
-        XmlQueryRuntime runtime1 = s;
+        Requerido(s, argSeq2);
         XmlQueryNodeSequence argSeq3 = null;
         argSeq3 = XmlQueryNodeSequence.CreateOrReuse(argSeq3);
         XmlQueryNodeSequence resultSeq1 = argSeq3;
@@ -479,8 +443,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq1.AddClone(t3);
             resultSeq1 = argSeq3;
         }
-        Requerido(runtime1, argSeq3);
-        XmlQueryRuntime runtime2 = s;
+        Requerido(s, argSeq3);
         XmlQueryNodeSequence argSeq4 = null;
         argSeq4 = XmlQueryNodeSequence.CreateOrReuse(argSeq4);
         XmlQueryNodeSequence resultSeq2 = argSeq4;
@@ -490,8 +453,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq2.AddClone(t4);
             resultSeq2 = argSeq4;
         }
-        Requerido(runtime2, argSeq4);
-        XmlQueryRuntime runtime3 = s;
+        Requerido(s, argSeq4);
         XmlQueryNodeSequence argSeq5 = null;
         argSeq5 = XmlQueryNodeSequence.CreateOrReuse(argSeq5);
         XmlQueryNodeSequence resultSeq3 = argSeq5;
@@ -501,7 +463,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq3.AddClone(t5);
             resultSeq3 = argSeq5;
         }
-        Requerido(runtime3, argSeq5);
+        Requerido(s, argSeq5);
         ElementContentIterator iterCurr = default(ElementContentIterator);
         iterCurr.Create(a, s.GetAtomizedName(128), s.GetAtomizedName(66));
         while (iterCurr.MoveNext()) {
@@ -516,7 +478,6 @@ public static partial class cadenaoriginal_3_3 {
     
     private static void Nomina12SubsidioAlEmpleo(XmlQueryRuntime s, XPathNavigator a) {
         XmlQueryOutput output = s.Output;
-        XmlQueryRuntime runtime = s;
         XmlQueryNodeSequence argSeq2 = null;
         argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
         XmlQueryNodeSequence resultSeq = argSeq2;
@@ -526,12 +487,11 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq.AddClone(t2);
             resultSeq = argSeq2;
         }
-        Requerido(runtime, argSeq2);
+        Requerido(s, argSeq2);
     }
     
     private static void Nomina12CompensacionSaldosAFavor(XmlQueryRuntime s, XPathNavigator a) {
         XmlQueryOutput output = s.Output;
-        XmlQueryRuntime runtime = s;
         XmlQueryNodeSequence argSeq2 = null;
         argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
         XmlQueryNodeSequence resultSeq = argSeq2;
@@ -541,8 +501,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq.AddClone(t2);
             resultSeq = argSeq2;
         }
-        Requerido(runtime, argSeq2);
-        XmlQueryRuntime runtime1 = s;
+        Requerido(s, argSeq2);
         XmlQueryNodeSequence argSeq3 = null;
         argSeq3 = XmlQueryNodeSequence.CreateOrReuse(argSeq3);
         XmlQueryNodeSequence resultSeq1 = argSeq3;
@@ -552,8 +511,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq1.AddClone(t3);
             resultSeq1 = argSeq3;
         }
-        Requerido(runtime1, argSeq3);
-        XmlQueryRuntime runtime2 = s;
+        Requerido(s, argSeq3);
         XmlQueryNodeSequence argSeq4 = null;
         argSeq4 = XmlQueryNodeSequence.CreateOrReuse(argSeq4);
         XmlQueryNodeSequence resultSeq2 = argSeq4;
@@ -563,7 +521,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq2.AddClone(t4);
             resultSeq2 = argSeq4;
         }
-        Requerido(runtime2, argSeq4);
+        Requerido(s, argSeq4);
     }
     
     private static void Nomina12Incapacidades(XmlQueryRuntime s, XPathNavigator a) {
@@ -577,7 +535,6 @@ public static partial class cadenaoriginal_3_3 {
     
     private static void Nomina12Incapacidad(XmlQueryRuntime s, XPathNavigator a) {
         XmlQueryOutput output = s.Output;
-        XmlQueryRuntime runtime = s;
         XmlQueryNodeSequence argSeq2 = null;
         argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
         XmlQueryNodeSequence resultSeq = argSeq2;
@@ -587,8 +544,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq.AddClone(t2);
             resultSeq = argSeq2;
         }
-        Requerido(runtime, argSeq2);
-        XmlQueryRuntime runtime1 = s;
+        Requerido(s, argSeq2);
         XmlQueryNodeSequence argSeq3 = null;
         argSeq3 = XmlQueryNodeSequence.CreateOrReuse(argSeq3);
         XmlQueryNodeSequence resultSeq1 = argSeq3;
@@ -598,8 +554,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq1.AddClone(t3);
             resultSeq1 = argSeq3;
         }
-        Requerido(runtime1, argSeq3);
-        XmlQueryRuntime runtime2 = s;
+        Requerido(s, argSeq3);
         XmlQueryNodeSequence argSeq4 = null;
         argSeq4 = XmlQueryNodeSequence.CreateOrReuse(argSeq4);
         XmlQueryNodeSequence resultSeq2 = argSeq4;
@@ -609,12 +564,11 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq2.AddClone(t4);
             resultSeq2 = argSeq4;
         }
-        Opcional(runtime2, argSeq4);
+        Opcional(s, argSeq4);
     }
     
     private static void RegistrofiscalCFDIRegistroFiscal(XmlQueryRuntime s, XPathNavigator a) {
         XmlQueryOutput output = s.Output;
-        XmlQueryRuntime runtime = s;
         XmlQueryNodeSequence argSeq2 = null;
         argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
         XmlQueryNodeSequence resultSeq = argSeq2;
@@ -624,8 +578,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq.AddClone(t2);
             resultSeq = argSeq2;
         }
-        Requerido(runtime, argSeq2);
-        XmlQueryRuntime runtime1 = s;
+        Requerido(s, argSeq2);
         XmlQueryNodeSequence argSeq3 = null;
         argSeq3 = XmlQueryNodeSequence.CreateOrReuse(argSeq3);
         XmlQueryNodeSequence resultSeq1 = argSeq3;
@@ -635,12 +588,11 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq1.AddClone(t3);
             resultSeq1 = argSeq3;
         }
-        Requerido(runtime1, argSeq3);
+        Requerido(s, argSeq3);
     }
     
     private static void PagoenespeciePagoEnEspecie(XmlQueryRuntime s, XPathNavigator a) {
         XmlQueryOutput output = s.Output;
-        XmlQueryRuntime runtime = s;
         XmlQueryNodeSequence argSeq2 = null;
         argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
         XmlQueryNodeSequence resultSeq = argSeq2;
@@ -650,8 +602,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq.AddClone(t2);
             resultSeq = argSeq2;
         }
-        Requerido(runtime, argSeq2);
-        XmlQueryRuntime runtime1 = s;
+        Requerido(s, argSeq2);
         XmlQueryNodeSequence argSeq3 = null;
         argSeq3 = XmlQueryNodeSequence.CreateOrReuse(argSeq3);
         XmlQueryNodeSequence resultSeq1 = argSeq3;
@@ -661,8 +612,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq1.AddClone(t3);
             resultSeq1 = argSeq3;
         }
-        Requerido(runtime1, argSeq3);
-        XmlQueryRuntime runtime2 = s;
+        Requerido(s, argSeq3);
         XmlQueryNodeSequence argSeq4 = null;
         argSeq4 = XmlQueryNodeSequence.CreateOrReuse(argSeq4);
         XmlQueryNodeSequence resultSeq2 = argSeq4;
@@ -672,8 +622,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq2.AddClone(t4);
             resultSeq2 = argSeq4;
         }
-        Requerido(runtime2, argSeq4);
-        XmlQueryRuntime runtime3 = s;
+        Requerido(s, argSeq4);
         XmlQueryNodeSequence argSeq5 = null;
         argSeq5 = XmlQueryNodeSequence.CreateOrReuse(argSeq5);
         XmlQueryNodeSequence resultSeq3 = argSeq5;
@@ -683,8 +632,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq3.AddClone(t5);
             resultSeq3 = argSeq5;
         }
-        Requerido(runtime3, argSeq5);
-        XmlQueryRuntime runtime4 = s;
+        Requerido(s, argSeq5);
         XmlQueryNodeSequence argSeq6 = null;
         argSeq6 = XmlQueryNodeSequence.CreateOrReuse(argSeq6);
         XmlQueryNodeSequence resultSeq4 = argSeq6;
@@ -694,8 +642,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq4.AddClone(t6);
             resultSeq4 = argSeq6;
         }
-        Requerido(runtime4, argSeq6);
-        XmlQueryRuntime runtime5 = s;
+        Requerido(s, argSeq6);
         XmlQueryNodeSequence argSeq7 = null;
         argSeq7 = XmlQueryNodeSequence.CreateOrReuse(argSeq7);
         XmlQueryNodeSequence resultSeq5 = argSeq7;
@@ -705,8 +652,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq5.AddClone(t7);
             resultSeq5 = argSeq7;
         }
-        Requerido(runtime5, argSeq7);
-        XmlQueryRuntime runtime6 = s;
+        Requerido(s, argSeq7);
         XmlQueryNodeSequence argSeq8 = null;
         argSeq8 = XmlQueryNodeSequence.CreateOrReuse(argSeq8);
         XmlQueryNodeSequence resultSeq6 = argSeq8;
@@ -716,12 +662,11 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq6.AddClone(t8);
             resultSeq6 = argSeq8;
         }
-        Requerido(runtime6, argSeq8);
+        Requerido(s, argSeq8);
     }
     
     private static void AerolineasAerolineas(XmlQueryRuntime s, XPathNavigator a) {
         XmlQueryOutput output = s.Output;
-        XmlQueryRuntime runtime = s;
         XmlQueryNodeSequence argSeq2 = null;
         argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
         XmlQueryNodeSequence resultSeq = argSeq2;
@@ -731,8 +676,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq.AddClone(t2);
             resultSeq = argSeq2;
         }
-        Requerido(runtime, argSeq2);
-        XmlQueryRuntime runtime1 = s;
+        Requerido(s, argSeq2);
         XmlQueryNodeSequence argSeq3 = null;
         argSeq3 = XmlQueryNodeSequence.CreateOrReuse(argSeq3);
         XmlQueryNodeSequence resultSeq1 = argSeq3;
@@ -742,7 +686,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq1.AddClone(t3);
             resultSeq1 = argSeq3;
         }
-        Requerido(runtime1, argSeq3);
+        Requerido(s, argSeq3);
         ElementContentIterator iterCurr = default(ElementContentIterator);
         iterCurr.Create(a, s.GetAtomizedName(146), s.GetAtomizedName(147));
         while (iterCurr.MoveNext()) {
@@ -752,7 +696,6 @@ public static partial class cadenaoriginal_3_3 {
     
     private static void AerolineasOtrosCargos(XmlQueryRuntime s, XPathNavigator a) {
         XmlQueryOutput output = s.Output;
-        XmlQueryRuntime runtime = s;
         XmlQueryNodeSequence argSeq2 = null;
         argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
         XmlQueryNodeSequence resultSeq = argSeq2;
@@ -762,7 +705,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq.AddClone(t2);
             resultSeq = argSeq2;
         }
-        Requerido(runtime, argSeq2);
+        Requerido(s, argSeq2);
         ElementContentIterator iterCurr = default(ElementContentIterator);
         iterCurr.Create(a, s.GetAtomizedName(149), s.GetAtomizedName(147));
         while (iterCurr.MoveNext()) {
@@ -772,7 +715,6 @@ public static partial class cadenaoriginal_3_3 {
     
     private static void AerolineasCargo(XmlQueryRuntime s, XPathNavigator a) {
         XmlQueryOutput output = s.Output;
-        XmlQueryRuntime runtime = s;
         XmlQueryNodeSequence argSeq2 = null;
         argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
         XmlQueryNodeSequence resultSeq = argSeq2;
@@ -782,8 +724,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq.AddClone(t2);
             resultSeq = argSeq2;
         }
-        Requerido(runtime, argSeq2);
-        XmlQueryRuntime runtime1 = s;
+        Requerido(s, argSeq2);
         XmlQueryNodeSequence argSeq3 = null;
         argSeq3 = XmlQueryNodeSequence.CreateOrReuse(argSeq3);
         XmlQueryNodeSequence resultSeq1 = argSeq3;
@@ -793,12 +734,11 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq1.AddClone(t3);
             resultSeq1 = argSeq3;
         }
-        Requerido(runtime1, argSeq3);
+        Requerido(s, argSeq3);
     }
     
     private static void ValesdedespensaValesDeDespensa(XmlQueryRuntime s, XPathNavigator a) {
         XmlQueryOutput output = s.Output;
-        XmlQueryRuntime runtime = s;
         XmlQueryNodeSequence argSeq2 = null;
         argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
         XmlQueryNodeSequence resultSeq = argSeq2;
@@ -808,8 +748,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq.AddClone(t2);
             resultSeq = argSeq2;
         }
-        Requerido(runtime, argSeq2);
-        XmlQueryRuntime runtime1 = s;
+        Requerido(s, argSeq2);
         XmlQueryNodeSequence argSeq3 = null;
         argSeq3 = XmlQueryNodeSequence.CreateOrReuse(argSeq3);
         XmlQueryNodeSequence resultSeq1 = argSeq3;
@@ -819,8 +758,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq1.AddClone(t3);
             resultSeq1 = argSeq3;
         }
-        Requerido(runtime1, argSeq3);
-        XmlQueryRuntime runtime2 = s;
+        Requerido(s, argSeq3);
         XmlQueryNodeSequence argSeq4 = null;
         argSeq4 = XmlQueryNodeSequence.CreateOrReuse(argSeq4);
         XmlQueryNodeSequence resultSeq2 = argSeq4;
@@ -830,8 +768,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq2.AddClone(t4);
             resultSeq2 = argSeq4;
         }
-        Opcional(runtime2, argSeq4);
-        XmlQueryRuntime runtime3 = s;
+        Opcional(s, argSeq4);
         XmlQueryNodeSequence argSeq5 = null;
         argSeq5 = XmlQueryNodeSequence.CreateOrReuse(argSeq5);
         XmlQueryNodeSequence resultSeq3 = argSeq5;
@@ -841,8 +778,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq3.AddClone(t5);
             resultSeq3 = argSeq5;
         }
-        Requerido(runtime3, argSeq5);
-        XmlQueryRuntime runtime4 = s;
+        Requerido(s, argSeq5);
         XmlQueryNodeSequence argSeq6 = null;
         argSeq6 = XmlQueryNodeSequence.CreateOrReuse(argSeq6);
         XmlQueryNodeSequence resultSeq4 = argSeq6;
@@ -852,7 +788,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq4.AddClone(t6);
             resultSeq4 = argSeq6;
         }
-        Requerido(runtime4, argSeq6);
+        Requerido(s, argSeq6);
         ElementContentIterator iterCurr = default(ElementContentIterator);
         iterCurr.Create(a, s.GetAtomizedName(6), s.GetAtomizedName(154));
         while (iterCurr.MoveNext()) {
@@ -871,7 +807,6 @@ public static partial class cadenaoriginal_3_3 {
     
     private static void ValesdedespensaConcepto(XmlQueryRuntime s, XPathNavigator a) {
         XmlQueryOutput output = s.Output;
-        XmlQueryRuntime runtime = s;
         XmlQueryNodeSequence argSeq2 = null;
         argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
         XmlQueryNodeSequence resultSeq = argSeq2;
@@ -881,8 +816,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq.AddClone(t2);
             resultSeq = argSeq2;
         }
-        Requerido(runtime, argSeq2);
-        XmlQueryRuntime runtime1 = s;
+        Requerido(s, argSeq2);
         XmlQueryNodeSequence argSeq3 = null;
         argSeq3 = XmlQueryNodeSequence.CreateOrReuse(argSeq3);
         XmlQueryNodeSequence resultSeq1 = argSeq3;
@@ -892,8 +826,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq1.AddClone(t3);
             resultSeq1 = argSeq3;
         }
-        Requerido(runtime1, argSeq3);
-        XmlQueryRuntime runtime2 = s;
+        Requerido(s, argSeq3);
         XmlQueryNodeSequence argSeq4 = null;
         argSeq4 = XmlQueryNodeSequence.CreateOrReuse(argSeq4);
         XmlQueryNodeSequence resultSeq2 = argSeq4;
@@ -903,8 +836,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq2.AddClone(t4);
             resultSeq2 = argSeq4;
         }
-        Requerido(runtime2, argSeq4);
-        XmlQueryRuntime runtime3 = s;
+        Requerido(s, argSeq4);
         XmlQueryNodeSequence argSeq5 = null;
         argSeq5 = XmlQueryNodeSequence.CreateOrReuse(argSeq5);
         XmlQueryNodeSequence resultSeq3 = argSeq5;
@@ -914,8 +846,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq3.AddClone(t5);
             resultSeq3 = argSeq5;
         }
-        Requerido(runtime3, argSeq5);
-        XmlQueryRuntime runtime4 = s;
+        Requerido(s, argSeq5);
         XmlQueryNodeSequence argSeq6 = null;
         argSeq6 = XmlQueryNodeSequence.CreateOrReuse(argSeq6);
         XmlQueryNodeSequence resultSeq4 = argSeq6;
@@ -925,8 +856,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq4.AddClone(t6);
             resultSeq4 = argSeq6;
         }
-        Requerido(runtime4, argSeq6);
-        XmlQueryRuntime runtime5 = s;
+        Requerido(s, argSeq6);
         XmlQueryNodeSequence argSeq7 = null;
         argSeq7 = XmlQueryNodeSequence.CreateOrReuse(argSeq7);
         XmlQueryNodeSequence resultSeq5 = argSeq7;
@@ -936,8 +866,7 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq5.AddClone(t7);
             resultSeq5 = argSeq7;
         }
-        Opcional(runtime5, argSeq7);
-        XmlQueryRuntime runtime6 = s;
+        Opcional(s, argSeq7);
         XmlQueryNodeSequence argSeq8 = null;
         argSeq8 = XmlQueryNodeSequence.CreateOrReuse(argSeq8);
         XmlQueryNodeSequence resultSeq6 = argSeq8;
@@ -947,6 +876,6 @@ public static partial class cadenaoriginal_3_3 {
             resultSeq6.AddClone(t8);
             resultSeq6 = argSeq8;
         }
-        Requerido(runtime6, argSeq8);
+        Requerido(s, argSeq8);
     }
 }

@@ -2,7 +2,6 @@
         
         private static void Pago10Pago(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s, global::System.Xml.XPath.XPathNavigator a) {
             global::System.Xml.Xsl.Runtime.XmlQueryOutput w = s.Output;
-            global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0108 = s;
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0109 = b;
@@ -12,8 +11,7 @@
                 s0109.AddClone(n);
                 s0109 = b;
             }
-            cadenaoriginal_3_3.Requerido(s0108, b);
-            global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0110 = s;
+            cadenaoriginal_3_3.Requerido(s, b);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0001 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b0001 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0001);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0111 = b0001;
@@ -23,8 +21,7 @@
                 s0111.AddClone(n0001);
                 s0111 = b0001;
             }
-            cadenaoriginal_3_3.Requerido(s0110, b0001);
-            global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0112 = s;
+            cadenaoriginal_3_3.Requerido(s, b0001);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0002 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b0002 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0002);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0113 = b0002;
@@ -34,8 +31,7 @@
                 s0113.AddClone(n0002);
                 s0113 = b0002;
             }
-            cadenaoriginal_3_3.Requerido(s0112, b0002);
-            global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0114 = s;
+            cadenaoriginal_3_3.Requerido(s, b0002);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0003 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b0003 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0003);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0115 = b0003;
@@ -45,8 +41,7 @@
                 s0115.AddClone(n0003);
                 s0115 = b0003;
             }
-            Opcional(s0114, b0003);
-            global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0116 = s;
+            Opcional(s, b0003);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0004 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b0004 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0004);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0117 = b0004;
@@ -56,8 +51,7 @@
                 s0117.AddClone(n0004);
                 s0117 = b0004;
             }
-            cadenaoriginal_3_3.Requerido(s0116, b0004);
-            global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0118 = s;
+            cadenaoriginal_3_3.Requerido(s, b0004);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0005 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b0005 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0005);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0119 = b0005;
@@ -67,8 +61,7 @@
                 s0119.AddClone(n0005);
                 s0119 = b0005;
             }
-            Opcional(s0118, b0005);
-            global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0120 = s;
+            Opcional(s, b0005);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0006 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b0006 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0006);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0121 = b0006;
@@ -78,8 +71,7 @@
                 s0121.AddClone(n0006);
                 s0121 = b0006;
             }
-            Opcional(s0120, b0006);
-            global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0122 = s;
+            Opcional(s, b0006);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0007 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b0007 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0007);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0123 = b0007;
@@ -89,8 +81,7 @@
                 s0123.AddClone(n0007);
                 s0123 = b0007;
             }
-            Opcional(s0122, b0007);
-            global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0124 = s;
+            Opcional(s, b0007);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0008 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b0008 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0008);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0125 = b0008;
@@ -100,8 +91,7 @@
                 s0125.AddClone(n0008);
                 s0125 = b0008;
             }
-            Opcional(s0124, b0008);
-            global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0126 = s;
+            Opcional(s, b0008);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0009 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b0009 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0009);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0127 = b0009;
@@ -111,8 +101,7 @@
                 s0127.AddClone(n0009);
                 s0127 = b0009;
             }
-            Opcional(s0126, b0009);
-            global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0128 = s;
+            Opcional(s, b0009);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0010 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b0010 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0010);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0129 = b0010;
@@ -122,8 +111,7 @@
                 s0129.AddClone(n0010);
                 s0129 = b0010;
             }
-            Opcional(s0128, b0010);
-            global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0130 = s;
+            Opcional(s, b0010);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0011 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b0011 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0011);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0131 = b0011;
@@ -133,8 +121,7 @@
                 s0131.AddClone(n0011);
                 s0131 = b0011;
             }
-            Opcional(s0130, b0011);
-            global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0132 = s;
+            Opcional(s, b0011);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0012 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b0012 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0012);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0133 = b0012;
@@ -144,8 +131,7 @@
                 s0133.AddClone(n0012);
                 s0133 = b0012;
             }
-            Opcional(s0132, b0012);
-            global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0134 = s;
+            Opcional(s, b0012);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0013 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b0013 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0013);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0135 = b0013;
@@ -155,8 +141,7 @@
                 s0135.AddClone(n0013);
                 s0135 = b0013;
             }
-            Opcional(s0134, b0013);
-            global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0136 = s;
+            Opcional(s, b0013);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0014 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b0014 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0014);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0137 = b0014;
@@ -166,7 +151,7 @@
                 s0137.AddClone(n0014);
                 s0137 = b0014;
             }
-            Opcional(s0136, b0014);
+            Opcional(s, b0014);
             global::System.Xml.Xsl.Runtime.ElementContentIterator v = default(global::System.Xml.Xsl.Runtime.ElementContentIterator);
             v.Create(a, s.GetAtomizedName(336), s.GetAtomizedName(321));
             while (true) {
@@ -181,7 +166,6 @@
         
         private static void Pago10DoctoRelacionado(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s, global::System.Xml.XPath.XPathNavigator a) {
             global::System.Xml.Xsl.Runtime.XmlQueryOutput w = s.Output;
-            global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0108 = s;
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0109 = b;
@@ -191,8 +175,7 @@
                 s0109.AddClone(n);
                 s0109 = b;
             }
-            cadenaoriginal_3_3.Requerido(s0108, b);
-            global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0110 = s;
+            cadenaoriginal_3_3.Requerido(s, b);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0001 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b0001 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0001);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0111 = b0001;
@@ -202,8 +185,7 @@
                 s0111.AddClone(n0001);
                 s0111 = b0001;
             }
-            Opcional(s0110, b0001);
-            global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0112 = s;
+            Opcional(s, b0001);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0002 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b0002 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0002);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0113 = b0002;
@@ -213,8 +195,7 @@
                 s0113.AddClone(n0002);
                 s0113 = b0002;
             }
-            Opcional(s0112, b0002);
-            global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0114 = s;
+            Opcional(s, b0002);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0003 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b0003 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0003);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0115 = b0003;
@@ -224,8 +205,7 @@
                 s0115.AddClone(n0003);
                 s0115 = b0003;
             }
-            cadenaoriginal_3_3.Requerido(s0114, b0003);
-            global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0116 = s;
+            cadenaoriginal_3_3.Requerido(s, b0003);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0004 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b0004 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0004);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0117 = b0004;
@@ -235,8 +215,7 @@
                 s0117.AddClone(n0004);
                 s0117 = b0004;
             }
-            Opcional(s0116, b0004);
-            global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0118 = s;
+            Opcional(s, b0004);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0005 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b0005 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0005);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0119 = b0005;
@@ -246,8 +225,7 @@
                 s0119.AddClone(n0005);
                 s0119 = b0005;
             }
-            cadenaoriginal_3_3.Requerido(s0118, b0005);
-            global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0120 = s;
+            cadenaoriginal_3_3.Requerido(s, b0005);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0006 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b0006 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0006);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0121 = b0006;
@@ -257,8 +235,7 @@
                 s0121.AddClone(n0006);
                 s0121 = b0006;
             }
-            Opcional(s0120, b0006);
-            global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0122 = s;
+            Opcional(s, b0006);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0007 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b0007 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0007);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0123 = b0007;
@@ -268,8 +245,7 @@
                 s0123.AddClone(n0007);
                 s0123 = b0007;
             }
-            Opcional(s0122, b0007);
-            global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0124 = s;
+            Opcional(s, b0007);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0008 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b0008 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0008);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0125 = b0008;
@@ -279,8 +255,7 @@
                 s0125.AddClone(n0008);
                 s0125 = b0008;
             }
-            Opcional(s0124, b0008);
-            global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0126 = s;
+            Opcional(s, b0008);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0009 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b0009 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0009);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0127 = b0009;
@@ -290,12 +265,11 @@
                 s0127.AddClone(n0009);
                 s0127 = b0009;
             }
-            Opcional(s0126, b0009);
+            Opcional(s, b0009);
         }
         
         private static void Pago10Impuestos(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s, global::System.Xml.XPath.XPathNavigator a) {
             global::System.Xml.Xsl.Runtime.XmlQueryOutput w = s.Output;
-            global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0108 = s;
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0109 = b;
@@ -305,8 +279,7 @@
                 s0109.AddClone(n);
                 s0109 = b;
             }
-            Opcional(s0108, b);
-            global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0110 = s;
+            Opcional(s, b);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0001 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b0001 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0001);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0111 = b0001;
@@ -316,7 +289,7 @@
                 s0111.AddClone(n0001);
                 s0111 = b0001;
             }
-            Opcional(s0110, b0001);
+            Opcional(s, b0001);
             global::System.Xml.Xsl.Runtime.ElementContentIterator v = default(global::System.Xml.Xsl.Runtime.ElementContentIterator);
             v.Create(a, s.GetAtomizedName(309), s.GetAtomizedName(321));
             while (true) {
@@ -362,7 +335,6 @@
         
         private static void Pago10Retencion(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s, global::System.Xml.XPath.XPathNavigator a) {
             global::System.Xml.Xsl.Runtime.XmlQueryOutput w = s.Output;
-            global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0108 = s;
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0109 = b;
@@ -372,8 +344,7 @@
                 s0109.AddClone(n);
                 s0109 = b;
             }
-            cadenaoriginal_3_3.Requerido(s0108, b);
-            global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0110 = s;
+            cadenaoriginal_3_3.Requerido(s, b);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0001 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b0001 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0001);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0111 = b0001;
@@ -383,12 +354,11 @@
                 s0111.AddClone(n0001);
                 s0111 = b0001;
             }
-            cadenaoriginal_3_3.Requerido(s0110, b0001);
+            cadenaoriginal_3_3.Requerido(s, b0001);
         }
         
         private static void Pago10Traslado(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s, global::System.Xml.XPath.XPathNavigator a) {
             global::System.Xml.Xsl.Runtime.XmlQueryOutput w = s.Output;
-            global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0108 = s;
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0109 = b;
@@ -398,8 +368,7 @@
                 s0109.AddClone(n);
                 s0109 = b;
             }
-            cadenaoriginal_3_3.Requerido(s0108, b);
-            global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0110 = s;
+            cadenaoriginal_3_3.Requerido(s, b);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0001 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b0001 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0001);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0111 = b0001;
@@ -409,8 +378,7 @@
                 s0111.AddClone(n0001);
                 s0111 = b0001;
             }
-            cadenaoriginal_3_3.Requerido(s0110, b0001);
-            global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0112 = s;
+            cadenaoriginal_3_3.Requerido(s, b0001);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0002 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b0002 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0002);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0113 = b0002;
@@ -420,8 +388,7 @@
                 s0113.AddClone(n0002);
                 s0113 = b0002;
             }
-            cadenaoriginal_3_3.Requerido(s0112, b0002);
-            global::System.Xml.Xsl.Runtime.XmlQueryRuntime s0114 = s;
+            cadenaoriginal_3_3.Requerido(s, b0002);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0003 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b0003 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0003);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0115 = b0003;
@@ -431,7 +398,7 @@
                 s0115.AddClone(n0003);
                 s0115 = b0003;
             }
-            cadenaoriginal_3_3.Requerido(s0114, b0003);
+            cadenaoriginal_3_3.Requerido(s, b0003);
         }
         
         private static void MatchRoot(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s, global::System.Xml.XPath.XPathNavigator a) {

@@ -16,7 +16,6 @@ static public partial class cadenaoriginal_3_3 {
     
     private static void VehiculousadoVehiculoUsado(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
-        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime1 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs1 = default;
         attrs1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail1 = attrs1;
@@ -26,8 +25,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail1.AddClone(attrNav1);
             attrsTail1 = attrs1;
         }
-        Requerido(callRuntime1, attrs1);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime2 = runtime;
+        Requerido(runtime, attrs1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs2 = default;
         attrs2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs2);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail2 = attrs2;
@@ -37,8 +35,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail2.AddClone(attrNav2);
             attrsTail2 = attrs2;
         }
-        Requerido(callRuntime2, attrs2);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime3 = runtime;
+        Requerido(runtime, attrs2);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs3 = default;
         attrs3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs3);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail3 = attrs3;
@@ -48,8 +45,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail3.AddClone(attrNav3);
             attrsTail3 = attrs3;
         }
-        Requerido(callRuntime3, attrs3);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime4 = runtime;
+        Requerido(runtime, attrs3);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs4 = default;
         attrs4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs4);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail4 = attrs4;
@@ -59,8 +55,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail4.AddClone(attrNav4);
             attrsTail4 = attrs4;
         }
-        Requerido(callRuntime4, attrs4);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime5 = runtime;
+        Requerido(runtime, attrs4);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs5 = default;
         attrs5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs5);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail5 = attrs5;
@@ -70,8 +65,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail5.AddClone(attrNav5);
             attrsTail5 = attrs5;
         }
-        Requerido(callRuntime5, attrs5);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime6 = runtime;
+        Requerido(runtime, attrs5);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs6 = default;
         attrs6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs6);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail6 = attrs6;
@@ -81,8 +75,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail6.AddClone(attrNav6);
             attrsTail6 = attrs6;
         }
-        Requerido(callRuntime6, attrs6);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime7 = runtime;
+        Requerido(runtime, attrs6);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs7 = default;
         attrs7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs7);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail7 = attrs7;
@@ -92,8 +85,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail7.AddClone(attrNav7);
             attrsTail7 = attrs7;
         }
-        Requerido(callRuntime7, attrs7);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime8 = runtime;
+        Requerido(runtime, attrs7);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs8 = default;
         attrs8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs8);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail8 = attrs8;
@@ -103,8 +95,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail8.AddClone(attrNav8);
             attrsTail8 = attrs8;
         }
-        Opcional(callRuntime8, attrs8);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime9 = runtime;
+        Opcional(runtime, attrs8);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs9 = default;
         attrs9 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs9);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail9 = attrs9;
@@ -114,8 +105,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail9.AddClone(attrNav9);
             attrsTail9 = attrs9;
         }
-        Opcional(callRuntime9, attrs9);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime10 = runtime;
+        Opcional(runtime, attrs9);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs10 = default;
         attrs10 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs10);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail10 = attrs10;
@@ -125,8 +115,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail10.AddClone(attrNav10);
             attrsTail10 = attrs10;
         }
-        Opcional(callRuntime10, attrs10);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime11 = runtime;
+        Opcional(runtime, attrs10);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs11 = default;
         attrs11 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs11);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail11 = attrs11;
@@ -136,7 +125,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail11.AddClone(attrNav11);
             attrsTail11 = attrs11;
         }
-        Requerido(callRuntime11, attrs11);
+        Requerido(runtime, attrs11);
         System.Xml.Xsl.Runtime.ElementContentIterator children1 = default;
         children1.Create(navigator, runtime.GetAtomizedName(225), runtime.GetAtomizedName(214));
         while (children1.MoveNext()) {
@@ -146,7 +135,6 @@ static public partial class cadenaoriginal_3_3 {
     
     private static void VehiculousadoInformacionAduanera(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
-        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime1 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs1 = default;
         attrs1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail1 = attrs1;
@@ -156,8 +144,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail1.AddClone(attrNav1);
             attrsTail1 = attrs1;
         }
-        Requerido(callRuntime1, attrs1);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime2 = runtime;
+        Requerido(runtime, attrs1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs2 = default;
         attrs2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs2);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail2 = attrs2;
@@ -167,8 +154,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail2.AddClone(attrNav2);
             attrsTail2 = attrs2;
         }
-        Requerido(callRuntime2, attrs2);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime3 = runtime;
+        Requerido(runtime, attrs2);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs3 = default;
         attrs3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs3);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail3 = attrs3;
@@ -178,12 +164,11 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail3.AddClone(attrNav3);
             attrsTail3 = attrs3;
         }
-        Opcional(callRuntime3, attrs3);
+        Opcional(runtime, attrs3);
     }
     
     private static void ServicioparcialParcialesconstruccion(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
-        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime1 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs1 = default;
         attrs1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail1 = attrs1;
@@ -193,8 +178,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail1.AddClone(attrNav1);
             attrsTail1 = attrs1;
         }
-        Requerido(callRuntime1, attrs1);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime2 = runtime;
+        Requerido(runtime, attrs1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs2 = default;
         attrs2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs2);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail2 = attrs2;
@@ -204,7 +188,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail2.AddClone(attrNav2);
             attrsTail2 = attrs2;
         }
-        Requerido(callRuntime2, attrs2);
+        Requerido(runtime, attrs2);
         System.Xml.Xsl.Runtime.ElementContentIterator children1 = default;
         children1.Create(navigator, runtime.GetAtomizedName(229), runtime.GetAtomizedName(230));
         while (children1.MoveNext()) {
@@ -214,7 +198,6 @@ static public partial class cadenaoriginal_3_3 {
     
     private static void ServicioparcialInmueble(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
-        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime1 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs1 = default;
         attrs1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail1 = attrs1;
@@ -224,8 +207,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail1.AddClone(attrNav1);
             attrsTail1 = attrs1;
         }
-        Requerido(callRuntime1, attrs1);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime2 = runtime;
+        Requerido(runtime, attrs1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs2 = default;
         attrs2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs2);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail2 = attrs2;
@@ -235,8 +217,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail2.AddClone(attrNav2);
             attrsTail2 = attrs2;
         }
-        Opcional(callRuntime2, attrs2);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime3 = runtime;
+        Opcional(runtime, attrs2);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs3 = default;
         attrs3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs3);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail3 = attrs3;
@@ -246,8 +227,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail3.AddClone(attrNav3);
             attrsTail3 = attrs3;
         }
-        Opcional(callRuntime3, attrs3);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime4 = runtime;
+        Opcional(runtime, attrs3);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs4 = default;
         attrs4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs4);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail4 = attrs4;
@@ -257,8 +237,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail4.AddClone(attrNav4);
             attrsTail4 = attrs4;
         }
-        Opcional(callRuntime4, attrs4);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime5 = runtime;
+        Opcional(runtime, attrs4);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs5 = default;
         attrs5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs5);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail5 = attrs5;
@@ -268,8 +247,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail5.AddClone(attrNav5);
             attrsTail5 = attrs5;
         }
-        Opcional(callRuntime5, attrs5);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime6 = runtime;
+        Opcional(runtime, attrs5);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs6 = default;
         attrs6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs6);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail6 = attrs6;
@@ -279,8 +257,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail6.AddClone(attrNav6);
             attrsTail6 = attrs6;
         }
-        Opcional(callRuntime6, attrs6);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime7 = runtime;
+        Opcional(runtime, attrs6);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs7 = default;
         attrs7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs7);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail7 = attrs7;
@@ -290,8 +267,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail7.AddClone(attrNav7);
             attrsTail7 = attrs7;
         }
-        Requerido(callRuntime7, attrs7);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime8 = runtime;
+        Requerido(runtime, attrs7);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs8 = default;
         attrs8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs8);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail8 = attrs8;
@@ -301,8 +277,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail8.AddClone(attrNav8);
             attrsTail8 = attrs8;
         }
-        Requerido(callRuntime8, attrs8);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime9 = runtime;
+        Requerido(runtime, attrs8);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs9 = default;
         attrs9 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs9);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail9 = attrs9;
@@ -312,12 +287,11 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail9.AddClone(attrNav9);
             attrsTail9 = attrs9;
         }
-        Requerido(callRuntime9, attrs9);
+        Requerido(runtime, attrs9);
     }
     
     private static void DecretoRenovacionysustitucionvehiculos(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
-        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime1 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs1 = default;
         attrs1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail1 = attrs1;
@@ -327,8 +301,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail1.AddClone(attrNav1);
             attrsTail1 = attrs1;
         }
-        Requerido(callRuntime1, attrs1);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime2 = runtime;
+        Requerido(runtime, attrs1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs2 = default;
         attrs2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs2);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail2 = attrs2;
@@ -338,7 +311,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail2.AddClone(attrNav2);
             attrsTail2 = attrs2;
         }
-        Requerido(callRuntime2, attrs2);
+        Requerido(runtime, attrs2);
         System.Xml.Xsl.Runtime.ElementContentIterator children1 = default;
         children1.Create(navigator, runtime.GetAtomizedName(232), runtime.GetAtomizedName(233));
         while (children1.MoveNext()) {
@@ -353,7 +326,6 @@ static public partial class cadenaoriginal_3_3 {
     
     private static void DecretoDecretoRenovVehicular(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
-        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime1 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs1 = default;
         attrs1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail1 = attrs1;
@@ -363,7 +335,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail1.AddClone(attrNav1);
             attrsTail1 = attrs1;
         }
-        Requerido(callRuntime1, attrs1);
+        Requerido(runtime, attrs1);
         System.Xml.Xsl.Runtime.ElementContentIterator children1 = default;
         children1.Create(navigator, runtime.GetAtomizedName(236), runtime.GetAtomizedName(233));
         while (children1.MoveNext()) {
@@ -378,7 +350,6 @@ static public partial class cadenaoriginal_3_3 {
     
     private static void DecretoDecretoSustitVehicular(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
-        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime1 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs1 = default;
         attrs1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail1 = attrs1;
@@ -388,7 +359,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail1.AddClone(attrNav1);
             attrsTail1 = attrs1;
         }
-        Requerido(callRuntime1, attrs1);
+        Requerido(runtime, attrs1);
         System.Xml.Xsl.Runtime.ElementContentIterator children1 = default;
         children1.Create(navigator, runtime.GetAtomizedName(238), runtime.GetAtomizedName(233));
         while (children1.MoveNext()) {
@@ -403,7 +374,6 @@ static public partial class cadenaoriginal_3_3 {
     
     private static void DecretoVehiculosUsadosEnajenadoPermAlF(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
-        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime1 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs1 = default;
         attrs1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail1 = attrs1;
@@ -413,8 +383,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail1.AddClone(attrNav1);
             attrsTail1 = attrs1;
         }
-        Requerido(callRuntime1, attrs1);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime2 = runtime;
+        Requerido(runtime, attrs1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs2 = default;
         attrs2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs2);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail2 = attrs2;
@@ -424,8 +393,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail2.AddClone(attrNav2);
             attrsTail2 = attrs2;
         }
-        Requerido(callRuntime2, attrs2);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime3 = runtime;
+        Requerido(runtime, attrs2);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs3 = default;
         attrs3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs3);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail3 = attrs3;
@@ -435,8 +403,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail3.AddClone(attrNav3);
             attrsTail3 = attrs3;
         }
-        Requerido(callRuntime3, attrs3);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime4 = runtime;
+        Requerido(runtime, attrs3);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs4 = default;
         attrs4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs4);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail4 = attrs4;
@@ -446,8 +413,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail4.AddClone(attrNav4);
             attrsTail4 = attrs4;
         }
-        Requerido(callRuntime4, attrs4);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime5 = runtime;
+        Requerido(runtime, attrs4);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs5 = default;
         attrs5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs5);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail5 = attrs5;
@@ -457,8 +423,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail5.AddClone(attrNav5);
             attrsTail5 = attrs5;
         }
-        Requerido(callRuntime5, attrs5);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime6 = runtime;
+        Requerido(runtime, attrs5);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs6 = default;
         attrs6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs6);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail6 = attrs6;
@@ -468,8 +433,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail6.AddClone(attrNav6);
             attrsTail6 = attrs6;
         }
-        Opcional(callRuntime6, attrs6);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime7 = runtime;
+        Opcional(runtime, attrs6);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs7 = default;
         attrs7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs7);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail7 = attrs7;
@@ -479,8 +443,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail7.AddClone(attrNav7);
             attrsTail7 = attrs7;
         }
-        Opcional(callRuntime7, attrs7);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime8 = runtime;
+        Opcional(runtime, attrs7);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs8 = default;
         attrs8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs8);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail8 = attrs8;
@@ -490,8 +453,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail8.AddClone(attrNav8);
             attrsTail8 = attrs8;
         }
-        Opcional(callRuntime8, attrs8);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime9 = runtime;
+        Opcional(runtime, attrs8);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs9 = default;
         attrs9 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs9);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail9 = attrs9;
@@ -501,8 +463,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail9.AddClone(attrNav9);
             attrsTail9 = attrs9;
         }
-        Requerido(callRuntime9, attrs9);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime10 = runtime;
+        Requerido(runtime, attrs9);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs10 = default;
         attrs10 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs10);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail10 = attrs10;
@@ -512,8 +473,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail10.AddClone(attrNav10);
             attrsTail10 = attrs10;
         }
-        Opcional(callRuntime10, attrs10);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime11 = runtime;
+        Opcional(runtime, attrs10);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs11 = default;
         attrs11 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs11);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail11 = attrs11;
@@ -523,8 +483,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail11.AddClone(attrNav11);
             attrsTail11 = attrs11;
         }
-        Requerido(callRuntime11, attrs11);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime12 = runtime;
+        Requerido(runtime, attrs11);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs12 = default;
         attrs12 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs12);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail12 = attrs12;
@@ -534,8 +493,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail12.AddClone(attrNav12);
             attrsTail12 = attrs12;
         }
-        Opcional(callRuntime12, attrs12);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime13 = runtime;
+        Opcional(runtime, attrs12);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs13 = default;
         attrs13 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs13);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail13 = attrs13;
@@ -545,8 +503,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail13.AddClone(attrNav13);
             attrsTail13 = attrs13;
         }
-        Opcional(callRuntime13, attrs13);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime14 = runtime;
+        Opcional(runtime, attrs13);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs14 = default;
         attrs14 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs14);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail14 = attrs14;
@@ -556,8 +513,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail14.AddClone(attrNav14);
             attrsTail14 = attrs14;
         }
-        Opcional(callRuntime14, attrs14);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime15 = runtime;
+        Opcional(runtime, attrs14);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs15 = default;
         attrs15 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs15);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail15 = attrs15;
@@ -567,12 +523,11 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail15.AddClone(attrNav15);
             attrsTail15 = attrs15;
         }
-        Requerido(callRuntime15, attrs15);
+        Requerido(runtime, attrs15);
     }
     
     private static void DecretoVehiculoNuvoSemEnajenadoFabAlPe(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
-        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime1 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs1 = default;
         attrs1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail1 = attrs1;
@@ -582,8 +537,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail1.AddClone(attrNav1);
             attrsTail1 = attrs1;
         }
-        Requerido(callRuntime1, attrs1);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime2 = runtime;
+        Requerido(runtime, attrs1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs2 = default;
         attrs2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs2);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail2 = attrs2;
@@ -593,8 +547,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail2.AddClone(attrNav2);
             attrsTail2 = attrs2;
         }
-        Opcional(callRuntime2, attrs2);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime3 = runtime;
+        Opcional(runtime, attrs2);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs3 = default;
         attrs3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs3);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail3 = attrs3;
@@ -604,8 +557,7 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail3.AddClone(attrNav3);
             attrsTail3 = attrs3;
         }
-        Requerido(callRuntime3, attrs3);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime callRuntime4 = runtime;
+        Requerido(runtime, attrs3);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs4 = default;
         attrs4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs4);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail4 = attrs4;
@@ -615,6 +567,6 @@ static public partial class cadenaoriginal_3_3 {
             attrsTail4.AddClone(attrNav4);
             attrsTail4 = attrs4;
         }
-        Opcional(callRuntime4, attrs4);
+        Opcional(runtime, attrs4);
     }
 }

@@ -322,7 +322,6 @@ public static partial class cadenaoriginal_3_3
     
     private static void Ecc11EstadoDeCuentaCombustible(XmlQueryRuntime runtime, XPathNavigator navigatorThis) {
         XmlQueryOutput output = runtime.Output;
-        XmlQueryRuntime runtimeArg = ((XmlQueryRuntime)(runtime));
         XmlQueryNodeSequence sequence0 = default(XmlQueryNodeSequence);
         sequence0 = XmlQueryNodeSequence.CreateOrReuse(sequence0);
         XmlQueryNodeSequence valuesArg = sequence0;
@@ -332,8 +331,7 @@ public static partial class cadenaoriginal_3_3
             valuesArg.AddClone(navigator0);
             valuesArg = sequence0;
         }
-        Requerido(runtimeArg, sequence0);
-        XmlQueryRuntime runtimeArg0 = ((XmlQueryRuntime)(runtime));
+        Requerido(runtime, sequence0);
         XmlQueryNodeSequence sequence1 = default(XmlQueryNodeSequence);
         sequence1 = XmlQueryNodeSequence.CreateOrReuse(sequence1);
         XmlQueryNodeSequence valuesArg0 = sequence1;
@@ -343,8 +341,7 @@ public static partial class cadenaoriginal_3_3
             valuesArg0.AddClone(navigator1);
             valuesArg0 = sequence1;
         }
-        Requerido(runtimeArg0, sequence1);
-        XmlQueryRuntime runtimeArg1 = ((XmlQueryRuntime)(runtime));
+        Requerido(runtime, sequence1);
         XmlQueryNodeSequence sequence2 = default(XmlQueryNodeSequence);
         sequence2 = XmlQueryNodeSequence.CreateOrReuse(sequence2);
         XmlQueryNodeSequence valuesArg1 = sequence2;
@@ -354,8 +351,7 @@ public static partial class cadenaoriginal_3_3
             valuesArg1.AddClone(navigator2);
             valuesArg1 = sequence2;
         }
-        Requerido(runtimeArg1, sequence2);
-        XmlQueryRuntime runtimeArg2 = ((XmlQueryRuntime)(runtime));
+        Requerido(runtime, sequence2);
         XmlQueryNodeSequence sequence3 = default(XmlQueryNodeSequence);
         sequence3 = XmlQueryNodeSequence.CreateOrReuse(sequence3);
         XmlQueryNodeSequence valuesArg2 = sequence3;
@@ -365,8 +361,7 @@ public static partial class cadenaoriginal_3_3
             valuesArg2.AddClone(navigator3);
             valuesArg2 = sequence3;
         }
-        Requerido(runtimeArg2, sequence3);
-        XmlQueryRuntime runtimeArg3 = ((XmlQueryRuntime)(runtime));
+        Requerido(runtime, sequence3);
         XmlQueryNodeSequence sequence4 = default(XmlQueryNodeSequence);
         sequence4 = XmlQueryNodeSequence.CreateOrReuse(sequence4);
         XmlQueryNodeSequence valuesArg3 = sequence4;
@@ -376,7 +371,7 @@ public static partial class cadenaoriginal_3_3
             valuesArg3.AddClone(navigator4);
             valuesArg3 = sequence4;
         }
-        Requerido(runtimeArg3, sequence4);
+        Requerido(runtime, sequence4);
         ElementContentIterator iter0 = default(ElementContentIterator);
         iter0.Create(navigatorThis, runtime.GetAtomizedName(6), runtime.GetAtomizedName(7));
         while (iter0.MoveNext()) {
@@ -404,7 +399,6 @@ public static partial class cadenaoriginal_3_3
     
     private static void Ecc11ConceptoEstadoDeCuentaCombustible(XmlQueryRuntime runtime, XPathNavigator navigatorThis) {
         XmlQueryOutput output = runtime.Output;
-        XmlQueryRuntime runtimeArg = ((XmlQueryRuntime)(runtime));
         XmlQueryNodeSequence sequence0 = default(XmlQueryNodeSequence);
         sequence0 = XmlQueryNodeSequence.CreateOrReuse(sequence0);
         XmlQueryNodeSequence valuesArg = sequence0;
@@ -414,8 +408,7 @@ public static partial class cadenaoriginal_3_3
             valuesArg.AddClone(navigator0);
             valuesArg = sequence0;
         }
-        Requerido(runtimeArg, sequence0);
-        XmlQueryRuntime runtimeArg0 = ((XmlQueryRuntime)(runtime));
+        Requerido(runtime, sequence0);
         XmlQueryNodeSequence sequence1 = default(XmlQueryNodeSequence);
         sequence1 = XmlQueryNodeSequence.CreateOrReuse(sequence1);
         XmlQueryNodeSequence valuesArg0 = sequence1;
@@ -425,8 +418,7 @@ public static partial class cadenaoriginal_3_3
             valuesArg0.AddClone(navigator1);
             valuesArg0 = sequence1;
         }
-        Requerido(runtimeArg0, sequence1);
-        XmlQueryRuntime runtimeArg1 = ((XmlQueryRuntime)(runtime));
+        Requerido(runtime, sequence1);
         XmlQueryNodeSequence sequence2 = default(XmlQueryNodeSequence);
         sequence2 = XmlQueryNodeSequence.CreateOrReuse(sequence2);
         XmlQueryNodeSequence valuesArg1 = sequence2;
@@ -436,8 +428,7 @@ public static partial class cadenaoriginal_3_3
             valuesArg1.AddClone(navigator2);
             valuesArg1 = sequence2;
         }
-        Requerido(runtimeArg1, sequence2);
-        XmlQueryRuntime runtimeArg2 = ((XmlQueryRuntime)(runtime));
+        Requerido(runtime, sequence2);
         XmlQueryNodeSequence sequence3 = default(XmlQueryNodeSequence);
         sequence3 = XmlQueryNodeSequence.CreateOrReuse(sequence3);
         XmlQueryNodeSequence valuesArg2 = sequence3;
@@ -447,8 +438,7 @@ public static partial class cadenaoriginal_3_3
             valuesArg2.AddClone(navigator3);
             valuesArg2 = sequence3;
         }
-        Requerido(runtimeArg2, sequence3);
-        XmlQueryRuntime runtimeArg3 = ((XmlQueryRuntime)(runtime));
+        Requerido(runtime, sequence3);
         XmlQueryNodeSequence sequence4 = default(XmlQueryNodeSequence);
         sequence4 = XmlQueryNodeSequence.CreateOrReuse(sequence4);
         XmlQueryNodeSequence valuesArg3 = sequence4;
@@ -458,8 +448,7 @@ public static partial class cadenaoriginal_3_3
             valuesArg3.AddClone(navigator4);
             valuesArg3 = sequence4;
         }
-        Opcional(runtimeArg3, sequence4);
-        XmlQueryRuntime runtimeArg4 = ((XmlQueryRuntime)(runtime));
+        Opcional(runtime, sequence4);
         XmlQueryNodeSequence sequence5 = default(XmlQueryNodeSequence);
         sequence5 = XmlQueryNodeSequence.CreateOrReuse(sequence5);
         XmlQueryNodeSequence valuesArg4 = sequence5;
@@ -469,8 +458,7 @@ public static partial class cadenaoriginal_3_3
             valuesArg4.AddClone(navigator5);
             valuesArg4 = sequence5;
         }
-        Requerido(runtimeArg4, sequence5);
-        XmlQueryRuntime runtimeArg5 = ((XmlQueryRuntime)(runtime));
+        Requerido(runtime, sequence5);
         XmlQueryNodeSequence sequence6 = default(XmlQueryNodeSequence);
         sequence6 = XmlQueryNodeSequence.CreateOrReuse(sequence6);
         XmlQueryNodeSequence valuesArg5 = sequence6;
@@ -480,8 +468,7 @@ public static partial class cadenaoriginal_3_3
             valuesArg5.AddClone(navigator6);
             valuesArg5 = sequence6;
         }
-        Requerido(runtimeArg5, sequence6);
-        XmlQueryRuntime runtimeArg6 = ((XmlQueryRuntime)(runtime));
+        Requerido(runtime, sequence6);
         XmlQueryNodeSequence sequence7 = default(XmlQueryNodeSequence);
         sequence7 = XmlQueryNodeSequence.CreateOrReuse(sequence7);
         XmlQueryNodeSequence valuesArg6 = sequence7;
@@ -491,8 +478,7 @@ public static partial class cadenaoriginal_3_3
             valuesArg6.AddClone(navigator7);
             valuesArg6 = sequence7;
         }
-        Opcional(runtimeArg6, sequence7);
-        XmlQueryRuntime runtimeArg7 = ((XmlQueryRuntime)(runtime));
+        Opcional(runtime, sequence7);
         XmlQueryNodeSequence sequence8 = default(XmlQueryNodeSequence);
         sequence8 = XmlQueryNodeSequence.CreateOrReuse(sequence8);
         XmlQueryNodeSequence valuesArg7 = sequence8;
@@ -502,8 +488,7 @@ public static partial class cadenaoriginal_3_3
             valuesArg7.AddClone(navigator8);
             valuesArg7 = sequence8;
         }
-        Requerido(runtimeArg7, sequence8);
-        XmlQueryRuntime runtimeArg8 = ((XmlQueryRuntime)(runtime));
+        Requerido(runtime, sequence8);
         XmlQueryNodeSequence sequence9 = default(XmlQueryNodeSequence);
         sequence9 = XmlQueryNodeSequence.CreateOrReuse(sequence9);
         XmlQueryNodeSequence valuesArg8 = sequence9;
@@ -513,8 +498,7 @@ public static partial class cadenaoriginal_3_3
             valuesArg8.AddClone(navigator9);
             valuesArg8 = sequence9;
         }
-        Requerido(runtimeArg8, sequence9);
-        XmlQueryRuntime runtimeArg9 = ((XmlQueryRuntime)(runtime));
+        Requerido(runtime, sequence9);
         XmlQueryNodeSequence sequence10 = default(XmlQueryNodeSequence);
         sequence10 = XmlQueryNodeSequence.CreateOrReuse(sequence10);
         XmlQueryNodeSequence valuesArg9 = sequence10;
@@ -524,8 +508,7 @@ public static partial class cadenaoriginal_3_3
             valuesArg9.AddClone(navigator10);
             valuesArg9 = sequence10;
         }
-        Requerido(runtimeArg9, sequence10);
-        XmlQueryRuntime runtimeArg10 = ((XmlQueryRuntime)(runtime));
+        Requerido(runtime, sequence10);
         XmlQueryNodeSequence sequence11 = default(XmlQueryNodeSequence);
         sequence11 = XmlQueryNodeSequence.CreateOrReuse(sequence11);
         XmlQueryNodeSequence valuesArg10 = sequence11;
@@ -535,7 +518,7 @@ public static partial class cadenaoriginal_3_3
             valuesArg10.AddClone(navigator11);
             valuesArg10 = sequence11;
         }
-        Requerido(runtimeArg10, sequence11);
+        Requerido(runtime, sequence11);
         ElementContentIterator iter0 = default(ElementContentIterator);
         iter0.Create(navigatorThis, runtime.GetAtomizedName(22), runtime.GetAtomizedName(7));
         while (iter0.MoveNext()) {
@@ -545,7 +528,6 @@ public static partial class cadenaoriginal_3_3
     
     private static void Ecc11Traslado(XmlQueryRuntime runtime, XPathNavigator navigatorThis) {
         XmlQueryOutput output = runtime.Output;
-        XmlQueryRuntime runtimeArg = ((XmlQueryRuntime)(runtime));
         XmlQueryNodeSequence sequence0 = default(XmlQueryNodeSequence);
         sequence0 = XmlQueryNodeSequence.CreateOrReuse(sequence0);
         XmlQueryNodeSequence valuesArg = sequence0;
@@ -555,8 +537,7 @@ public static partial class cadenaoriginal_3_3
             valuesArg.AddClone(navigator0);
             valuesArg = sequence0;
         }
-        Requerido(runtimeArg, sequence0);
-        XmlQueryRuntime runtimeArg0 = ((XmlQueryRuntime)(runtime));
+        Requerido(runtime, sequence0);
         XmlQueryNodeSequence sequence1 = default(XmlQueryNodeSequence);
         sequence1 = XmlQueryNodeSequence.CreateOrReuse(sequence1);
         XmlQueryNodeSequence valuesArg0 = sequence1;
@@ -566,8 +547,7 @@ public static partial class cadenaoriginal_3_3
             valuesArg0.AddClone(navigator1);
             valuesArg0 = sequence1;
         }
-        Requerido(runtimeArg0, sequence1);
-        XmlQueryRuntime runtimeArg1 = ((XmlQueryRuntime)(runtime));
+        Requerido(runtime, sequence1);
         XmlQueryNodeSequence sequence2 = default(XmlQueryNodeSequence);
         sequence2 = XmlQueryNodeSequence.CreateOrReuse(sequence2);
         XmlQueryNodeSequence valuesArg1 = sequence2;
@@ -577,12 +557,11 @@ public static partial class cadenaoriginal_3_3
             valuesArg1.AddClone(navigator2);
             valuesArg1 = sequence2;
         }
-        Requerido(runtimeArg1, sequence2);
+        Requerido(runtime, sequence2);
     }
     
     private static void DonatDonatarias(XmlQueryRuntime runtime, XPathNavigator navigatorThis) {
         XmlQueryOutput output = runtime.Output;
-        XmlQueryRuntime runtimeArg = ((XmlQueryRuntime)(runtime));
         XmlQueryNodeSequence sequence0 = default(XmlQueryNodeSequence);
         sequence0 = XmlQueryNodeSequence.CreateOrReuse(sequence0);
         XmlQueryNodeSequence valuesArg = sequence0;
@@ -592,8 +571,7 @@ public static partial class cadenaoriginal_3_3
             valuesArg.AddClone(navigator0);
             valuesArg = sequence0;
         }
-        Requerido(runtimeArg, sequence0);
-        XmlQueryRuntime runtimeArg0 = ((XmlQueryRuntime)(runtime));
+        Requerido(runtime, sequence0);
         XmlQueryNodeSequence sequence1 = default(XmlQueryNodeSequence);
         sequence1 = XmlQueryNodeSequence.CreateOrReuse(sequence1);
         XmlQueryNodeSequence valuesArg0 = sequence1;
@@ -603,8 +581,7 @@ public static partial class cadenaoriginal_3_3
             valuesArg0.AddClone(navigator1);
             valuesArg0 = sequence1;
         }
-        Requerido(runtimeArg0, sequence1);
-        XmlQueryRuntime runtimeArg1 = ((XmlQueryRuntime)(runtime));
+        Requerido(runtime, sequence1);
         XmlQueryNodeSequence sequence2 = default(XmlQueryNodeSequence);
         sequence2 = XmlQueryNodeSequence.CreateOrReuse(sequence2);
         XmlQueryNodeSequence valuesArg1 = sequence2;
@@ -614,8 +591,7 @@ public static partial class cadenaoriginal_3_3
             valuesArg1.AddClone(navigator2);
             valuesArg1 = sequence2;
         }
-        Requerido(runtimeArg1, sequence2);
-        XmlQueryRuntime runtimeArg2 = ((XmlQueryRuntime)(runtime));
+        Requerido(runtime, sequence2);
         XmlQueryNodeSequence sequence3 = default(XmlQueryNodeSequence);
         sequence3 = XmlQueryNodeSequence.CreateOrReuse(sequence3);
         XmlQueryNodeSequence valuesArg2 = sequence3;
@@ -625,12 +601,11 @@ public static partial class cadenaoriginal_3_3
             valuesArg2.AddClone(navigator3);
             valuesArg2 = sequence3;
         }
-        Requerido(runtimeArg2, sequence3);
+        Requerido(runtime, sequence3);
     }
     
     private static void DivisasDivisas(XmlQueryRuntime runtime, XPathNavigator navigatorThis) {
         XmlQueryOutput output = runtime.Output;
-        XmlQueryRuntime runtimeArg = ((XmlQueryRuntime)(runtime));
         XmlQueryNodeSequence sequence0 = default(XmlQueryNodeSequence);
         sequence0 = XmlQueryNodeSequence.CreateOrReuse(sequence0);
         XmlQueryNodeSequence valuesArg = sequence0;
@@ -640,8 +615,7 @@ public static partial class cadenaoriginal_3_3
             valuesArg.AddClone(navigator0);
             valuesArg = sequence0;
         }
-        Requerido(runtimeArg, sequence0);
-        XmlQueryRuntime runtimeArg0 = ((XmlQueryRuntime)(runtime));
+        Requerido(runtime, sequence0);
         XmlQueryNodeSequence sequence1 = default(XmlQueryNodeSequence);
         sequence1 = XmlQueryNodeSequence.CreateOrReuse(sequence1);
         XmlQueryNodeSequence valuesArg0 = sequence1;
@@ -651,12 +625,11 @@ public static partial class cadenaoriginal_3_3
             valuesArg0.AddClone(navigator1);
             valuesArg0 = sequence1;
         }
-        Requerido(runtimeArg0, sequence1);
+        Requerido(runtime, sequence1);
     }
     
     private static void ImplocalImpuestosLocales(XmlQueryRuntime runtime, XPathNavigator navigatorThis) {
         XmlQueryOutput output = runtime.Output;
-        XmlQueryRuntime runtimeArg = ((XmlQueryRuntime)(runtime));
         XmlQueryNodeSequence sequence0 = default(XmlQueryNodeSequence);
         sequence0 = XmlQueryNodeSequence.CreateOrReuse(sequence0);
         XmlQueryNodeSequence valuesArg = sequence0;
@@ -666,8 +639,7 @@ public static partial class cadenaoriginal_3_3
             valuesArg.AddClone(navigator0);
             valuesArg = sequence0;
         }
-        Requerido(runtimeArg, sequence0);
-        XmlQueryRuntime runtimeArg0 = ((XmlQueryRuntime)(runtime));
+        Requerido(runtime, sequence0);
         XmlQueryNodeSequence sequence1 = default(XmlQueryNodeSequence);
         sequence1 = XmlQueryNodeSequence.CreateOrReuse(sequence1);
         XmlQueryNodeSequence valuesArg0 = sequence1;
@@ -677,8 +649,7 @@ public static partial class cadenaoriginal_3_3
             valuesArg0.AddClone(navigator1);
             valuesArg0 = sequence1;
         }
-        Requerido(runtimeArg0, sequence1);
-        XmlQueryRuntime runtimeArg1 = ((XmlQueryRuntime)(runtime));
+        Requerido(runtime, sequence1);
         XmlQueryNodeSequence sequence2 = default(XmlQueryNodeSequence);
         sequence2 = XmlQueryNodeSequence.CreateOrReuse(sequence2);
         XmlQueryNodeSequence valuesArg1 = sequence2;
@@ -688,7 +659,7 @@ public static partial class cadenaoriginal_3_3
             valuesArg1.AddClone(navigator2);
             valuesArg1 = sequence2;
         }
-        Requerido(runtimeArg1, sequence2);
+        Requerido(runtime, sequence2);
         ElementContentIterator iter0 = default(ElementContentIterator);
         iter0.Create(navigatorThis, runtime.GetAtomizedName(32), runtime.GetAtomizedName(33));
         XmlQueryRuntime runtimeArg2 = default(XmlQueryRuntime);
@@ -773,7 +744,6 @@ public static partial class cadenaoriginal_3_3
     
     private static void LeyendasFiscLeyendasFiscales(XmlQueryRuntime runtime, XPathNavigator navigatorThis) {
         XmlQueryOutput output = runtime.Output;
-        XmlQueryRuntime runtimeArg = ((XmlQueryRuntime)(runtime));
         XmlQueryNodeSequence sequence0 = default(XmlQueryNodeSequence);
         sequence0 = XmlQueryNodeSequence.CreateOrReuse(sequence0);
         XmlQueryNodeSequence valuesArg = sequence0;
@@ -783,7 +753,7 @@ public static partial class cadenaoriginal_3_3
             valuesArg.AddClone(navigator0);
             valuesArg = sequence0;
         }
-        Requerido(runtimeArg, sequence0);
+        Requerido(runtime, sequence0);
         ElementContentIterator iter0 = default(ElementContentIterator);
         iter0.Create(navigatorThis, runtime.GetAtomizedName(39), runtime.GetAtomizedName(40));
         while (iter0.MoveNext()) {
@@ -793,7 +763,6 @@ public static partial class cadenaoriginal_3_3
     
     private static void LeyendasFiscLeyenda(XmlQueryRuntime runtime, XPathNavigator navigatorThis) {
         XmlQueryOutput output = runtime.Output;
-        XmlQueryRuntime runtimeArg = ((XmlQueryRuntime)(runtime));
         XmlQueryNodeSequence sequence0 = default(XmlQueryNodeSequence);
         sequence0 = XmlQueryNodeSequence.CreateOrReuse(sequence0);
         XmlQueryNodeSequence valuesArg = sequence0;
@@ -803,8 +772,7 @@ public static partial class cadenaoriginal_3_3
             valuesArg.AddClone(navigator0);
             valuesArg = sequence0;
         }
-        Opcional(runtimeArg, sequence0);
-        XmlQueryRuntime runtimeArg0 = ((XmlQueryRuntime)(runtime));
+        Opcional(runtime, sequence0);
         XmlQueryNodeSequence sequence1 = default(XmlQueryNodeSequence);
         sequence1 = XmlQueryNodeSequence.CreateOrReuse(sequence1);
         XmlQueryNodeSequence valuesArg0 = sequence1;
@@ -814,8 +782,7 @@ public static partial class cadenaoriginal_3_3
             valuesArg0.AddClone(navigator1);
             valuesArg0 = sequence1;
         }
-        Opcional(runtimeArg0, sequence1);
-        XmlQueryRuntime runtimeArg1 = ((XmlQueryRuntime)(runtime));
+        Opcional(runtime, sequence1);
         XmlQueryNodeSequence sequence2 = default(XmlQueryNodeSequence);
         sequence2 = XmlQueryNodeSequence.CreateOrReuse(sequence2);
         XmlQueryNodeSequence valuesArg1 = sequence2;
@@ -825,6 +792,6 @@ public static partial class cadenaoriginal_3_3
             valuesArg1.AddClone(navigator2);
             valuesArg1 = sequence2;
         }
-        Requerido(runtimeArg1, sequence2);
+        Requerido(runtime, sequence2);
     }
 }
