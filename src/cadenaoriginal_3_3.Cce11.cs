@@ -1,6 +1,5 @@
 public static partial class cadenaoriginal_3_3 {
 private static void Cce11ComercioExterior(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
-System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes1);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail1 = attributes1;
@@ -156,7 +155,6 @@ ApplyTemplates(runtime, children4.Current);
 Cce11ComercioExteriorRest(runtime, current);
 }
 private static void Cce11Emisor(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
-System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes1);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail1 = attributes1;
@@ -177,7 +175,6 @@ ApplyTemplates(runtime, children1.Current);
 }
 }
 private static void Cce11Propietario(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
-System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes1);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail1 = attributes1;
@@ -200,7 +197,6 @@ tail2 = attributes2;
 Requerido(runtime, attributes2);
 }
 private static void Cce11Receptor(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
-System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes1);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail1 = attributes1;
@@ -221,7 +217,6 @@ ApplyTemplates(runtime, children1.Current);
 }
 }
 private static void Cce11Destinatario(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
-System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes1);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail1 = attributes1;
@@ -252,7 +247,6 @@ ApplyTemplates(runtime, children1.Current);
 }
 }
 private static void Cce11Mercancias(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
-System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
 System.Xml.Xsl.Runtime.ElementContentIterator children1 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 children1.Create(current, runtime.GetAtomizedName(280), runtime.GetAtomizedName(274));
 while (true) {
@@ -263,7 +257,6 @@ ApplyTemplates(runtime, children1.Current);
 }
 }
 private static void Cce11Domicilio(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
-System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes1);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail1 = attributes1;
@@ -366,7 +359,6 @@ tail10 = attributes10;
 Requerido(runtime, attributes10);
 }
 private static void Cce11Mercancia(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
-System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes1);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail1 = attributes1;
@@ -437,7 +429,6 @@ ApplyTemplates(runtime, children1.Current);
 }
 }
 private static void Cce11DescripcionesEspecificas(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
-System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes1);
 System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail1 = attributes1;
@@ -480,7 +471,6 @@ tail4 = attributes4;
 Opcional(runtime, attributes4);
 }
 private static void Cce11ComercioExteriorRest(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
-System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
 System.Xml.Xsl.Runtime.ElementContentIterator children1 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 children1.Create(current, runtime.GetAtomizedName(376), runtime.GetAtomizedName(274));
 while (true) {

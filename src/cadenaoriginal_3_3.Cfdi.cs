@@ -11,7 +11,6 @@ public static partial class cadenaoriginal_3_3
     
     private static void CfdiComprobante(XmlQueryRuntime runtime, XPathNavigator contextNode)
     {
-        XmlQueryOutput output = runtime.Output;
         {
             {
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
@@ -211,7 +210,6 @@ public static partial class cadenaoriginal_3_3
     
     private static void CfdiCfdiRelacionados(XmlQueryRuntime runtime, XPathNavigator contextNode)
     {
-        XmlQueryOutput output = runtime.Output;
         {
             XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
             XmlQueryNodeSequence args = contextNode1;
@@ -246,7 +244,6 @@ public static partial class cadenaoriginal_3_3
     
     private static void CfdiEmisor(XmlQueryRuntime runtime, XPathNavigator contextNode)
     {
-        XmlQueryOutput output = runtime.Output;
         {
             {
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
@@ -289,7 +286,6 @@ public static partial class cadenaoriginal_3_3
     
     private static void CfdiReceptor(XmlQueryRuntime runtime, XPathNavigator contextNode)
     {
-        XmlQueryOutput output = runtime.Output;
         {
             {
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
@@ -356,7 +352,6 @@ public static partial class cadenaoriginal_3_3
     
     private static void CfdiConceptos(XmlQueryRuntime runtime, XPathNavigator contextNode)
     {
-        XmlQueryOutput output = runtime.Output;
         {
             ElementContentIterator iter = default(ElementContentIterator);
             iter.Create(contextNode, runtime.GetAtomizedName(104), runtime.GetAtomizedName(349));
@@ -379,7 +374,6 @@ public static partial class cadenaoriginal_3_3
         XPathNavigator itemNode4 = null;
         XmlQueryNodeSequence itemSequence5 = null;
         XPathNavigator itemNode5 = null;
-        XmlQueryOutput output = runtime.Output;
         {
             {
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
@@ -567,7 +561,6 @@ public static partial class cadenaoriginal_3_3
     
     private static void CfdiInformacionAduanera(XmlQueryRuntime runtime, XPathNavigator contextNode)
     {
-        XmlQueryOutput output = runtime.Output;
         {
             XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
             XmlQueryNodeSequence args = contextNode1;
@@ -584,7 +577,6 @@ public static partial class cadenaoriginal_3_3
     
     private static void CfdiCuentaPredial(XmlQueryRuntime runtime, XPathNavigator contextNode)
     {
-        XmlQueryOutput output = runtime.Output;
         {
             XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
             XmlQueryNodeSequence args = contextNode1;
@@ -601,7 +593,6 @@ public static partial class cadenaoriginal_3_3
     
     private static void CfdiComplemento(XmlQueryRuntime runtime, XPathNavigator contextNode)
     {
-        XmlQueryOutput output = runtime.Output;
         NodeKindContentIterator iter = default(NodeKindContentIterator);
         iter.Create(contextNode, XPathNodeType.Element);
         while (iter.MoveNext())
@@ -612,7 +603,6 @@ public static partial class cadenaoriginal_3_3
     
     private static void CfdiComplementoConcepto(XmlQueryRuntime runtime, XPathNavigator contextNode)
     {
-        XmlQueryOutput output = runtime.Output;
         NodeKindContentIterator iter = default(NodeKindContentIterator);
         iter.Create(contextNode, XPathNodeType.Element);
         while (iter.MoveNext())
@@ -623,7 +613,6 @@ public static partial class cadenaoriginal_3_3
     
     private static void CfdiParte(XmlQueryRuntime runtime, XPathNavigator contextNode)
     {
-        XmlQueryOutput output = runtime.Output;
         {
             {
                 XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
@@ -734,7 +723,6 @@ public static partial class cadenaoriginal_3_3
         XPathNavigator itemNode5 = null;
         XmlQueryNodeSequence itemSequence6 = null;
         XPathNavigator itemNode6 = null;
-        XmlQueryOutput output = runtime.Output;
         {
             {
                 ElementContentIterator middleIter = default(ElementContentIterator);
@@ -865,7 +853,6 @@ public static partial class cadenaoriginal_3_3
         XPathNavigator itemNode4 = null;
         XmlQueryNodeSequence itemSequence5 = null;
         XPathNavigator itemNode5 = null;
-        XmlQueryOutput output = runtime.Output;
         {
             {
                 ElementContentIterator outerIter = default(ElementContentIterator);
@@ -986,7 +973,6 @@ public static partial class cadenaoriginal_3_3
     
     private static void CfdiComprobanteRest(XmlQueryRuntime runtime, XPathNavigator contextNode)
     {
-        XmlQueryOutput output = runtime.Output;
         {
             {
                 ElementContentIterator iter = default(ElementContentIterator);

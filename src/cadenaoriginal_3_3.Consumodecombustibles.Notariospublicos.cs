@@ -2,7 +2,6 @@ public static partial class cadenaoriginal_3_3
 {
 	private static void ConsumodecombustiblesConsumoDeCombustibles(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
-		System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.@Output;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = sequence1;
@@ -67,7 +66,6 @@ public static partial class cadenaoriginal_3_3
 	}
 	private static void ConsumodecombustiblesConceptos(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
-		System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.@Output;
 		System.Xml.Xsl.Runtime.ElementContentIterator iterator = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 		iterator.@Create(context, runtime.GetAtomizedName(164), runtime.GetAtomizedName(163));
 		for (; (iterator.@MoveNext() != false); )
@@ -77,7 +75,6 @@ public static partial class cadenaoriginal_3_3
 	}
 	private static void ConsumodecombustiblesConceptoConsumoDeCombustibles(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
-		System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.@Output;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = sequence1;
@@ -186,7 +183,6 @@ public static partial class cadenaoriginal_3_3
 	}
 	private static void ConsumodecombustiblesDeterminados(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
-		System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.@Output;
 		System.Xml.Xsl.Runtime.ElementContentIterator iterator = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 		iterator.@Create(context, runtime.GetAtomizedName(171), runtime.GetAtomizedName(163));
 		for (; (iterator.@MoveNext() != false); )
@@ -196,7 +192,6 @@ public static partial class cadenaoriginal_3_3
 	}
 	private static void ConsumodecombustiblesDeterminado(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
-		System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.@Output;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = sequence1;
@@ -233,7 +228,6 @@ public static partial class cadenaoriginal_3_3
 	}
 	private static void NotariospublicosNotariosPublicos(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
-		System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.@Output;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = sequence1;
@@ -278,7 +272,6 @@ public static partial class cadenaoriginal_3_3
 	}
 	private static void NotariospublicosDescInmuebles(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
-		System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.@Output;
 		System.Xml.Xsl.Runtime.ElementContentIterator iterator = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 		iterator.@Create(context, runtime.GetAtomizedName(180), runtime.GetAtomizedName(175));
 		for (; (iterator.@MoveNext() != false); )
@@ -288,7 +281,6 @@ public static partial class cadenaoriginal_3_3
 	}
 	private static void NotariospublicosDescInmueble(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
-		System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.@Output;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = sequence1;
@@ -413,7 +405,6 @@ public static partial class cadenaoriginal_3_3
 	}
 	private static void NotariospublicosDatosOperacion(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
-		System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.@Output;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = sequence1;
@@ -472,7 +463,6 @@ public static partial class cadenaoriginal_3_3
 	}
 	private static void NotariospublicosDatosNotario(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
-		System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.@Output;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = sequence1;
@@ -526,7 +516,6 @@ public static partial class cadenaoriginal_3_3
 		System.Xml.Xsl.Runtime.ElementContentIterator iterator1 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 		System.Xml.Xsl.Runtime.ElementContentIterator probe2 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 		System.Xml.Xsl.Runtime.ElementContentIterator iterator2 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
-		System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.@Output;
 		sequence1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = sequence1;
 		navigator1 = SyncToNavigator(navigator1, context);
@@ -557,7 +546,6 @@ public static partial class cadenaoriginal_3_3
 	}
 	private static void NotariospublicosDatosUnEnajenante(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
-		System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.@Output;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = sequence1;
@@ -616,7 +604,6 @@ public static partial class cadenaoriginal_3_3
 	}
 	private static void NotariospublicosDatosEnajenantesCopSC(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
-		System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.@Output;
 		System.Xml.Xsl.Runtime.ElementContentIterator iterator = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 		iterator.@Create(context, runtime.GetAtomizedName(208), runtime.GetAtomizedName(175));
 		for (; (iterator.@MoveNext() != false); )
@@ -626,7 +613,6 @@ public static partial class cadenaoriginal_3_3
 	}
 	private static void NotariospublicosDatosEnajenanteCopSC(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
-		System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.@Output;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = sequence1;
@@ -702,7 +688,6 @@ public static partial class cadenaoriginal_3_3
 		System.Xml.Xsl.Runtime.ElementContentIterator iterator1 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 		System.Xml.Xsl.Runtime.ElementContentIterator probe2 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 		System.Xml.Xsl.Runtime.ElementContentIterator iterator2 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
-		System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.@Output;
 		sequence1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = sequence1;
 		navigator1 = SyncToNavigator(navigator1, context);
@@ -733,7 +718,6 @@ public static partial class cadenaoriginal_3_3
 	}
 	private static void NotariospublicosDatosUnAdquiriente(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
-		System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.@Output;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = sequence1;
@@ -792,7 +776,6 @@ public static partial class cadenaoriginal_3_3
 	}
 	private static void NotariospublicosDatosAdquirientesCopSC(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
-		System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.@Output;
 		System.Xml.Xsl.Runtime.ElementContentIterator iterator = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 		iterator.@Create(context, runtime.GetAtomizedName(212), runtime.GetAtomizedName(175));
 		for (; (iterator.@MoveNext() != false); )
@@ -802,7 +785,6 @@ public static partial class cadenaoriginal_3_3
 	}
 	private static void NotariospublicosDatosAdquirienteCopSC(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
-		System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.@Output;
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		sequence1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = sequence1;

@@ -7,7 +7,6 @@ public static partial class cadenaoriginal_3_3 {
 
     // Functions
     static void DecretoVehiculoUsadoEnajenadoPermAlFab(XmlQueryRuntime s, System.Xml.XPath.XPathNavigator @as) {
-        XmlQueryOutput by = s.Output;
         {
             XmlQueryNodeSequence @do = null;
             @do = XmlQueryNodeSequence.CreateOrReuse(@do);
@@ -204,7 +203,6 @@ public static partial class cadenaoriginal_3_3 {
 
     // Functions
     static void DestruccionCertificadodedestruccion(XmlQueryRuntime s, System.Xml.XPath.XPathNavigator @as) {
-        XmlQueryOutput by = s.Output;
         {
             XmlQueryNodeSequence @do = null;
             @do = XmlQueryNodeSequence.CreateOrReuse(@do);
@@ -259,7 +257,6 @@ public static partial class cadenaoriginal_3_3 {
 
     // Functions
     static void DestruccionVehiculoDestruido(XmlQueryRuntime s, System.Xml.XPath.XPathNavigator @as) {
-        XmlQueryOutput by = s.Output;
         {
             XmlQueryNodeSequence @do = null;
             @do = XmlQueryNodeSequence.CreateOrReuse(@do);
@@ -372,7 +369,6 @@ public static partial class cadenaoriginal_3_3 {
 
     // Functions
     static void DestruccionInformacionAduanera(XmlQueryRuntime s, System.Xml.XPath.XPathNavigator @as) {
-        XmlQueryOutput by = s.Output;
         {
             XmlQueryNodeSequence @do = null;
             @do = XmlQueryNodeSequence.CreateOrReuse(@do);
@@ -413,7 +409,6 @@ public static partial class cadenaoriginal_3_3 {
 
     // Functions
     static void ObrasarteObrasarteantiguedades(XmlQueryRuntime s, System.Xml.XPath.XPathNavigator @as) {
-        XmlQueryOutput by = s.Output;
         {
             XmlQueryNodeSequence @do = null;
             @do = XmlQueryNodeSequence.CreateOrReuse(@do);

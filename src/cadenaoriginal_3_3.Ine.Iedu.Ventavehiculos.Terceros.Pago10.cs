@@ -9,8 +9,6 @@ using System.CodeDom.Compiler;
 #pragma warning disable 437
 public static partial class cadenaoriginal_3_3 {
     private static void IneINE(XmlQueryRuntime s, XPathNavigator navigator) {
-        
-        XmlQueryOutput return_value = s.Output;
         XmlQueryNodeSequence callArg = null;
         callArg = XmlQueryNodeSequence.CreateOrReuse(callArg);
         XmlQueryNodeSequence newNodes = callArg;
@@ -47,8 +45,6 @@ public static partial class cadenaoriginal_3_3 {
         }
     }
     private static void IneEntidad(XmlQueryRuntime s, XPathNavigator navigator) {
-        
-        XmlQueryOutput return_value = s.Output;
         XmlQueryNodeSequence callArg = null;
         callArg = XmlQueryNodeSequence.CreateOrReuse(callArg);
         XmlQueryNodeSequence newNodes = callArg;
@@ -71,8 +67,6 @@ public static partial class cadenaoriginal_3_3 {
         }
     }
     private static void IneContabilidad(XmlQueryRuntime s, XPathNavigator navigator) {
-        
-        XmlQueryOutput return_value = s.Output;
         XmlQueryNodeSequence callArg = null;
         callArg = XmlQueryNodeSequence.CreateOrReuse(callArg);
         XmlQueryNodeSequence newNodes = callArg;
@@ -82,8 +76,6 @@ public static partial class cadenaoriginal_3_3 {
         Requerido(s, callArg);
     }
     private static void IeduInstEducativas(XmlQueryRuntime s, XPathNavigator navigator) {
-        
-        XmlQueryOutput return_value = s.Output;
         XmlQueryNodeSequence callArg = null;
         callArg = XmlQueryNodeSequence.CreateOrReuse(callArg);
         XmlQueryNodeSequence newNodes = callArg;
@@ -136,7 +128,6 @@ public static partial class cadenaoriginal_3_3 {
         XmlQueryNodeSequence callArg1 = null;
         XPathNavigator currentNode2 = null;
         DescendantIterator iter = new DescendantIterator(); 
-        XmlQueryOutput return_value = s.Output;
         callArg = XmlQueryNodeSequence.CreateOrReuse(callArg);
         XmlQueryNodeSequence newNodes = callArg;
         currentNode = SyncToNavigator(currentNode, navigator);
@@ -162,8 +153,6 @@ public static partial class cadenaoriginal_3_3 {
         }
     }
     private static void VentavehiculosInformacionAduanera(XmlQueryRuntime s, XPathNavigator navigator) {
-        
-        XmlQueryOutput return_value = s.Output;
         XmlQueryNodeSequence callArg = null;
         callArg = XmlQueryNodeSequence.CreateOrReuse(callArg);
         XmlQueryNodeSequence newNodes = callArg;
@@ -187,8 +176,6 @@ public static partial class cadenaoriginal_3_3 {
         Opcional(s, callArg1);
     }
     private static void TercerosPorCuentadeTerceros(XmlQueryRuntime s, XPathNavigator navigator) {
-        
-        XmlQueryOutput return_value = s.Output;
         XmlQueryNodeSequence callArg = null;
         callArg = XmlQueryNodeSequence.CreateOrReuse(callArg);
         XmlQueryNodeSequence newNodes = callArg;
@@ -254,8 +241,6 @@ public static partial class cadenaoriginal_3_3 {
         }
     }
     private static void TercerosRetencion(XmlQueryRuntime s, XPathNavigator navigator) {
-        
-        XmlQueryOutput return_value = s.Output;
         XmlQueryNodeSequence callArg = null;
         callArg = XmlQueryNodeSequence.CreateOrReuse(callArg);
         XmlQueryNodeSequence newNodes = callArg;
@@ -272,8 +257,6 @@ public static partial class cadenaoriginal_3_3 {
         Requerido(s, callArg0);
     }
     private static void TercerosTraslado(XmlQueryRuntime s, XPathNavigator navigator) {
-        
-        XmlQueryOutput return_value = s.Output;
         XmlQueryNodeSequence callArg = null;
         callArg = XmlQueryNodeSequence.CreateOrReuse(callArg);
         XmlQueryNodeSequence newNodes = callArg;
@@ -297,8 +280,6 @@ public static partial class cadenaoriginal_3_3 {
         Requerido(s, callArg1);
     }
     private static void TercerosInformacionAduanera(XmlQueryRuntime s, XPathNavigator navigator) {
-        
-        XmlQueryOutput return_value = s.Output;
         XmlQueryNodeSequence callArg = null;
         callArg = XmlQueryNodeSequence.CreateOrReuse(callArg);
         XmlQueryNodeSequence newNodes = callArg;
@@ -322,8 +303,6 @@ public static partial class cadenaoriginal_3_3 {
         Opcional(s, callArg1);
     }
     private static void TercerosCuentaPredial(XmlQueryRuntime s, XPathNavigator navigator) {
-        
-        XmlQueryOutput return_value = s.Output;
         XmlQueryNodeSequence callArg = null;
         callArg = XmlQueryNodeSequence.CreateOrReuse(callArg);
         XmlQueryNodeSequence newNodes = callArg;
@@ -333,8 +312,6 @@ public static partial class cadenaoriginal_3_3 {
         Requerido(s, callArg);
     }
     private static void TercerosInformacionFiscalTercero(XmlQueryRuntime s, XPathNavigator navigator) {
-        
-        XmlQueryOutput return_value = s.Output;
         XmlQueryNodeSequence callArg = null;
         callArg = XmlQueryNodeSequence.CreateOrReuse(callArg);
         XmlQueryNodeSequence newNodes = callArg;
@@ -407,8 +384,6 @@ public static partial class cadenaoriginal_3_3 {
         Requerido(s, callArg8);
     }
     private static void Pago10Pagos(XmlQueryRuntime s, XPathNavigator navigator) {
-        
-        XmlQueryOutput return_value = s.Output;
         XmlQueryNodeSequence callArg = null;
         callArg = XmlQueryNodeSequence.CreateOrReuse(callArg);
         XmlQueryNodeSequence newNodes = callArg;

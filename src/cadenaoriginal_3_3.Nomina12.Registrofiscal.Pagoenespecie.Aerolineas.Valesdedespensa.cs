@@ -8,7 +8,6 @@ using System.CodeDom.Compiler;
 public static partial class cadenaoriginal_3_3 {
     
     private static void Nomina12SubContratacion(XmlQueryRuntime s, XPathNavigator a) {
-        XmlQueryOutput output = s.Output;
         XmlQueryNodeSequence argSeq2 = null;
         argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
         XmlQueryNodeSequence resultSeq = argSeq2;
@@ -32,7 +31,6 @@ public static partial class cadenaoriginal_3_3 {
     }
     
     private static void Nomina12Percepciones(XmlQueryRuntime s, XPathNavigator a) {
-        XmlQueryOutput output = s.Output;
         XmlQueryNodeSequence argSeq2 = null;
         argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
         XmlQueryNodeSequence resultSeq = argSeq2;
@@ -101,7 +99,6 @@ public static partial class cadenaoriginal_3_3 {
     }
     
     private static void Nomina12Percepcion(XmlQueryRuntime s, XPathNavigator a) {
-        XmlQueryOutput output = s.Output;
         XmlQueryNodeSequence argSeq2 = null;
         argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
         XmlQueryNodeSequence resultSeq = argSeq2;
@@ -165,7 +162,6 @@ public static partial class cadenaoriginal_3_3 {
     }
     
     private static void Nomina12AccionesOTitulos(XmlQueryRuntime s, XPathNavigator a) {
-        XmlQueryOutput output = s.Output;
         XmlQueryNodeSequence argSeq2 = null;
         argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
         XmlQueryNodeSequence resultSeq = argSeq2;
@@ -189,7 +185,6 @@ public static partial class cadenaoriginal_3_3 {
     }
     
     private static void Nomina12HorasExtra(XmlQueryRuntime s, XPathNavigator a) {
-        XmlQueryOutput output = s.Output;
         XmlQueryNodeSequence argSeq2 = null;
         argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
         XmlQueryNodeSequence resultSeq = argSeq2;
@@ -233,7 +228,6 @@ public static partial class cadenaoriginal_3_3 {
     }
     
     private static void Nomina12JubilacionPensionRetiro(XmlQueryRuntime s, XPathNavigator a) {
-        XmlQueryOutput output = s.Output;
         XmlQueryNodeSequence argSeq2 = null;
         argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
         XmlQueryNodeSequence resultSeq = argSeq2;
@@ -287,7 +281,6 @@ public static partial class cadenaoriginal_3_3 {
     }
     
     private static void Nomina12SeparacionIndemnizacion(XmlQueryRuntime s, XPathNavigator a) {
-        XmlQueryOutput output = s.Output;
         XmlQueryNodeSequence argSeq2 = null;
         argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
         XmlQueryNodeSequence resultSeq = argSeq2;
@@ -341,7 +334,6 @@ public static partial class cadenaoriginal_3_3 {
     }
     
     private static void Nomina12Deducciones(XmlQueryRuntime s, XPathNavigator a) {
-        XmlQueryOutput output = s.Output;
         XmlQueryNodeSequence argSeq2 = null;
         argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
         XmlQueryNodeSequence resultSeq = argSeq2;
@@ -370,7 +362,6 @@ public static partial class cadenaoriginal_3_3 {
     }
     
     private static void Nomina12Deduccion(XmlQueryRuntime s, XPathNavigator a) {
-        XmlQueryOutput output = s.Output;
         XmlQueryNodeSequence argSeq2 = null;
         argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
         XmlQueryNodeSequence resultSeq = argSeq2;
@@ -414,7 +405,6 @@ public static partial class cadenaoriginal_3_3 {
     }
     
     private static void Nomina12OtrosPagos(XmlQueryRuntime s, XPathNavigator a) {
-        XmlQueryOutput output = s.Output;
         ElementContentIterator iterCurr = default(ElementContentIterator);
         iterCurr.Create(a, s.GetAtomizedName(126), s.GetAtomizedName(66));
         while (iterCurr.MoveNext()) {
@@ -423,7 +413,6 @@ public static partial class cadenaoriginal_3_3 {
     }
     
     private static void Nomina12OtroPago(XmlQueryRuntime s, XPathNavigator a) {
-        XmlQueryOutput output = s.Output;
         XmlQueryNodeSequence argSeq2 = null;
         argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
         XmlQueryNodeSequence resultSeq = argSeq2;
@@ -477,7 +466,6 @@ public static partial class cadenaoriginal_3_3 {
     }
     
     private static void Nomina12SubsidioAlEmpleo(XmlQueryRuntime s, XPathNavigator a) {
-        XmlQueryOutput output = s.Output;
         XmlQueryNodeSequence argSeq2 = null;
         argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
         XmlQueryNodeSequence resultSeq = argSeq2;
@@ -491,7 +479,6 @@ public static partial class cadenaoriginal_3_3 {
     }
     
     private static void Nomina12CompensacionSaldosAFavor(XmlQueryRuntime s, XPathNavigator a) {
-        XmlQueryOutput output = s.Output;
         XmlQueryNodeSequence argSeq2 = null;
         argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
         XmlQueryNodeSequence resultSeq = argSeq2;
@@ -525,7 +512,6 @@ public static partial class cadenaoriginal_3_3 {
     }
     
     private static void Nomina12Incapacidades(XmlQueryRuntime s, XPathNavigator a) {
-        XmlQueryOutput output = s.Output;
         ElementContentIterator iterCurr = default(ElementContentIterator);
         iterCurr.Create(a, s.GetAtomizedName(134), s.GetAtomizedName(66));
         while (iterCurr.MoveNext()) {
@@ -534,7 +520,6 @@ public static partial class cadenaoriginal_3_3 {
     }
     
     private static void Nomina12Incapacidad(XmlQueryRuntime s, XPathNavigator a) {
-        XmlQueryOutput output = s.Output;
         XmlQueryNodeSequence argSeq2 = null;
         argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
         XmlQueryNodeSequence resultSeq = argSeq2;
@@ -568,7 +553,6 @@ public static partial class cadenaoriginal_3_3 {
     }
     
     private static void RegistrofiscalCFDIRegistroFiscal(XmlQueryRuntime s, XPathNavigator a) {
-        XmlQueryOutput output = s.Output;
         XmlQueryNodeSequence argSeq2 = null;
         argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
         XmlQueryNodeSequence resultSeq = argSeq2;
@@ -592,7 +576,6 @@ public static partial class cadenaoriginal_3_3 {
     }
     
     private static void PagoenespeciePagoEnEspecie(XmlQueryRuntime s, XPathNavigator a) {
-        XmlQueryOutput output = s.Output;
         XmlQueryNodeSequence argSeq2 = null;
         argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
         XmlQueryNodeSequence resultSeq = argSeq2;
@@ -666,7 +649,6 @@ public static partial class cadenaoriginal_3_3 {
     }
     
     private static void AerolineasAerolineas(XmlQueryRuntime s, XPathNavigator a) {
-        XmlQueryOutput output = s.Output;
         XmlQueryNodeSequence argSeq2 = null;
         argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
         XmlQueryNodeSequence resultSeq = argSeq2;
@@ -695,7 +677,6 @@ public static partial class cadenaoriginal_3_3 {
     }
     
     private static void AerolineasOtrosCargos(XmlQueryRuntime s, XPathNavigator a) {
-        XmlQueryOutput output = s.Output;
         XmlQueryNodeSequence argSeq2 = null;
         argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
         XmlQueryNodeSequence resultSeq = argSeq2;
@@ -714,7 +695,6 @@ public static partial class cadenaoriginal_3_3 {
     }
     
     private static void AerolineasCargo(XmlQueryRuntime s, XPathNavigator a) {
-        XmlQueryOutput output = s.Output;
         XmlQueryNodeSequence argSeq2 = null;
         argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
         XmlQueryNodeSequence resultSeq = argSeq2;
@@ -738,7 +718,6 @@ public static partial class cadenaoriginal_3_3 {
     }
     
     private static void ValesdedespensaValesDeDespensa(XmlQueryRuntime s, XPathNavigator a) {
-        XmlQueryOutput output = s.Output;
         XmlQueryNodeSequence argSeq2 = null;
         argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
         XmlQueryNodeSequence resultSeq = argSeq2;
@@ -797,7 +776,6 @@ public static partial class cadenaoriginal_3_3 {
     }
     
     private static void ValesdedespensaConceptos(XmlQueryRuntime s, XPathNavigator a) {
-        XmlQueryOutput output = s.Output;
         ElementContentIterator iterCurr = default(ElementContentIterator);
         iterCurr.Create(a, s.GetAtomizedName(104), s.GetAtomizedName(154));
         while (iterCurr.MoveNext()) {
@@ -806,7 +784,6 @@ public static partial class cadenaoriginal_3_3 {
     }
     
     private static void ValesdedespensaConcepto(XmlQueryRuntime s, XPathNavigator a) {
-        XmlQueryOutput output = s.Output;
         XmlQueryNodeSequence argSeq2 = null;
         argSeq2 = XmlQueryNodeSequence.CreateOrReuse(argSeq2);
         XmlQueryNodeSequence resultSeq = argSeq2;

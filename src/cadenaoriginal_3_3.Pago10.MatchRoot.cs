@@ -1,7 +1,6 @@
     public static partial class cadenaoriginal_3_3 {
         
         private static void Pago10Pago(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s, global::System.Xml.XPath.XPathNavigator a) {
-            global::System.Xml.Xsl.Runtime.XmlQueryOutput w = s.Output;
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0109 = b;
@@ -165,7 +164,6 @@
         }
         
         private static void Pago10DoctoRelacionado(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s, global::System.Xml.XPath.XPathNavigator a) {
-            global::System.Xml.Xsl.Runtime.XmlQueryOutput w = s.Output;
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0109 = b;
@@ -269,7 +267,6 @@
         }
         
         private static void Pago10Impuestos(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s, global::System.Xml.XPath.XPathNavigator a) {
-            global::System.Xml.Xsl.Runtime.XmlQueryOutput w = s.Output;
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0109 = b;
@@ -310,7 +307,6 @@
         }
         
         private static void Pago10Retenciones(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s, global::System.Xml.XPath.XPathNavigator a) {
-            global::System.Xml.Xsl.Runtime.XmlQueryOutput w = s.Output;
             global::System.Xml.Xsl.Runtime.ElementContentIterator v = default(global::System.Xml.Xsl.Runtime.ElementContentIterator);
             v.Create(a, s.GetAtomizedName(308), s.GetAtomizedName(321));
             while (true) {
@@ -322,7 +318,6 @@
         }
         
         private static void Pago10Traslados(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s, global::System.Xml.XPath.XPathNavigator a) {
-            global::System.Xml.Xsl.Runtime.XmlQueryOutput w = s.Output;
             global::System.Xml.Xsl.Runtime.ElementContentIterator v = default(global::System.Xml.Xsl.Runtime.ElementContentIterator);
             v.Create(a, s.GetAtomizedName(9), s.GetAtomizedName(321));
             while (true) {
@@ -334,7 +329,6 @@
         }
         
         private static void Pago10Retencion(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s, global::System.Xml.XPath.XPathNavigator a) {
-            global::System.Xml.Xsl.Runtime.XmlQueryOutput w = s.Output;
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0109 = b;
@@ -358,7 +352,6 @@
         }
         
         private static void Pago10Traslado(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s, global::System.Xml.XPath.XPathNavigator a) {
-            global::System.Xml.Xsl.Runtime.XmlQueryOutput w = s.Output;
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             b = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0109 = b;
@@ -420,7 +413,6 @@
         }
         
         private static void Pago10PagoRest(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s, global::System.Xml.XPath.XPathNavigator a) {
-            global::System.Xml.Xsl.Runtime.XmlQueryOutput w = s.Output;
             global::System.Xml.Xsl.Runtime.ElementContentIterator v = default(global::System.Xml.Xsl.Runtime.ElementContentIterator);
             v.Create(a, s.GetAtomizedName(368), s.GetAtomizedName(321));
             while (true) {

@@ -15,7 +15,6 @@ static public partial class cadenaoriginal_3_3 {
     }
     
     private static void VehiculousadoVehiculoUsado(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs1 = default;
         attrs1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail1 = attrs1;
@@ -134,7 +133,6 @@ static public partial class cadenaoriginal_3_3 {
     }
     
     private static void VehiculousadoInformacionAduanera(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs1 = default;
         attrs1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail1 = attrs1;
@@ -168,7 +166,6 @@ static public partial class cadenaoriginal_3_3 {
     }
     
     private static void ServicioparcialParcialesconstruccion(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs1 = default;
         attrs1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail1 = attrs1;
@@ -197,7 +194,6 @@ static public partial class cadenaoriginal_3_3 {
     }
     
     private static void ServicioparcialInmueble(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs1 = default;
         attrs1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail1 = attrs1;
@@ -291,7 +287,6 @@ static public partial class cadenaoriginal_3_3 {
     }
     
     private static void DecretoRenovacionysustitucionvehiculos(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs1 = default;
         attrs1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail1 = attrs1;
@@ -325,7 +320,6 @@ static public partial class cadenaoriginal_3_3 {
     }
     
     private static void DecretoDecretoRenovVehicular(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs1 = default;
         attrs1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail1 = attrs1;
@@ -349,7 +343,6 @@ static public partial class cadenaoriginal_3_3 {
     }
     
     private static void DecretoDecretoSustitVehicular(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs1 = default;
         attrs1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail1 = attrs1;
@@ -373,7 +366,6 @@ static public partial class cadenaoriginal_3_3 {
     }
     
     private static void DecretoVehiculosUsadosEnajenadoPermAlF(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs1 = default;
         attrs1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail1 = attrs1;
@@ -527,7 +519,6 @@ static public partial class cadenaoriginal_3_3 {
     }
     
     private static void DecretoVehiculoNuvoSemEnajenadoFabAlPe(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrs1 = default;
         attrs1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attrs1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence attrsTail1 = attrs1;

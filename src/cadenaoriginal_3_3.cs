@@ -321,7 +321,6 @@ public static partial class cadenaoriginal_3_3
     }
     
     private static void Ecc11EstadoDeCuentaCombustible(XmlQueryRuntime runtime, XPathNavigator navigatorThis) {
-        XmlQueryOutput output = runtime.Output;
         XmlQueryNodeSequence sequence0 = default(XmlQueryNodeSequence);
         sequence0 = XmlQueryNodeSequence.CreateOrReuse(sequence0);
         XmlQueryNodeSequence valuesArg = sequence0;
@@ -380,7 +379,6 @@ public static partial class cadenaoriginal_3_3
     }
     
     private static void Ecc11Conceptos(XmlQueryRuntime runtime, XPathNavigator navigatorThis) {
-        XmlQueryOutput output = runtime.Output;
         ElementContentIterator iter0 = default(ElementContentIterator);
         iter0.Create(navigatorThis, runtime.GetAtomizedName(8), runtime.GetAtomizedName(7));
         while (iter0.MoveNext()) {
@@ -389,7 +387,6 @@ public static partial class cadenaoriginal_3_3
     }
     
     private static void Ecc11Traslados(XmlQueryRuntime runtime, XPathNavigator navigatorThis) {
-        XmlQueryOutput output = runtime.Output;
         ElementContentIterator iter0 = default(ElementContentIterator);
         iter0.Create(navigatorThis, runtime.GetAtomizedName(9), runtime.GetAtomizedName(7));
         while (iter0.MoveNext()) {
@@ -398,7 +395,6 @@ public static partial class cadenaoriginal_3_3
     }
     
     private static void Ecc11ConceptoEstadoDeCuentaCombustible(XmlQueryRuntime runtime, XPathNavigator navigatorThis) {
-        XmlQueryOutput output = runtime.Output;
         XmlQueryNodeSequence sequence0 = default(XmlQueryNodeSequence);
         sequence0 = XmlQueryNodeSequence.CreateOrReuse(sequence0);
         XmlQueryNodeSequence valuesArg = sequence0;
@@ -527,7 +523,6 @@ public static partial class cadenaoriginal_3_3
     }
     
     private static void Ecc11Traslado(XmlQueryRuntime runtime, XPathNavigator navigatorThis) {
-        XmlQueryOutput output = runtime.Output;
         XmlQueryNodeSequence sequence0 = default(XmlQueryNodeSequence);
         sequence0 = XmlQueryNodeSequence.CreateOrReuse(sequence0);
         XmlQueryNodeSequence valuesArg = sequence0;
@@ -561,7 +556,6 @@ public static partial class cadenaoriginal_3_3
     }
     
     private static void DonatDonatarias(XmlQueryRuntime runtime, XPathNavigator navigatorThis) {
-        XmlQueryOutput output = runtime.Output;
         XmlQueryNodeSequence sequence0 = default(XmlQueryNodeSequence);
         sequence0 = XmlQueryNodeSequence.CreateOrReuse(sequence0);
         XmlQueryNodeSequence valuesArg = sequence0;
@@ -605,7 +599,6 @@ public static partial class cadenaoriginal_3_3
     }
     
     private static void DivisasDivisas(XmlQueryRuntime runtime, XPathNavigator navigatorThis) {
-        XmlQueryOutput output = runtime.Output;
         XmlQueryNodeSequence sequence0 = default(XmlQueryNodeSequence);
         sequence0 = XmlQueryNodeSequence.CreateOrReuse(sequence0);
         XmlQueryNodeSequence valuesArg = sequence0;
@@ -629,7 +622,6 @@ public static partial class cadenaoriginal_3_3
     }
     
     private static void ImplocalImpuestosLocales(XmlQueryRuntime runtime, XPathNavigator navigatorThis) {
-        XmlQueryOutput output = runtime.Output;
         XmlQueryNodeSequence sequence0 = default(XmlQueryNodeSequence);
         sequence0 = XmlQueryNodeSequence.CreateOrReuse(sequence0);
         XmlQueryNodeSequence valuesArg = sequence0;
@@ -743,7 +735,6 @@ public static partial class cadenaoriginal_3_3
     }
     
     private static void LeyendasFiscLeyendasFiscales(XmlQueryRuntime runtime, XPathNavigator navigatorThis) {
-        XmlQueryOutput output = runtime.Output;
         XmlQueryNodeSequence sequence0 = default(XmlQueryNodeSequence);
         sequence0 = XmlQueryNodeSequence.CreateOrReuse(sequence0);
         XmlQueryNodeSequence valuesArg = sequence0;
@@ -762,7 +753,6 @@ public static partial class cadenaoriginal_3_3
     }
     
     private static void LeyendasFiscLeyenda(XmlQueryRuntime runtime, XPathNavigator navigatorThis) {
-        XmlQueryOutput output = runtime.Output;
         XmlQueryNodeSequence sequence0 = default(XmlQueryNodeSequence);
         sequence0 = XmlQueryNodeSequence.CreateOrReuse(sequence0);
         XmlQueryNodeSequence valuesArg = sequence0;
