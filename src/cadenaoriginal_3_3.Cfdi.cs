@@ -9,352 +9,352 @@ using System.Xml.Xsl.Runtime;
 public static partial class cadenaoriginal_3_3
 {
     
-    private static void CfdiComprobante(XmlQueryRuntime runtime, XPathNavigator contextNode)
+    private static void CfdiComprobante(XmlQueryRuntime runtime, XPathNavigator context)
     {
         {
             {
-                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
-                XmlQueryNodeSequence args = contextNode1;
-                XPathNavigator node1 = null;
-                node1 = SyncToNavigator(node1, contextNode);
-                if (node1.MoveToAttribute(runtime.GetAtomizedName(0), runtime.GetAtomizedName(1)))
+                XmlQueryNodeSequence attributes1 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence tail1 = attributes1;
+                XPathNavigator attribute1 = null;
+                attribute1 = SyncToNavigator(attribute1, context);
+                if (attribute1.MoveToAttribute(runtime.GetAtomizedName(0), runtime.GetAtomizedName(1)))
                 {
-                    args.AddClone(node1);
-                    args = contextNode1;
+                    tail1.AddClone(attribute1);
+                    tail1 = attributes1;
                 }
-                Requerido(runtime, contextNode1);
+                Requerido(runtime, attributes1);
             }
             {
-                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
-                XmlQueryNodeSequence args = contextNode1;
-                XPathNavigator node1 = null;
-                node1 = SyncToNavigator(node1, contextNode);
-                if (node1.MoveToAttribute(runtime.GetAtomizedName(253), runtime.GetAtomizedName(1)))
+                XmlQueryNodeSequence attributes2 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence tail2 = attributes2;
+                XPathNavigator attribute2 = null;
+                attribute2 = SyncToNavigator(attribute2, context);
+                if (attribute2.MoveToAttribute(runtime.GetAtomizedName(253), runtime.GetAtomizedName(1)))
                 {
-                    args.AddClone(node1);
-                    args = contextNode1;
+                    tail2.AddClone(attribute2);
+                    tail2 = attributes2;
                 }
-                Opcional(runtime, contextNode1);
+                Opcional(runtime, attributes2);
             }
             {
-                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
-                XmlQueryNodeSequence args = contextNode1;
-                XPathNavigator node1 = null;
-                node1 = SyncToNavigator(node1, contextNode);
-                if (node1.MoveToAttribute(runtime.GetAtomizedName(138), runtime.GetAtomizedName(1)))
+                XmlQueryNodeSequence attributes3 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence tail3 = attributes3;
+                XPathNavigator attribute3 = null;
+                attribute3 = SyncToNavigator(attribute3, context);
+                if (attribute3.MoveToAttribute(runtime.GetAtomizedName(138), runtime.GetAtomizedName(1)))
                 {
-                    args.AddClone(node1);
-                    args = contextNode1;
+                    tail3.AddClone(attribute3);
+                    tail3 = attributes3;
                 }
-                Opcional(runtime, contextNode1);
+                Opcional(runtime, attributes3);
             }
             {
-                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
-                XmlQueryNodeSequence args = contextNode1;
-                XPathNavigator node1 = null;
-                node1 = SyncToNavigator(node1, contextNode);
-                if (node1.MoveToAttribute(runtime.GetAtomizedName(11), runtime.GetAtomizedName(1)))
+                XmlQueryNodeSequence attributes4 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence tail4 = attributes4;
+                XPathNavigator attribute4 = null;
+                attribute4 = SyncToNavigator(attribute4, context);
+                if (attribute4.MoveToAttribute(runtime.GetAtomizedName(11), runtime.GetAtomizedName(1)))
                 {
-                    args.AddClone(node1);
-                    args = contextNode1;
+                    tail4.AddClone(attribute4);
+                    tail4 = attributes4;
                 }
-                Requerido(runtime, contextNode1);
+                Requerido(runtime, attributes4);
             }
             {
-                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
-                XmlQueryNodeSequence args = contextNode1;
-                XPathNavigator node1 = null;
-                node1 = SyncToNavigator(node1, contextNode);
-                if (node1.MoveToAttribute(runtime.GetAtomizedName(350), runtime.GetAtomizedName(1)))
+                XmlQueryNodeSequence attributes5 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence tail5 = attributes5;
+                XPathNavigator attribute5 = null;
+                attribute5 = SyncToNavigator(attribute5, context);
+                if (attribute5.MoveToAttribute(runtime.GetAtomizedName(350), runtime.GetAtomizedName(1)))
                 {
-                    args.AddClone(node1);
-                    args = contextNode1;
+                    tail5.AddClone(attribute5);
+                    tail5 = attributes5;
                 }
-                Opcional(runtime, contextNode1);
+                Opcional(runtime, attributes5);
             }
             {
-                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
-                XmlQueryNodeSequence args = contextNode1;
-                XPathNavigator node1 = null;
-                node1 = SyncToNavigator(node1, contextNode);
-                if (node1.MoveToAttribute(runtime.GetAtomizedName(351), runtime.GetAtomizedName(1)))
+                XmlQueryNodeSequence attributes6 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence tail6 = attributes6;
+                XPathNavigator attribute6 = null;
+                attribute6 = SyncToNavigator(attribute6, context);
+                if (attribute6.MoveToAttribute(runtime.GetAtomizedName(351), runtime.GetAtomizedName(1)))
                 {
-                    args.AddClone(node1);
-                    args = contextNode1;
+                    tail6.AddClone(attribute6);
+                    tail6 = attributes6;
                 }
-                Requerido(runtime, contextNode1);
+                Requerido(runtime, attributes6);
             }
             {
-                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
-                XmlQueryNodeSequence args = contextNode1;
-                XPathNavigator node1 = null;
-                node1 = SyncToNavigator(node1, contextNode);
-                if (node1.MoveToAttribute(runtime.GetAtomizedName(352), runtime.GetAtomizedName(1)))
+                XmlQueryNodeSequence attributes7 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence tail7 = attributes7;
+                XPathNavigator attribute7 = null;
+                attribute7 = SyncToNavigator(attribute7, context);
+                if (attribute7.MoveToAttribute(runtime.GetAtomizedName(352), runtime.GetAtomizedName(1)))
                 {
-                    args.AddClone(node1);
-                    args = contextNode1;
+                    tail7.AddClone(attribute7);
+                    tail7 = attributes7;
                 }
-                Opcional(runtime, contextNode1);
+                Opcional(runtime, attributes7);
             }
             {
-                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
-                XmlQueryNodeSequence args = contextNode1;
-                XPathNavigator node1 = null;
-                node1 = SyncToNavigator(node1, contextNode);
-                if (node1.MoveToAttribute(runtime.GetAtomizedName(4), runtime.GetAtomizedName(1)))
+                XmlQueryNodeSequence attributes8 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence tail8 = attributes8;
+                XPathNavigator attribute8 = null;
+                attribute8 = SyncToNavigator(attribute8, context);
+                if (attribute8.MoveToAttribute(runtime.GetAtomizedName(4), runtime.GetAtomizedName(1)))
                 {
-                    args.AddClone(node1);
-                    args = contextNode1;
+                    tail8.AddClone(attribute8);
+                    tail8 = attributes8;
                 }
-                Requerido(runtime, contextNode1);
+                Requerido(runtime, attributes8);
             }
             {
-                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
-                XmlQueryNodeSequence args = contextNode1;
-                XPathNavigator node1 = null;
-                node1 = SyncToNavigator(node1, contextNode);
-                if (node1.MoveToAttribute(runtime.GetAtomizedName(353), runtime.GetAtomizedName(1)))
+                XmlQueryNodeSequence attributes9 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence tail9 = attributes9;
+                XPathNavigator attribute9 = null;
+                attribute9 = SyncToNavigator(attribute9, context);
+                if (attribute9.MoveToAttribute(runtime.GetAtomizedName(353), runtime.GetAtomizedName(1)))
                 {
-                    args.AddClone(node1);
-                    args = contextNode1;
+                    tail9.AddClone(attribute9);
+                    tail9 = attributes9;
                 }
-                Opcional(runtime, contextNode1);
+                Opcional(runtime, attributes9);
             }
             {
-                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
-                XmlQueryNodeSequence args = contextNode1;
-                XPathNavigator node1 = null;
-                node1 = SyncToNavigator(node1, contextNode);
-                if (node1.MoveToAttribute(runtime.GetAtomizedName(354), runtime.GetAtomizedName(1)))
+                XmlQueryNodeSequence attributes10 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence tail10 = attributes10;
+                XPathNavigator attribute10 = null;
+                attribute10 = SyncToNavigator(attribute10, context);
+                if (attribute10.MoveToAttribute(runtime.GetAtomizedName(354), runtime.GetAtomizedName(1)))
                 {
-                    args.AddClone(node1);
-                    args = contextNode1;
+                    tail10.AddClone(attribute10);
+                    tail10 = attributes10;
                 }
-                Requerido(runtime, contextNode1);
+                Requerido(runtime, attributes10);
             }
             {
-                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
-                XmlQueryNodeSequence args = contextNode1;
-                XPathNavigator node1 = null;
-                node1 = SyncToNavigator(node1, contextNode);
-                if (node1.MoveToAttribute(runtime.GetAtomizedName(355), runtime.GetAtomizedName(1)))
+                XmlQueryNodeSequence attributes11 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence tail11 = attributes11;
+                XPathNavigator attribute11 = null;
+                attribute11 = SyncToNavigator(attribute11, context);
+                if (attribute11.MoveToAttribute(runtime.GetAtomizedName(355), runtime.GetAtomizedName(1)))
                 {
-                    args.AddClone(node1);
-                    args = contextNode1;
+                    tail11.AddClone(attribute11);
+                    tail11 = attributes11;
                 }
-                Opcional(runtime, contextNode1);
+                Opcional(runtime, attributes11);
             }
             {
-                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
-                XmlQueryNodeSequence args = contextNode1;
-                XPathNavigator node1 = null;
-                node1 = SyncToNavigator(node1, contextNode);
-                if (node1.MoveToAttribute(runtime.GetAtomizedName(5), runtime.GetAtomizedName(1)))
+                XmlQueryNodeSequence attributes12 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence tail12 = attributes12;
+                XPathNavigator attribute12 = null;
+                attribute12 = SyncToNavigator(attribute12, context);
+                if (attribute12.MoveToAttribute(runtime.GetAtomizedName(5), runtime.GetAtomizedName(1)))
                 {
-                    args.AddClone(node1);
-                    args = contextNode1;
+                    tail12.AddClone(attribute12);
+                    tail12 = attributes12;
                 }
-                Requerido(runtime, contextNode1);
+                Requerido(runtime, attributes12);
             }
             {
-                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
-                XmlQueryNodeSequence args = contextNode1;
-                XPathNavigator node1 = null;
-                node1 = SyncToNavigator(node1, contextNode);
-                if (node1.MoveToAttribute(runtime.GetAtomizedName(356), runtime.GetAtomizedName(1)))
+                XmlQueryNodeSequence attributes13 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence tail13 = attributes13;
+                XPathNavigator attribute13 = null;
+                attribute13 = SyncToNavigator(attribute13, context);
+                if (attribute13.MoveToAttribute(runtime.GetAtomizedName(356), runtime.GetAtomizedName(1)))
                 {
-                    args.AddClone(node1);
-                    args = contextNode1;
+                    tail13.AddClone(attribute13);
+                    tail13 = attributes13;
                 }
-                Requerido(runtime, contextNode1);
+                Requerido(runtime, attributes13);
             }
             {
-                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
-                XmlQueryNodeSequence args = contextNode1;
-                XPathNavigator node1 = null;
-                node1 = SyncToNavigator(node1, contextNode);
-                if (node1.MoveToAttribute(runtime.GetAtomizedName(357), runtime.GetAtomizedName(1)))
+                XmlQueryNodeSequence attributes14 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence tail14 = attributes14;
+                XPathNavigator attribute14 = null;
+                attribute14 = SyncToNavigator(attribute14, context);
+                if (attribute14.MoveToAttribute(runtime.GetAtomizedName(357), runtime.GetAtomizedName(1)))
                 {
-                    args.AddClone(node1);
-                    args = contextNode1;
+                    tail14.AddClone(attribute14);
+                    tail14 = attributes14;
                 }
-                Opcional(runtime, contextNode1);
+                Opcional(runtime, attributes14);
             }
             {
-                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
-                XmlQueryNodeSequence args = contextNode1;
-                XPathNavigator node1 = null;
-                node1 = SyncToNavigator(node1, contextNode);
-                if (node1.MoveToAttribute(runtime.GetAtomizedName(358), runtime.GetAtomizedName(1)))
+                XmlQueryNodeSequence attributes15 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence tail15 = attributes15;
+                XPathNavigator attribute15 = null;
+                attribute15 = SyncToNavigator(attribute15, context);
+                if (attribute15.MoveToAttribute(runtime.GetAtomizedName(358), runtime.GetAtomizedName(1)))
                 {
-                    args.AddClone(node1);
-                    args = contextNode1;
+                    tail15.AddClone(attribute15);
+                    tail15 = attributes15;
                 }
-                Requerido(runtime, contextNode1);
+                Requerido(runtime, attributes15);
             }
             {
-                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
-                XmlQueryNodeSequence args = contextNode1;
-                XPathNavigator node1 = null;
-                node1 = SyncToNavigator(node1, contextNode);
-                if (node1.MoveToAttribute(runtime.GetAtomizedName(359), runtime.GetAtomizedName(1)))
+                XmlQueryNodeSequence attributes16 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence tail16 = attributes16;
+                XPathNavigator attribute16 = null;
+                attribute16 = SyncToNavigator(attribute16, context);
+                if (attribute16.MoveToAttribute(runtime.GetAtomizedName(359), runtime.GetAtomizedName(1)))
                 {
-                    args.AddClone(node1);
-                    args = contextNode1;
+                    tail16.AddClone(attribute16);
+                    tail16 = attributes16;
                 }
-                Opcional(runtime, contextNode1);
+                Opcional(runtime, attributes16);
             }
-            CfdiComprobanteRest(runtime, contextNode);
+            CfdiComprobanteRest(runtime, context);
         }
     }
     
-    private static void CfdiCfdiRelacionados(XmlQueryRuntime runtime, XPathNavigator contextNode)
+    private static void CfdiCfdiRelacionados(XmlQueryRuntime runtime, XPathNavigator context)
     {
         {
-            XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
-            XmlQueryNodeSequence args = contextNode1;
-            XPathNavigator node1 = null;
-            node1 = SyncToNavigator(node1, contextNode);
-            if (node1.MoveToAttribute(runtime.GetAtomizedName(360), runtime.GetAtomizedName(1)))
+            XmlQueryNodeSequence attributes1 = XmlQueryNodeSequence.CreateOrReuse(null);
+            XmlQueryNodeSequence tail1 = attributes1;
+            XPathNavigator attribute1 = null;
+            attribute1 = SyncToNavigator(attribute1, context);
+            if (attribute1.MoveToAttribute(runtime.GetAtomizedName(360), runtime.GetAtomizedName(1)))
             {
-                args.AddClone(node1);
-                args = contextNode1;
+                tail1.AddClone(attribute1);
+                tail1 = attributes1;
             }
-            Requerido(runtime, contextNode1);
+            Requerido(runtime, attributes1);
         }
         ElementContentIterator iter = default(ElementContentIterator);
-        iter.Create(contextNode, runtime.GetAtomizedName(361), runtime.GetAtomizedName(349));
-        XmlQueryNodeSequence contextNode1_1 = null;
-        XPathNavigator node1_1 = null;
+        iter.Create(context, runtime.GetAtomizedName(361), runtime.GetAtomizedName(349));
+        XmlQueryNodeSequence attributes2 = null;
+        XPathNavigator attribute2 = null;
         while (iter.MoveNext())
         {
             {
-                contextNode1_1 = XmlQueryNodeSequence.CreateOrReuse(contextNode1_1);
-                XmlQueryNodeSequence args = contextNode1_1;
-                node1_1 = SyncToNavigator(node1_1, iter.Current);
-                if (node1_1.MoveToAttribute(runtime.GetAtomizedName(362), runtime.GetAtomizedName(1)))
+                attributes2 = XmlQueryNodeSequence.CreateOrReuse(attributes2);
+                XmlQueryNodeSequence tail2 = attributes2;
+                attribute2 = SyncToNavigator(attribute2, iter.Current);
+                if (attribute2.MoveToAttribute(runtime.GetAtomizedName(362), runtime.GetAtomizedName(1)))
                 {
-                    args.AddClone(node1_1);
-                    args = contextNode1_1;
+                    tail2.AddClone(attribute2);
+                    tail2 = attributes2;
                 }
-                Requerido(runtime, contextNode1_1);
+                Requerido(runtime, attributes2);
             }
         }
     }
     
-    private static void CfdiEmisor(XmlQueryRuntime runtime, XPathNavigator contextNode)
+    private static void CfdiEmisor(XmlQueryRuntime runtime, XPathNavigator context)
     {
         {
             {
-                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
-                XmlQueryNodeSequence args = contextNode1;
-                XPathNavigator node1 = null;
-                node1 = SyncToNavigator(node1, contextNode);
-                if (node1.MoveToAttribute(runtime.GetAtomizedName(12), runtime.GetAtomizedName(1)))
+                XmlQueryNodeSequence attributes1 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence tail1 = attributes1;
+                XPathNavigator attribute1 = null;
+                attribute1 = SyncToNavigator(attribute1, context);
+                if (attribute1.MoveToAttribute(runtime.GetAtomizedName(12), runtime.GetAtomizedName(1)))
                 {
-                    args.AddClone(node1);
-                    args = contextNode1;
+                    tail1.AddClone(attribute1);
+                    tail1 = attributes1;
                 }
-                Requerido(runtime, contextNode1);
+                Requerido(runtime, attributes1);
             }
             {
-                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
-                XmlQueryNodeSequence args = contextNode1;
-                XPathNavigator node1 = null;
-                node1 = SyncToNavigator(node1, contextNode);
-                if (node1.MoveToAttribute(runtime.GetAtomizedName(204), runtime.GetAtomizedName(1)))
+                XmlQueryNodeSequence attributes2 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence tail2 = attributes2;
+                XPathNavigator attribute2 = null;
+                attribute2 = SyncToNavigator(attribute2, context);
+                if (attribute2.MoveToAttribute(runtime.GetAtomizedName(204), runtime.GetAtomizedName(1)))
                 {
-                    args.AddClone(node1);
-                    args = contextNode1;
+                    tail2.AddClone(attribute2);
+                    tail2 = attributes2;
                 }
-                Opcional(runtime, contextNode1);
+                Opcional(runtime, attributes2);
             }
             {
-                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
-                XmlQueryNodeSequence args = contextNode1;
-                XPathNavigator node1 = null;
-                node1 = SyncToNavigator(node1, contextNode);
-                if (node1.MoveToAttribute(runtime.GetAtomizedName(363), runtime.GetAtomizedName(1)))
+                XmlQueryNodeSequence attributes3 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence tail3 = attributes3;
+                XPathNavigator attribute3 = null;
+                attribute3 = SyncToNavigator(attribute3, context);
+                if (attribute3.MoveToAttribute(runtime.GetAtomizedName(363), runtime.GetAtomizedName(1)))
                 {
-                    args.AddClone(node1);
-                    args = contextNode1;
+                    tail3.AddClone(attribute3);
+                    tail3 = attributes3;
                 }
-                Requerido(runtime, contextNode1);
+                Requerido(runtime, attributes3);
             }
         }
     }
     
-    private static void CfdiReceptor(XmlQueryRuntime runtime, XPathNavigator contextNode)
+    private static void CfdiReceptor(XmlQueryRuntime runtime, XPathNavigator context)
     {
         {
             {
-                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
-                XmlQueryNodeSequence args = contextNode1;
-                XPathNavigator node1 = null;
-                node1 = SyncToNavigator(node1, contextNode);
-                if (node1.MoveToAttribute(runtime.GetAtomizedName(12), runtime.GetAtomizedName(1)))
+                XmlQueryNodeSequence attributes1 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence tail1 = attributes1;
+                XPathNavigator attribute1 = null;
+                attribute1 = SyncToNavigator(attribute1, context);
+                if (attribute1.MoveToAttribute(runtime.GetAtomizedName(12), runtime.GetAtomizedName(1)))
                 {
-                    args.AddClone(node1);
-                    args = contextNode1;
+                    tail1.AddClone(attribute1);
+                    tail1 = attributes1;
                 }
-                Requerido(runtime, contextNode1);
+                Requerido(runtime, attributes1);
             }
             {
-                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
-                XmlQueryNodeSequence args = contextNode1;
-                XPathNavigator node1 = null;
-                node1 = SyncToNavigator(node1, contextNode);
-                if (node1.MoveToAttribute(runtime.GetAtomizedName(204), runtime.GetAtomizedName(1)))
+                XmlQueryNodeSequence attributes2 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence tail2 = attributes2;
+                XPathNavigator attribute2 = null;
+                attribute2 = SyncToNavigator(attribute2, context);
+                if (attribute2.MoveToAttribute(runtime.GetAtomizedName(204), runtime.GetAtomizedName(1)))
                 {
-                    args.AddClone(node1);
-                    args = contextNode1;
+                    tail2.AddClone(attribute2);
+                    tail2 = attributes2;
                 }
-                Opcional(runtime, contextNode1);
+                Opcional(runtime, attributes2);
             }
             {
-                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
-                XmlQueryNodeSequence args = contextNode1;
-                XPathNavigator node1 = null;
-                node1 = SyncToNavigator(node1, contextNode);
-                if (node1.MoveToAttribute(runtime.GetAtomizedName(279), runtime.GetAtomizedName(1)))
+                XmlQueryNodeSequence attributes3 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence tail3 = attributes3;
+                XPathNavigator attribute3 = null;
+                attribute3 = SyncToNavigator(attribute3, context);
+                if (attribute3.MoveToAttribute(runtime.GetAtomizedName(279), runtime.GetAtomizedName(1)))
                 {
-                    args.AddClone(node1);
-                    args = contextNode1;
+                    tail3.AddClone(attribute3);
+                    tail3 = attributes3;
                 }
-                Opcional(runtime, contextNode1);
+                Opcional(runtime, attributes3);
             }
             {
-                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
-                XmlQueryNodeSequence args = contextNode1;
-                XPathNavigator node1 = null;
-                node1 = SyncToNavigator(node1, contextNode);
-                if (node1.MoveToAttribute(runtime.GetAtomizedName(278), runtime.GetAtomizedName(1)))
+                XmlQueryNodeSequence attributes4 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence tail4 = attributes4;
+                XPathNavigator attribute4 = null;
+                attribute4 = SyncToNavigator(attribute4, context);
+                if (attribute4.MoveToAttribute(runtime.GetAtomizedName(278), runtime.GetAtomizedName(1)))
                 {
-                    args.AddClone(node1);
-                    args = contextNode1;
+                    tail4.AddClone(attribute4);
+                    tail4 = attributes4;
                 }
-                Opcional(runtime, contextNode1);
+                Opcional(runtime, attributes4);
             }
             {
-                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
-                XmlQueryNodeSequence args = contextNode1;
-                XPathNavigator node1 = null;
-                node1 = SyncToNavigator(node1, contextNode);
-                if (node1.MoveToAttribute(runtime.GetAtomizedName(364), runtime.GetAtomizedName(1)))
+                XmlQueryNodeSequence attributes5 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence tail5 = attributes5;
+                XPathNavigator attribute5 = null;
+                attribute5 = SyncToNavigator(attribute5, context);
+                if (attribute5.MoveToAttribute(runtime.GetAtomizedName(364), runtime.GetAtomizedName(1)))
                 {
-                    args.AddClone(node1);
-                    args = contextNode1;
+                    tail5.AddClone(attribute5);
+                    tail5 = attributes5;
                 }
-                Requerido(runtime, contextNode1);
+                Requerido(runtime, attributes5);
             }
         }
     }
     
-    private static void CfdiConceptos(XmlQueryRuntime runtime, XPathNavigator contextNode)
+    private static void CfdiConceptos(XmlQueryRuntime runtime, XPathNavigator context)
     {
         {
             ElementContentIterator iter = default(ElementContentIterator);
-            iter.Create(contextNode, runtime.GetAtomizedName(104), runtime.GetAtomizedName(349));
+            iter.Create(context, runtime.GetAtomizedName(104), runtime.GetAtomizedName(349));
             while (iter.MoveNext())
             {
                 ApplyTemplates(runtime, iter.Current);
@@ -362,132 +362,132 @@ public static partial class cadenaoriginal_3_3
         }
     }
     
-    private static void CfdiConcepto(XmlQueryRuntime runtime, XPathNavigator contextNode)
+    private static void CfdiConcepto(XmlQueryRuntime runtime, XPathNavigator context)
     {
-        XmlQueryNodeSequence itemSequence1 = null;
-        XPathNavigator itemNode1 = null;
-        XmlQueryNodeSequence itemSequence2 = null;
-        XPathNavigator itemNode2 = null;
-        XmlQueryNodeSequence itemSequence3 = null;
-        XPathNavigator itemNode3 = null;
-        XmlQueryNodeSequence itemSequence4 = null;
-        XPathNavigator itemNode4 = null;
-        XmlQueryNodeSequence itemSequence5 = null;
-        XPathNavigator itemNode5 = null;
+        XmlQueryNodeSequence attributes1 = null;
+        XPathNavigator attribute1 = null;
+        XmlQueryNodeSequence attributes2 = null;
+        XPathNavigator attribute2 = null;
+        XmlQueryNodeSequence attributes3 = null;
+        XPathNavigator attribute3 = null;
+        XmlQueryNodeSequence attributes4 = null;
+        XPathNavigator attribute4 = null;
+        XmlQueryNodeSequence attributes5 = null;
+        XPathNavigator attribute5 = null;
         {
             {
-                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
-                XmlQueryNodeSequence args = contextNode1;
-                XPathNavigator node1 = null;
-                node1 = SyncToNavigator(node1, contextNode);
-                if (node1.MoveToAttribute(runtime.GetAtomizedName(365), runtime.GetAtomizedName(1)))
+                XmlQueryNodeSequence attributes6 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence tail6 = attributes6;
+                XPathNavigator attribute6 = null;
+                attribute6 = SyncToNavigator(attribute6, context);
+                if (attribute6.MoveToAttribute(runtime.GetAtomizedName(365), runtime.GetAtomizedName(1)))
                 {
-                    args.AddClone(node1);
-                    args = contextNode1;
+                    tail6.AddClone(attribute6);
+                    tail6 = attributes6;
                 }
-                Requerido(runtime, contextNode1);
+                Requerido(runtime, attributes6);
             }
             {
-                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
-                XmlQueryNodeSequence args = contextNode1;
-                XPathNavigator node1 = null;
-                node1 = SyncToNavigator(node1, contextNode);
-                if (node1.MoveToAttribute(runtime.GetAtomizedName(16), runtime.GetAtomizedName(1)))
+                XmlQueryNodeSequence attributes7 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence tail7 = attributes7;
+                XPathNavigator attribute7 = null;
+                attribute7 = SyncToNavigator(attribute7, context);
+                if (attribute7.MoveToAttribute(runtime.GetAtomizedName(16), runtime.GetAtomizedName(1)))
                 {
-                    args.AddClone(node1);
-                    args = contextNode1;
+                    tail7.AddClone(attribute7);
+                    tail7 = attributes7;
                 }
-                Opcional(runtime, contextNode1);
+                Opcional(runtime, attributes7);
             }
             {
-                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
-                XmlQueryNodeSequence args = contextNode1;
-                XPathNavigator node1 = null;
-                node1 = SyncToNavigator(node1, contextNode);
-                if (node1.MoveToAttribute(runtime.GetAtomizedName(15), runtime.GetAtomizedName(1)))
+                XmlQueryNodeSequence attributes8 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence tail8 = attributes8;
+                XPathNavigator attribute8 = null;
+                attribute8 = SyncToNavigator(attribute8, context);
+                if (attribute8.MoveToAttribute(runtime.GetAtomizedName(15), runtime.GetAtomizedName(1)))
                 {
-                    args.AddClone(node1);
-                    args = contextNode1;
+                    tail8.AddClone(attribute8);
+                    tail8 = attributes8;
                 }
-                Requerido(runtime, contextNode1);
+                Requerido(runtime, attributes8);
             }
             {
-                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
-                XmlQueryNodeSequence args = contextNode1;
-                XPathNavigator node1 = null;
-                node1 = SyncToNavigator(node1, contextNode);
-                if (node1.MoveToAttribute(runtime.GetAtomizedName(366), runtime.GetAtomizedName(1)))
+                XmlQueryNodeSequence attributes9 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence tail9 = attributes9;
+                XPathNavigator attribute9 = null;
+                attribute9 = SyncToNavigator(attribute9, context);
+                if (attribute9.MoveToAttribute(runtime.GetAtomizedName(366), runtime.GetAtomizedName(1)))
                 {
-                    args.AddClone(node1);
-                    args = contextNode1;
+                    tail9.AddClone(attribute9);
+                    tail9 = attributes9;
                 }
-                Requerido(runtime, contextNode1);
+                Requerido(runtime, attributes9);
             }
             {
-                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
-                XmlQueryNodeSequence args = contextNode1;
-                XPathNavigator node1 = null;
-                node1 = SyncToNavigator(node1, contextNode);
-                if (node1.MoveToAttribute(runtime.GetAtomizedName(17), runtime.GetAtomizedName(1)))
+                XmlQueryNodeSequence attributes10 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence tail10 = attributes10;
+                XPathNavigator attribute10 = null;
+                attribute10 = SyncToNavigator(attribute10, context);
+                if (attribute10.MoveToAttribute(runtime.GetAtomizedName(17), runtime.GetAtomizedName(1)))
                 {
-                    args.AddClone(node1);
-                    args = contextNode1;
+                    tail10.AddClone(attribute10);
+                    tail10 = attributes10;
                 }
-                Opcional(runtime, contextNode1);
+                Opcional(runtime, attributes10);
             }
             {
-                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
-                XmlQueryNodeSequence args = contextNode1;
-                XPathNavigator node1 = null;
-                node1 = SyncToNavigator(node1, contextNode);
-                if (node1.MoveToAttribute(runtime.GetAtomizedName(367), runtime.GetAtomizedName(1)))
+                XmlQueryNodeSequence attributes11 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence tail11 = attributes11;
+                XPathNavigator attribute11 = null;
+                attribute11 = SyncToNavigator(attribute11, context);
+                if (attribute11.MoveToAttribute(runtime.GetAtomizedName(367), runtime.GetAtomizedName(1)))
                 {
-                    args.AddClone(node1);
-                    args = contextNode1;
+                    tail11.AddClone(attribute11);
+                    tail11 = attributes11;
                 }
-                Requerido(runtime, contextNode1);
+                Requerido(runtime, attributes11);
             }
             {
-                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
-                XmlQueryNodeSequence args = contextNode1;
-                XPathNavigator node1 = null;
-                node1 = SyncToNavigator(node1, contextNode);
-                if (node1.MoveToAttribute(runtime.GetAtomizedName(20), runtime.GetAtomizedName(1)))
+                XmlQueryNodeSequence attributes12 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence tail12 = attributes12;
+                XPathNavigator attribute12 = null;
+                attribute12 = SyncToNavigator(attribute12, context);
+                if (attribute12.MoveToAttribute(runtime.GetAtomizedName(20), runtime.GetAtomizedName(1)))
                 {
-                    args.AddClone(node1);
-                    args = contextNode1;
+                    tail12.AddClone(attribute12);
+                    tail12 = attributes12;
                 }
-                Requerido(runtime, contextNode1);
+                Requerido(runtime, attributes12);
             }
             {
-                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
-                XmlQueryNodeSequence args = contextNode1;
-                XPathNavigator node1 = null;
-                node1 = SyncToNavigator(node1, contextNode);
-                if (node1.MoveToAttribute(runtime.GetAtomizedName(21), runtime.GetAtomizedName(1)))
+                XmlQueryNodeSequence attributes13 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence tail13 = attributes13;
+                XPathNavigator attribute13 = null;
+                attribute13 = SyncToNavigator(attribute13, context);
+                if (attribute13.MoveToAttribute(runtime.GetAtomizedName(21), runtime.GetAtomizedName(1)))
                 {
-                    args.AddClone(node1);
-                    args = contextNode1;
+                    tail13.AddClone(attribute13);
+                    tail13 = attributes13;
                 }
-                Requerido(runtime, contextNode1);
+                Requerido(runtime, attributes13);
             }
             {
-                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
-                XmlQueryNodeSequence args = contextNode1;
-                XPathNavigator node1 = null;
-                node1 = SyncToNavigator(node1, contextNode);
-                if (node1.MoveToAttribute(runtime.GetAtomizedName(353), runtime.GetAtomizedName(1)))
+                XmlQueryNodeSequence attributes14 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence tail14 = attributes14;
+                XPathNavigator attribute14 = null;
+                attribute14 = SyncToNavigator(attribute14, context);
+                if (attribute14.MoveToAttribute(runtime.GetAtomizedName(353), runtime.GetAtomizedName(1)))
                 {
-                    args.AddClone(node1);
-                    args = contextNode1;
+                    tail14.AddClone(attribute14);
+                    tail14 = attributes14;
                 }
-                Opcional(runtime, contextNode1);
+                Opcional(runtime, attributes14);
             }
             {
                 ElementContentIterator outerIter = default(ElementContentIterator);
                 ElementContentIterator middleIter = default(ElementContentIterator);
                 ElementContentIterator iter = default(ElementContentIterator);
-                outerIter.Create(contextNode, runtime.GetAtomizedName(368), runtime.GetAtomizedName(349));
+                outerIter.Create(context, runtime.GetAtomizedName(368), runtime.GetAtomizedName(349));
                 while (outerIter.MoveNext())
                 {
                     middleIter.Create(outerIter.Current, runtime.GetAtomizedName(22), runtime.GetAtomizedName(349));
@@ -497,210 +497,210 @@ public static partial class cadenaoriginal_3_3
                         while (iter.MoveNext())
                         {
                             {
-                                itemSequence1 = XmlQueryNodeSequence.CreateOrReuse(itemSequence1);
-                                XmlQueryNodeSequence args = itemSequence1;
-                                itemNode1 = SyncToNavigator(itemNode1, iter.Current);
-                                if (itemNode1.MoveToAttribute(runtime.GetAtomizedName(369), runtime.GetAtomizedName(1)))
+                                attributes1 = XmlQueryNodeSequence.CreateOrReuse(attributes1);
+                                XmlQueryNodeSequence tail1 = attributes1;
+                                attribute1 = SyncToNavigator(attribute1, iter.Current);
+                                if (attribute1.MoveToAttribute(runtime.GetAtomizedName(369), runtime.GetAtomizedName(1)))
                                 {
-                                    args.AddClone(itemNode1);
-                                    args = itemSequence1;
+                                    tail1.AddClone(attribute1);
+                                    tail1 = attributes1;
                                 }
-                                Requerido(runtime, itemSequence1);
+                                Requerido(runtime, attributes1);
                             }
                             {
-                                itemSequence2 = XmlQueryNodeSequence.CreateOrReuse(itemSequence2);
-                                XmlQueryNodeSequence args = itemSequence2;
-                                itemNode2 = SyncToNavigator(itemNode2, iter.Current);
-                                if (itemNode2.MoveToAttribute(runtime.GetAtomizedName(23), runtime.GetAtomizedName(1)))
+                                attributes2 = XmlQueryNodeSequence.CreateOrReuse(attributes2);
+                                XmlQueryNodeSequence tail2 = attributes2;
+                                attribute2 = SyncToNavigator(attribute2, iter.Current);
+                                if (attribute2.MoveToAttribute(runtime.GetAtomizedName(23), runtime.GetAtomizedName(1)))
                                 {
-                                    args.AddClone(itemNode2);
-                                    args = itemSequence2;
+                                    tail2.AddClone(attribute2);
+                                    tail2 = attributes2;
                                 }
-                                Requerido(runtime, itemSequence2);
+                                Requerido(runtime, attributes2);
                             }
                             {
-                                itemSequence3 = XmlQueryNodeSequence.CreateOrReuse(itemSequence3);
-                                XmlQueryNodeSequence args = itemSequence3;
-                                itemNode3 = SyncToNavigator(itemNode3, iter.Current);
-                                if (itemNode3.MoveToAttribute(runtime.GetAtomizedName(346), runtime.GetAtomizedName(1)))
+                                attributes3 = XmlQueryNodeSequence.CreateOrReuse(attributes3);
+                                XmlQueryNodeSequence tail3 = attributes3;
+                                attribute3 = SyncToNavigator(attribute3, iter.Current);
+                                if (attribute3.MoveToAttribute(runtime.GetAtomizedName(346), runtime.GetAtomizedName(1)))
                                 {
-                                    args.AddClone(itemNode3);
-                                    args = itemSequence3;
+                                    tail3.AddClone(attribute3);
+                                    tail3 = attributes3;
                                 }
-                                Requerido(runtime, itemSequence3);
+                                Requerido(runtime, attributes3);
                             }
                             {
-                                itemSequence4 = XmlQueryNodeSequence.CreateOrReuse(itemSequence4);
-                                XmlQueryNodeSequence args = itemSequence4;
-                                itemNode4 = SyncToNavigator(itemNode4, iter.Current);
-                                if (itemNode4.MoveToAttribute(runtime.GetAtomizedName(347), runtime.GetAtomizedName(1)))
+                                attributes4 = XmlQueryNodeSequence.CreateOrReuse(attributes4);
+                                XmlQueryNodeSequence tail4 = attributes4;
+                                attribute4 = SyncToNavigator(attribute4, iter.Current);
+                                if (attribute4.MoveToAttribute(runtime.GetAtomizedName(347), runtime.GetAtomizedName(1)))
                                 {
-                                    args.AddClone(itemNode4);
-                                    args = itemSequence4;
+                                    tail4.AddClone(attribute4);
+                                    tail4 = attributes4;
                                 }
-                                Opcional(runtime, itemSequence4);
+                                Opcional(runtime, attributes4);
                             }
                             {
-                                itemSequence5 = XmlQueryNodeSequence.CreateOrReuse(itemSequence5);
-                                XmlQueryNodeSequence args = itemSequence5;
-                                itemNode5 = SyncToNavigator(itemNode5, iter.Current);
-                                if (itemNode5.MoveToAttribute(runtime.GetAtomizedName(21), runtime.GetAtomizedName(1)))
+                                attributes5 = XmlQueryNodeSequence.CreateOrReuse(attributes5);
+                                XmlQueryNodeSequence tail5 = attributes5;
+                                attribute5 = SyncToNavigator(attribute5, iter.Current);
+                                if (attribute5.MoveToAttribute(runtime.GetAtomizedName(21), runtime.GetAtomizedName(1)))
                                 {
-                                    args.AddClone(itemNode5);
-                                    args = itemSequence5;
+                                    tail5.AddClone(attribute5);
+                                    tail5 = attributes5;
                                 }
-                                Opcional(runtime, itemSequence5);
+                                Opcional(runtime, attributes5);
                             }
                         }
                     }
                 }
             }
-            CfdiConceptoRest(runtime, contextNode);
+            CfdiConceptoRest(runtime, context);
         }
     }
     
-    private static void CfdiInformacionAduanera(XmlQueryRuntime runtime, XPathNavigator contextNode)
+    private static void CfdiInformacionAduanera(XmlQueryRuntime runtime, XPathNavigator context)
     {
         {
-            XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
-            XmlQueryNodeSequence args = contextNode1;
-            XPathNavigator node1 = null;
-            node1 = SyncToNavigator(node1, contextNode);
-            if (node1.MoveToAttribute(runtime.GetAtomizedName(370), runtime.GetAtomizedName(1)))
+            XmlQueryNodeSequence attributes1 = XmlQueryNodeSequence.CreateOrReuse(null);
+            XmlQueryNodeSequence tail1 = attributes1;
+            XPathNavigator attribute1 = null;
+            attribute1 = SyncToNavigator(attribute1, context);
+            if (attribute1.MoveToAttribute(runtime.GetAtomizedName(370), runtime.GetAtomizedName(1)))
             {
-                args.AddClone(node1);
-                args = contextNode1;
+                tail1.AddClone(attribute1);
+                tail1 = attributes1;
             }
-            Requerido(runtime, contextNode1);
+            Requerido(runtime, attributes1);
         }
     }
     
-    private static void CfdiCuentaPredial(XmlQueryRuntime runtime, XPathNavigator contextNode)
+    private static void CfdiCuentaPredial(XmlQueryRuntime runtime, XPathNavigator context)
     {
         {
-            XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
-            XmlQueryNodeSequence args = contextNode1;
-            XPathNavigator node1 = null;
-            node1 = SyncToNavigator(node1, contextNode);
-            if (node1.MoveToAttribute(runtime.GetAtomizedName(371), runtime.GetAtomizedName(1)))
+            XmlQueryNodeSequence attributes1 = XmlQueryNodeSequence.CreateOrReuse(null);
+            XmlQueryNodeSequence tail1 = attributes1;
+            XPathNavigator attribute1 = null;
+            attribute1 = SyncToNavigator(attribute1, context);
+            if (attribute1.MoveToAttribute(runtime.GetAtomizedName(371), runtime.GetAtomizedName(1)))
             {
-                args.AddClone(node1);
-                args = contextNode1;
+                tail1.AddClone(attribute1);
+                tail1 = attributes1;
             }
-            Requerido(runtime, contextNode1);
+            Requerido(runtime, attributes1);
         }
     }
     
-    private static void CfdiComplemento(XmlQueryRuntime runtime, XPathNavigator contextNode)
+    private static void CfdiComplemento(XmlQueryRuntime runtime, XPathNavigator context)
     {
         NodeKindContentIterator iter = default(NodeKindContentIterator);
-        iter.Create(contextNode, XPathNodeType.Element);
+        iter.Create(context, XPathNodeType.Element);
         while (iter.MoveNext())
         {
             ApplyTemplates(runtime, iter.Current);
         }
     }
     
-    private static void CfdiComplementoConcepto(XmlQueryRuntime runtime, XPathNavigator contextNode)
+    private static void CfdiComplementoConcepto(XmlQueryRuntime runtime, XPathNavigator context)
     {
         NodeKindContentIterator iter = default(NodeKindContentIterator);
-        iter.Create(contextNode, XPathNodeType.Element);
+        iter.Create(context, XPathNodeType.Element);
         while (iter.MoveNext())
         {
             ApplyTemplates(runtime, iter.Current);
         }
     }
     
-    private static void CfdiParte(XmlQueryRuntime runtime, XPathNavigator contextNode)
+    private static void CfdiParte(XmlQueryRuntime runtime, XPathNavigator context)
     {
         {
             {
-                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
-                XmlQueryNodeSequence args = contextNode1;
-                XPathNavigator node1 = null;
-                node1 = SyncToNavigator(node1, contextNode);
-                if (node1.MoveToAttribute(runtime.GetAtomizedName(365), runtime.GetAtomizedName(1)))
+                XmlQueryNodeSequence attributes1 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence tail1 = attributes1;
+                XPathNavigator attribute1 = null;
+                attribute1 = SyncToNavigator(attribute1, context);
+                if (attribute1.MoveToAttribute(runtime.GetAtomizedName(365), runtime.GetAtomizedName(1)))
                 {
-                    args.AddClone(node1);
-                    args = contextNode1;
+                    tail1.AddClone(attribute1);
+                    tail1 = attributes1;
                 }
-                Requerido(runtime, contextNode1);
+                Requerido(runtime, attributes1);
             }
             {
-                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
-                XmlQueryNodeSequence args = contextNode1;
-                XPathNavigator node1 = null;
-                node1 = SyncToNavigator(node1, contextNode);
-                if (node1.MoveToAttribute(runtime.GetAtomizedName(16), runtime.GetAtomizedName(1)))
+                XmlQueryNodeSequence attributes2 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence tail2 = attributes2;
+                XPathNavigator attribute2 = null;
+                attribute2 = SyncToNavigator(attribute2, context);
+                if (attribute2.MoveToAttribute(runtime.GetAtomizedName(16), runtime.GetAtomizedName(1)))
                 {
-                    args.AddClone(node1);
-                    args = contextNode1;
+                    tail2.AddClone(attribute2);
+                    tail2 = attributes2;
                 }
-                Opcional(runtime, contextNode1);
+                Opcional(runtime, attributes2);
             }
             {
-                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
-                XmlQueryNodeSequence args = contextNode1;
-                XPathNavigator node1 = null;
-                node1 = SyncToNavigator(node1, contextNode);
-                if (node1.MoveToAttribute(runtime.GetAtomizedName(15), runtime.GetAtomizedName(1)))
+                XmlQueryNodeSequence attributes3 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence tail3 = attributes3;
+                XPathNavigator attribute3 = null;
+                attribute3 = SyncToNavigator(attribute3, context);
+                if (attribute3.MoveToAttribute(runtime.GetAtomizedName(15), runtime.GetAtomizedName(1)))
                 {
-                    args.AddClone(node1);
-                    args = contextNode1;
+                    tail3.AddClone(attribute3);
+                    tail3 = attributes3;
                 }
-                Requerido(runtime, contextNode1);
+                Requerido(runtime, attributes3);
             }
             {
-                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
-                XmlQueryNodeSequence args = contextNode1;
-                XPathNavigator node1 = null;
-                node1 = SyncToNavigator(node1, contextNode);
-                if (node1.MoveToAttribute(runtime.GetAtomizedName(17), runtime.GetAtomizedName(1)))
+                XmlQueryNodeSequence attributes4 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence tail4 = attributes4;
+                XPathNavigator attribute4 = null;
+                attribute4 = SyncToNavigator(attribute4, context);
+                if (attribute4.MoveToAttribute(runtime.GetAtomizedName(17), runtime.GetAtomizedName(1)))
                 {
-                    args.AddClone(node1);
-                    args = contextNode1;
+                    tail4.AddClone(attribute4);
+                    tail4 = attributes4;
                 }
-                Opcional(runtime, contextNode1);
+                Opcional(runtime, attributes4);
             }
             {
-                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
-                XmlQueryNodeSequence args = contextNode1;
-                XPathNavigator node1 = null;
-                node1 = SyncToNavigator(node1, contextNode);
-                if (node1.MoveToAttribute(runtime.GetAtomizedName(367), runtime.GetAtomizedName(1)))
+                XmlQueryNodeSequence attributes5 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence tail5 = attributes5;
+                XPathNavigator attribute5 = null;
+                attribute5 = SyncToNavigator(attribute5, context);
+                if (attribute5.MoveToAttribute(runtime.GetAtomizedName(367), runtime.GetAtomizedName(1)))
                 {
-                    args.AddClone(node1);
-                    args = contextNode1;
+                    tail5.AddClone(attribute5);
+                    tail5 = attributes5;
                 }
-                Requerido(runtime, contextNode1);
+                Requerido(runtime, attributes5);
             }
             {
-                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
-                XmlQueryNodeSequence args = contextNode1;
-                XPathNavigator node1 = null;
-                node1 = SyncToNavigator(node1, contextNode);
-                if (node1.MoveToAttribute(runtime.GetAtomizedName(20), runtime.GetAtomizedName(1)))
+                XmlQueryNodeSequence attributes6 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence tail6 = attributes6;
+                XPathNavigator attribute6 = null;
+                attribute6 = SyncToNavigator(attribute6, context);
+                if (attribute6.MoveToAttribute(runtime.GetAtomizedName(20), runtime.GetAtomizedName(1)))
                 {
-                    args.AddClone(node1);
-                    args = contextNode1;
+                    tail6.AddClone(attribute6);
+                    tail6 = attributes6;
                 }
-                Opcional(runtime, contextNode1);
+                Opcional(runtime, attributes6);
             }
             {
-                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
-                XmlQueryNodeSequence args = contextNode1;
-                XPathNavigator node1 = null;
-                node1 = SyncToNavigator(node1, contextNode);
-                if (node1.MoveToAttribute(runtime.GetAtomizedName(21), runtime.GetAtomizedName(1)))
+                XmlQueryNodeSequence attributes7 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence tail7 = attributes7;
+                XPathNavigator attribute7 = null;
+                attribute7 = SyncToNavigator(attribute7, context);
+                if (attribute7.MoveToAttribute(runtime.GetAtomizedName(21), runtime.GetAtomizedName(1)))
                 {
-                    args.AddClone(node1);
-                    args = contextNode1;
+                    tail7.AddClone(attribute7);
+                    tail7 = attributes7;
                 }
-                Opcional(runtime, contextNode1);
+                Opcional(runtime, attributes7);
             }
             {
                 DescendantIterator iter = default(DescendantIterator);
-                iter.Create(contextNode, runtime.GetNameFilter(7), false);
+                iter.Create(context, runtime.GetNameFilter(7), false);
                 while (iter.MoveNext())
                 {
                     ApplyTemplates(runtime, iter.Current);
@@ -709,156 +709,156 @@ public static partial class cadenaoriginal_3_3
         }
     }
     
-    private static void CfdiImpuestos(XmlQueryRuntime runtime, XPathNavigator contextNode)
+    private static void CfdiImpuestos(XmlQueryRuntime runtime, XPathNavigator context)
     {
-        XmlQueryNodeSequence itemSequence1 = null;
-        XPathNavigator itemNode1 = null;
-        XmlQueryNodeSequence itemSequence2 = null;
-        XPathNavigator itemNode2 = null;
-        XmlQueryNodeSequence itemSequence3 = null;
-        XPathNavigator itemNode3 = null;
-        XmlQueryNodeSequence itemSequence4 = null;
-        XPathNavigator itemNode4 = null;
-        XmlQueryNodeSequence itemSequence5 = null;
-        XPathNavigator itemNode5 = null;
-        XmlQueryNodeSequence itemSequence6 = null;
-        XPathNavigator itemNode6 = null;
+        XmlQueryNodeSequence attributes1 = null;
+        XPathNavigator attribute1 = null;
+        XmlQueryNodeSequence attributes2 = null;
+        XPathNavigator attribute2 = null;
+        XmlQueryNodeSequence attributes3 = null;
+        XPathNavigator attribute3 = null;
+        XmlQueryNodeSequence attributes4 = null;
+        XPathNavigator attribute4 = null;
+        XmlQueryNodeSequence attributes5 = null;
+        XPathNavigator attribute5 = null;
+        XmlQueryNodeSequence attributes6 = null;
+        XPathNavigator attribute6 = null;
         {
             {
                 ElementContentIterator middleIter = default(ElementContentIterator);
                 ElementContentIterator iter = default(ElementContentIterator);
-                middleIter.Create(contextNode, runtime.GetAtomizedName(309), runtime.GetAtomizedName(349));
+                middleIter.Create(context, runtime.GetAtomizedName(309), runtime.GetAtomizedName(349));
                 while (middleIter.MoveNext())
                 {
                     iter.Create(middleIter.Current, runtime.GetAtomizedName(308), runtime.GetAtomizedName(349));
                     while (iter.MoveNext())
                     {
                         {
-                            itemSequence1 = XmlQueryNodeSequence.CreateOrReuse(itemSequence1);
-                            XmlQueryNodeSequence args = itemSequence1;
-                            itemNode1 = SyncToNavigator(itemNode1, iter.Current);
-                            if (itemNode1.MoveToAttribute(runtime.GetAtomizedName(23), runtime.GetAtomizedName(1)))
+                            attributes1 = XmlQueryNodeSequence.CreateOrReuse(attributes1);
+                            XmlQueryNodeSequence tail1 = attributes1;
+                            attribute1 = SyncToNavigator(attribute1, iter.Current);
+                            if (attribute1.MoveToAttribute(runtime.GetAtomizedName(23), runtime.GetAtomizedName(1)))
                             {
-                                args.AddClone(itemNode1);
-                                args = itemSequence1;
+                                tail1.AddClone(attribute1);
+                                tail1 = attributes1;
                             }
-                            Requerido(runtime, itemSequence1);
+                            Requerido(runtime, attributes1);
                         }
                         {
-                            itemSequence2 = XmlQueryNodeSequence.CreateOrReuse(itemSequence2);
-                            XmlQueryNodeSequence args = itemSequence2;
-                            itemNode2 = SyncToNavigator(itemNode2, iter.Current);
-                            if (itemNode2.MoveToAttribute(runtime.GetAtomizedName(21), runtime.GetAtomizedName(1)))
+                            attributes2 = XmlQueryNodeSequence.CreateOrReuse(attributes2);
+                            XmlQueryNodeSequence tail2 = attributes2;
+                            attribute2 = SyncToNavigator(attribute2, iter.Current);
+                            if (attribute2.MoveToAttribute(runtime.GetAtomizedName(21), runtime.GetAtomizedName(1)))
                             {
-                                args.AddClone(itemNode2);
-                                args = itemSequence2;
+                                tail2.AddClone(attribute2);
+                                tail2 = attributes2;
                             }
-                            Requerido(runtime, itemSequence2);
+                            Requerido(runtime, attributes2);
                         }
                     }
                 }
             }
             {
-                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
-                XmlQueryNodeSequence args = contextNode1;
-                XPathNavigator node1 = null;
-                node1 = SyncToNavigator(node1, contextNode);
-                if (node1.MoveToAttribute(runtime.GetAtomizedName(123), runtime.GetAtomizedName(1)))
+                XmlQueryNodeSequence attributes7 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence tail7 = attributes7;
+                XPathNavigator attribute7 = null;
+                attribute7 = SyncToNavigator(attribute7, context);
+                if (attribute7.MoveToAttribute(runtime.GetAtomizedName(123), runtime.GetAtomizedName(1)))
                 {
-                    args.AddClone(node1);
-                    args = contextNode1;
+                    tail7.AddClone(attribute7);
+                    tail7 = attributes7;
                 }
-                Opcional(runtime, contextNode1);
+                Opcional(runtime, attributes7);
             }
             {
                 ElementContentIterator middleIter = default(ElementContentIterator);
                 ElementContentIterator iter = default(ElementContentIterator);
-                middleIter.Create(contextNode, runtime.GetAtomizedName(22), runtime.GetAtomizedName(349));
+                middleIter.Create(context, runtime.GetAtomizedName(22), runtime.GetAtomizedName(349));
                 while (middleIter.MoveNext())
                 {
                     iter.Create(middleIter.Current, runtime.GetAtomizedName(9), runtime.GetAtomizedName(349));
                     while (iter.MoveNext())
                     {
                         {
-                            itemSequence3 = XmlQueryNodeSequence.CreateOrReuse(itemSequence3);
-                            XmlQueryNodeSequence args = itemSequence3;
-                            itemNode3 = SyncToNavigator(itemNode3, iter.Current);
-                            if (itemNode3.MoveToAttribute(runtime.GetAtomizedName(23), runtime.GetAtomizedName(1)))
+                            attributes3 = XmlQueryNodeSequence.CreateOrReuse(attributes3);
+                            XmlQueryNodeSequence tail3 = attributes3;
+                            attribute3 = SyncToNavigator(attribute3, iter.Current);
+                            if (attribute3.MoveToAttribute(runtime.GetAtomizedName(23), runtime.GetAtomizedName(1)))
                             {
-                                args.AddClone(itemNode3);
-                                args = itemSequence3;
+                                tail3.AddClone(attribute3);
+                                tail3 = attributes3;
                             }
-                            Requerido(runtime, itemSequence3);
+                            Requerido(runtime, attributes3);
                         }
                         {
-                            itemSequence4 = XmlQueryNodeSequence.CreateOrReuse(itemSequence4);
-                            XmlQueryNodeSequence args = itemSequence4;
-                            itemNode4 = SyncToNavigator(itemNode4, iter.Current);
-                            if (itemNode4.MoveToAttribute(runtime.GetAtomizedName(346), runtime.GetAtomizedName(1)))
+                            attributes4 = XmlQueryNodeSequence.CreateOrReuse(attributes4);
+                            XmlQueryNodeSequence tail4 = attributes4;
+                            attribute4 = SyncToNavigator(attribute4, iter.Current);
+                            if (attribute4.MoveToAttribute(runtime.GetAtomizedName(346), runtime.GetAtomizedName(1)))
                             {
-                                args.AddClone(itemNode4);
-                                args = itemSequence4;
+                                tail4.AddClone(attribute4);
+                                tail4 = attributes4;
                             }
-                            Requerido(runtime, itemSequence4);
+                            Requerido(runtime, attributes4);
                         }
                         {
-                            itemSequence5 = XmlQueryNodeSequence.CreateOrReuse(itemSequence5);
-                            XmlQueryNodeSequence args = itemSequence5;
-                            itemNode5 = SyncToNavigator(itemNode5, iter.Current);
-                            if (itemNode5.MoveToAttribute(runtime.GetAtomizedName(347), runtime.GetAtomizedName(1)))
+                            attributes5 = XmlQueryNodeSequence.CreateOrReuse(attributes5);
+                            XmlQueryNodeSequence tail5 = attributes5;
+                            attribute5 = SyncToNavigator(attribute5, iter.Current);
+                            if (attribute5.MoveToAttribute(runtime.GetAtomizedName(347), runtime.GetAtomizedName(1)))
                             {
-                                args.AddClone(itemNode5);
-                                args = itemSequence5;
+                                tail5.AddClone(attribute5);
+                                tail5 = attributes5;
                             }
-                            Requerido(runtime, itemSequence5);
+                            Requerido(runtime, attributes5);
                         }
                         {
-                            itemSequence6 = XmlQueryNodeSequence.CreateOrReuse(itemSequence6);
-                            XmlQueryNodeSequence args = itemSequence6;
-                            itemNode6 = SyncToNavigator(itemNode6, iter.Current);
-                            if (itemNode6.MoveToAttribute(runtime.GetAtomizedName(21), runtime.GetAtomizedName(1)))
+                            attributes6 = XmlQueryNodeSequence.CreateOrReuse(attributes6);
+                            XmlQueryNodeSequence tail6 = attributes6;
+                            attribute6 = SyncToNavigator(attribute6, iter.Current);
+                            if (attribute6.MoveToAttribute(runtime.GetAtomizedName(21), runtime.GetAtomizedName(1)))
                             {
-                                args.AddClone(itemNode6);
-                                args = itemSequence6;
+                                tail6.AddClone(attribute6);
+                                tail6 = attributes6;
                             }
-                            Requerido(runtime, itemSequence6);
+                            Requerido(runtime, attributes6);
                         }
                     }
                 }
             }
             {
-                XmlQueryNodeSequence contextNode1 = XmlQueryNodeSequence.CreateOrReuse(null);
-                XmlQueryNodeSequence args = contextNode1;
-                XPathNavigator node1 = null;
-                node1 = SyncToNavigator(node1, contextNode);
-                if (node1.MoveToAttribute(runtime.GetAtomizedName(345), runtime.GetAtomizedName(1)))
+                XmlQueryNodeSequence attributes8 = XmlQueryNodeSequence.CreateOrReuse(null);
+                XmlQueryNodeSequence tail8 = attributes8;
+                XPathNavigator attribute8 = null;
+                attribute8 = SyncToNavigator(attribute8, context);
+                if (attribute8.MoveToAttribute(runtime.GetAtomizedName(345), runtime.GetAtomizedName(1)))
                 {
-                    args.AddClone(node1);
-                    args = contextNode1;
+                    tail8.AddClone(attribute8);
+                    tail8 = attributes8;
                 }
-                Opcional(runtime, contextNode1);
+                Opcional(runtime, attributes8);
             }
         }
     }
     
-    private static void CfdiConceptoRest(XmlQueryRuntime runtime, XPathNavigator contextNode)
+    private static void CfdiConceptoRest(XmlQueryRuntime runtime, XPathNavigator context)
     {
-        XmlQueryNodeSequence itemSequence1 = null;
-        XPathNavigator itemNode1 = null;
-        XmlQueryNodeSequence itemSequence2 = null;
-        XPathNavigator itemNode2 = null;
-        XmlQueryNodeSequence itemSequence3 = null;
-        XPathNavigator itemNode3 = null;
-        XmlQueryNodeSequence itemSequence4 = null;
-        XPathNavigator itemNode4 = null;
-        XmlQueryNodeSequence itemSequence5 = null;
-        XPathNavigator itemNode5 = null;
+        XmlQueryNodeSequence attributes1 = null;
+        XPathNavigator attribute1 = null;
+        XmlQueryNodeSequence attributes2 = null;
+        XPathNavigator attribute2 = null;
+        XmlQueryNodeSequence attributes3 = null;
+        XPathNavigator attribute3 = null;
+        XmlQueryNodeSequence attributes4 = null;
+        XPathNavigator attribute4 = null;
+        XmlQueryNodeSequence attributes5 = null;
+        XPathNavigator attribute5 = null;
         {
             {
                 ElementContentIterator outerIter = default(ElementContentIterator);
                 ElementContentIterator middleIter = default(ElementContentIterator);
                 ElementContentIterator iter = default(ElementContentIterator);
-                outerIter.Create(contextNode, runtime.GetAtomizedName(368), runtime.GetAtomizedName(349));
+                outerIter.Create(context, runtime.GetAtomizedName(368), runtime.GetAtomizedName(349));
                 while (outerIter.MoveNext())
                 {
                     middleIter.Create(outerIter.Current, runtime.GetAtomizedName(309), runtime.GetAtomizedName(349));
@@ -868,59 +868,59 @@ public static partial class cadenaoriginal_3_3
                         while (iter.MoveNext())
                         {
                             {
-                                itemSequence1 = XmlQueryNodeSequence.CreateOrReuse(itemSequence1);
-                                XmlQueryNodeSequence args = itemSequence1;
-                                itemNode1 = SyncToNavigator(itemNode1, iter.Current);
-                                if (itemNode1.MoveToAttribute(runtime.GetAtomizedName(369), runtime.GetAtomizedName(1)))
+                                attributes1 = XmlQueryNodeSequence.CreateOrReuse(attributes1);
+                                XmlQueryNodeSequence tail1 = attributes1;
+                                attribute1 = SyncToNavigator(attribute1, iter.Current);
+                                if (attribute1.MoveToAttribute(runtime.GetAtomizedName(369), runtime.GetAtomizedName(1)))
                                 {
-                                    args.AddClone(itemNode1);
-                                    args = itemSequence1;
+                                    tail1.AddClone(attribute1);
+                                    tail1 = attributes1;
                                 }
-                                Requerido(runtime, itemSequence1);
+                                Requerido(runtime, attributes1);
                             }
                             {
-                                itemSequence2 = XmlQueryNodeSequence.CreateOrReuse(itemSequence2);
-                                XmlQueryNodeSequence args = itemSequence2;
-                                itemNode2 = SyncToNavigator(itemNode2, iter.Current);
-                                if (itemNode2.MoveToAttribute(runtime.GetAtomizedName(23), runtime.GetAtomizedName(1)))
+                                attributes2 = XmlQueryNodeSequence.CreateOrReuse(attributes2);
+                                XmlQueryNodeSequence tail2 = attributes2;
+                                attribute2 = SyncToNavigator(attribute2, iter.Current);
+                                if (attribute2.MoveToAttribute(runtime.GetAtomizedName(23), runtime.GetAtomizedName(1)))
                                 {
-                                    args.AddClone(itemNode2);
-                                    args = itemSequence2;
+                                    tail2.AddClone(attribute2);
+                                    tail2 = attributes2;
                                 }
-                                Requerido(runtime, itemSequence2);
+                                Requerido(runtime, attributes2);
                             }
                             {
-                                itemSequence3 = XmlQueryNodeSequence.CreateOrReuse(itemSequence3);
-                                XmlQueryNodeSequence args = itemSequence3;
-                                itemNode3 = SyncToNavigator(itemNode3, iter.Current);
-                                if (itemNode3.MoveToAttribute(runtime.GetAtomizedName(346), runtime.GetAtomizedName(1)))
+                                attributes3 = XmlQueryNodeSequence.CreateOrReuse(attributes3);
+                                XmlQueryNodeSequence tail3 = attributes3;
+                                attribute3 = SyncToNavigator(attribute3, iter.Current);
+                                if (attribute3.MoveToAttribute(runtime.GetAtomizedName(346), runtime.GetAtomizedName(1)))
                                 {
-                                    args.AddClone(itemNode3);
-                                    args = itemSequence3;
+                                    tail3.AddClone(attribute3);
+                                    tail3 = attributes3;
                                 }
-                                Requerido(runtime, itemSequence3);
+                                Requerido(runtime, attributes3);
                             }
                             {
-                                itemSequence4 = XmlQueryNodeSequence.CreateOrReuse(itemSequence4);
-                                XmlQueryNodeSequence args = itemSequence4;
-                                itemNode4 = SyncToNavigator(itemNode4, iter.Current);
-                                if (itemNode4.MoveToAttribute(runtime.GetAtomizedName(347), runtime.GetAtomizedName(1)))
+                                attributes4 = XmlQueryNodeSequence.CreateOrReuse(attributes4);
+                                XmlQueryNodeSequence tail4 = attributes4;
+                                attribute4 = SyncToNavigator(attribute4, iter.Current);
+                                if (attribute4.MoveToAttribute(runtime.GetAtomizedName(347), runtime.GetAtomizedName(1)))
                                 {
-                                    args.AddClone(itemNode4);
-                                    args = itemSequence4;
+                                    tail4.AddClone(attribute4);
+                                    tail4 = attributes4;
                                 }
-                                Requerido(runtime, itemSequence4);
+                                Requerido(runtime, attributes4);
                             }
                             {
-                                itemSequence5 = XmlQueryNodeSequence.CreateOrReuse(itemSequence5);
-                                XmlQueryNodeSequence args = itemSequence5;
-                                itemNode5 = SyncToNavigator(itemNode5, iter.Current);
-                                if (itemNode5.MoveToAttribute(runtime.GetAtomizedName(21), runtime.GetAtomizedName(1)))
+                                attributes5 = XmlQueryNodeSequence.CreateOrReuse(attributes5);
+                                XmlQueryNodeSequence tail5 = attributes5;
+                                attribute5 = SyncToNavigator(attribute5, iter.Current);
+                                if (attribute5.MoveToAttribute(runtime.GetAtomizedName(21), runtime.GetAtomizedName(1)))
                                 {
-                                    args.AddClone(itemNode5);
-                                    args = itemSequence5;
+                                    tail5.AddClone(attribute5);
+                                    tail5 = attributes5;
                                 }
-                                Requerido(runtime, itemSequence5);
+                                Requerido(runtime, attributes5);
                             }
                         }
                     }
@@ -928,7 +928,7 @@ public static partial class cadenaoriginal_3_3
             }
             {
                 ElementContentIterator iter = default(ElementContentIterator);
-                iter.Create(contextNode, runtime.GetAtomizedName(225), runtime.GetAtomizedName(349));
+                iter.Create(context, runtime.GetAtomizedName(225), runtime.GetAtomizedName(349));
                 while (iter.MoveNext())
                 {
                     ApplyTemplates(runtime, iter.Current);
@@ -936,11 +936,11 @@ public static partial class cadenaoriginal_3_3
             }
             {
                 ElementContentIterator probe = default(ElementContentIterator);
-                probe.Create(contextNode, runtime.GetAtomizedName(307), runtime.GetAtomizedName(349));
+                probe.Create(context, runtime.GetAtomizedName(307), runtime.GetAtomizedName(349));
                 if (probe.MoveNext())
                 {
                     ElementContentIterator iter = default(ElementContentIterator);
-                    iter.Create(contextNode, runtime.GetAtomizedName(307), runtime.GetAtomizedName(349));
+                    iter.Create(context, runtime.GetAtomizedName(307), runtime.GetAtomizedName(349));
                     while (iter.MoveNext())
                     {
                         ApplyTemplates(runtime, iter.Current);
@@ -949,11 +949,11 @@ public static partial class cadenaoriginal_3_3
             }
             {
                 ElementContentIterator probe = default(ElementContentIterator);
-                probe.Create(contextNode, runtime.GetAtomizedName(372), runtime.GetAtomizedName(349));
+                probe.Create(context, runtime.GetAtomizedName(372), runtime.GetAtomizedName(349));
                 if (probe.MoveNext())
                 {
                     ElementContentIterator iter = default(ElementContentIterator);
-                    iter.Create(contextNode, runtime.GetAtomizedName(372), runtime.GetAtomizedName(349));
+                    iter.Create(context, runtime.GetAtomizedName(372), runtime.GetAtomizedName(349));
                     while (iter.MoveNext())
                     {
                         ApplyTemplates(runtime, iter.Current);
@@ -962,7 +962,7 @@ public static partial class cadenaoriginal_3_3
             }
             {
                 DescendantIterator iter = default(DescendantIterator);
-                iter.Create(contextNode, runtime.GetNameFilter(8), false);
+                iter.Create(context, runtime.GetNameFilter(8), false);
                 while (iter.MoveNext())
                 {
                     ApplyTemplates(runtime, iter.Current);
@@ -971,12 +971,12 @@ public static partial class cadenaoriginal_3_3
         }
     }
     
-    private static void CfdiComprobanteRest(XmlQueryRuntime runtime, XPathNavigator contextNode)
+    private static void CfdiComprobanteRest(XmlQueryRuntime runtime, XPathNavigator context)
     {
         {
             {
                 ElementContentIterator iter = default(ElementContentIterator);
-                iter.Create(contextNode, runtime.GetAtomizedName(374), runtime.GetAtomizedName(349));
+                iter.Create(context, runtime.GetAtomizedName(374), runtime.GetAtomizedName(349));
                 while (iter.MoveNext())
                 {
                     ApplyTemplates(runtime, iter.Current);
@@ -984,7 +984,7 @@ public static partial class cadenaoriginal_3_3
             }
             {
                 ElementContentIterator iter = default(ElementContentIterator);
-                iter.Create(contextNode, runtime.GetAtomizedName(65), runtime.GetAtomizedName(349));
+                iter.Create(context, runtime.GetAtomizedName(65), runtime.GetAtomizedName(349));
                 while (iter.MoveNext())
                 {
                     ApplyTemplates(runtime, iter.Current);
@@ -992,7 +992,7 @@ public static partial class cadenaoriginal_3_3
             }
             {
                 ElementContentIterator iter = default(ElementContentIterator);
-                iter.Create(contextNode, runtime.GetAtomizedName(67), runtime.GetAtomizedName(349));
+                iter.Create(context, runtime.GetAtomizedName(67), runtime.GetAtomizedName(349));
                 while (iter.MoveNext())
                 {
                     ApplyTemplates(runtime, iter.Current);
@@ -1000,7 +1000,7 @@ public static partial class cadenaoriginal_3_3
             }
             {
                 ElementContentIterator iter = default(ElementContentIterator);
-                iter.Create(contextNode, runtime.GetAtomizedName(6), runtime.GetAtomizedName(349));
+                iter.Create(context, runtime.GetAtomizedName(6), runtime.GetAtomizedName(349));
                 while (iter.MoveNext())
                 {
                     ApplyTemplates(runtime, iter.Current);
@@ -1008,7 +1008,7 @@ public static partial class cadenaoriginal_3_3
             }
             {
                 ElementContentIterator iter = default(ElementContentIterator);
-                iter.Create(contextNode, runtime.GetAtomizedName(368), runtime.GetAtomizedName(349));
+                iter.Create(context, runtime.GetAtomizedName(368), runtime.GetAtomizedName(349));
                 while (iter.MoveNext())
                 {
                     ApplyTemplates(runtime, iter.Current);
@@ -1016,7 +1016,7 @@ public static partial class cadenaoriginal_3_3
             }
             {
                 ElementContentIterator iter = default(ElementContentIterator);
-                iter.Create(contextNode, runtime.GetAtomizedName(375), runtime.GetAtomizedName(349));
+                iter.Create(context, runtime.GetAtomizedName(375), runtime.GetAtomizedName(349));
                 while (iter.MoveNext())
                 {
                     ApplyTemplates(runtime, iter.Current);

@@ -2,61 +2,61 @@ public static partial class cadenaoriginal_3_3
 {
 	private static void ConsumodecombustiblesConsumoDeCombustibles(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence1);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = sequence1;
-		System.Xml.XPath.XPathNavigator navigator1 = default(System.Xml.XPath.XPathNavigator);
-		navigator1 = SyncToNavigator(navigator1, context);
-		if (navigator1.MoveToAttribute(runtime.GetAtomizedName(25), runtime.GetAtomizedName(1)))
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes1);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail1 = attributes1;
+		System.Xml.XPath.XPathNavigator attribute1 = default(System.Xml.XPath.XPathNavigator);
+		attribute1 = SyncToNavigator(attribute1, context);
+		if (attribute1.MoveToAttribute(runtime.GetAtomizedName(25), runtime.GetAtomizedName(1)))
 		{
-			target1.AddClone(navigator1);
-			target1 = sequence1;
+			tail1.AddClone(attribute1);
+			tail1 = attributes1;
 		}
-		Requerido(runtime, sequence1);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence2);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target2 = sequence2;
-		System.Xml.XPath.XPathNavigator navigator2 = default(System.Xml.XPath.XPathNavigator);
-		navigator2 = SyncToNavigator(navigator2, context);
-		if (navigator2.MoveToAttribute(runtime.GetAtomizedName(29), runtime.GetAtomizedName(1)))
+		Requerido(runtime, attributes1);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes2);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail2 = attributes2;
+		System.Xml.XPath.XPathNavigator attribute2 = default(System.Xml.XPath.XPathNavigator);
+		attribute2 = SyncToNavigator(attribute2, context);
+		if (attribute2.MoveToAttribute(runtime.GetAtomizedName(29), runtime.GetAtomizedName(1)))
 		{
-			target2.AddClone(navigator2);
-			target2 = sequence2;
+			tail2.AddClone(attribute2);
+			tail2 = attributes2;
 		}
-		Requerido(runtime, sequence2);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence3);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target3 = sequence3;
-		System.Xml.XPath.XPathNavigator navigator3 = default(System.Xml.XPath.XPathNavigator);
-		navigator3 = SyncToNavigator(navigator3, context);
-		if (navigator3.MoveToAttribute(runtime.GetAtomizedName(152), runtime.GetAtomizedName(1)))
+		Requerido(runtime, attributes2);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes3);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail3 = attributes3;
+		System.Xml.XPath.XPathNavigator attribute3 = default(System.Xml.XPath.XPathNavigator);
+		attribute3 = SyncToNavigator(attribute3, context);
+		if (attribute3.MoveToAttribute(runtime.GetAtomizedName(152), runtime.GetAtomizedName(1)))
 		{
-			target3.AddClone(navigator3);
-			target3 = sequence3;
+			tail3.AddClone(attribute3);
+			tail3 = attributes3;
 		}
-		Requerido(runtime, sequence3);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence4);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target4 = sequence4;
-		System.Xml.XPath.XPathNavigator navigator4 = default(System.Xml.XPath.XPathNavigator);
-		navigator4 = SyncToNavigator(navigator4, context);
-		if (navigator4.MoveToAttribute(runtime.GetAtomizedName(162), runtime.GetAtomizedName(1)))
+		Requerido(runtime, attributes3);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes4);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail4 = attributes4;
+		System.Xml.XPath.XPathNavigator attribute4 = default(System.Xml.XPath.XPathNavigator);
+		attribute4 = SyncToNavigator(attribute4, context);
+		if (attribute4.MoveToAttribute(runtime.GetAtomizedName(162), runtime.GetAtomizedName(1)))
 		{
-			target4.AddClone(navigator4);
-			target4 = sequence4;
+			tail4.AddClone(attribute4);
+			tail4 = attributes4;
 		}
-		Opcional(runtime, sequence4);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence5 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence5);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target5 = sequence5;
-		System.Xml.XPath.XPathNavigator navigator5 = default(System.Xml.XPath.XPathNavigator);
-		navigator5 = SyncToNavigator(navigator5, context);
-		if (navigator5.MoveToAttribute(runtime.GetAtomizedName(153), runtime.GetAtomizedName(1)))
+		Opcional(runtime, attributes4);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes5 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes5);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail5 = attributes5;
+		System.Xml.XPath.XPathNavigator attribute5 = default(System.Xml.XPath.XPathNavigator);
+		attribute5 = SyncToNavigator(attribute5, context);
+		if (attribute5.MoveToAttribute(runtime.GetAtomizedName(153), runtime.GetAtomizedName(1)))
 		{
-			target5.AddClone(navigator5);
-			target5 = sequence5;
+			tail5.AddClone(attribute5);
+			tail5 = attributes5;
 		}
-		Requerido(runtime, sequence5);
+		Requerido(runtime, attributes5);
 		System.Xml.Xsl.Runtime.ElementContentIterator iterator = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 		iterator.@Create(context, runtime.GetAtomizedName(6), runtime.GetAtomizedName(163));
 		for (; (iterator.@MoveNext() != false); )
@@ -75,105 +75,105 @@ public static partial class cadenaoriginal_3_3
 	}
 	private static void ConsumodecombustiblesConceptoConsumoDeCombustibles(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence1);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = sequence1;
-		System.Xml.XPath.XPathNavigator navigator1 = default(System.Xml.XPath.XPathNavigator);
-		navigator1 = SyncToNavigator(navigator1, context);
-		if (navigator1.MoveToAttribute(runtime.GetAtomizedName(155), runtime.GetAtomizedName(1)))
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes1);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail1 = attributes1;
+		System.Xml.XPath.XPathNavigator attribute1 = default(System.Xml.XPath.XPathNavigator);
+		attribute1 = SyncToNavigator(attribute1, context);
+		if (attribute1.MoveToAttribute(runtime.GetAtomizedName(155), runtime.GetAtomizedName(1)))
 		{
-			target1.AddClone(navigator1);
-			target1 = sequence1;
+			tail1.AddClone(attribute1);
+			tail1 = attributes1;
 		}
-		Requerido(runtime, sequence1);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence2);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target2 = sequence2;
-		System.Xml.XPath.XPathNavigator navigator2 = default(System.Xml.XPath.XPathNavigator);
-		navigator2 = SyncToNavigator(navigator2, context);
-		if (navigator2.MoveToAttribute(runtime.GetAtomizedName(156), runtime.GetAtomizedName(1)))
+		Requerido(runtime, attributes1);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes2);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail2 = attributes2;
+		System.Xml.XPath.XPathNavigator attribute2 = default(System.Xml.XPath.XPathNavigator);
+		attribute2 = SyncToNavigator(attribute2, context);
+		if (attribute2.MoveToAttribute(runtime.GetAtomizedName(156), runtime.GetAtomizedName(1)))
 		{
-			target2.AddClone(navigator2);
-			target2 = sequence2;
+			tail2.AddClone(attribute2);
+			tail2 = attributes2;
 		}
-		Requerido(runtime, sequence2);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence3);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target3 = sequence3;
-		System.Xml.XPath.XPathNavigator navigator3 = default(System.Xml.XPath.XPathNavigator);
-		navigator3 = SyncToNavigator(navigator3, context);
-		if (navigator3.MoveToAttribute(runtime.GetAtomizedName(157), runtime.GetAtomizedName(1)))
+		Requerido(runtime, attributes2);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes3);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail3 = attributes3;
+		System.Xml.XPath.XPathNavigator attribute3 = default(System.Xml.XPath.XPathNavigator);
+		attribute3 = SyncToNavigator(attribute3, context);
+		if (attribute3.MoveToAttribute(runtime.GetAtomizedName(157), runtime.GetAtomizedName(1)))
 		{
-			target3.AddClone(navigator3);
-			target3 = sequence3;
+			tail3.AddClone(attribute3);
+			tail3 = attributes3;
 		}
-		Requerido(runtime, sequence3);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence4);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target4 = sequence4;
-		System.Xml.XPath.XPathNavigator navigator4 = default(System.Xml.XPath.XPathNavigator);
-		navigator4 = SyncToNavigator(navigator4, context);
-		if (navigator4.MoveToAttribute(runtime.GetAtomizedName(165), runtime.GetAtomizedName(1)))
+		Requerido(runtime, attributes3);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes4);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail4 = attributes4;
+		System.Xml.XPath.XPathNavigator attribute4 = default(System.Xml.XPath.XPathNavigator);
+		attribute4 = SyncToNavigator(attribute4, context);
+		if (attribute4.MoveToAttribute(runtime.GetAtomizedName(165), runtime.GetAtomizedName(1)))
 		{
-			target4.AddClone(navigator4);
-			target4 = sequence4;
+			tail4.AddClone(attribute4);
+			tail4 = attributes4;
 		}
-		Requerido(runtime, sequence4);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence5 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence5);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target5 = sequence5;
-		System.Xml.XPath.XPathNavigator navigator5 = default(System.Xml.XPath.XPathNavigator);
-		navigator5 = SyncToNavigator(navigator5, context);
-		if (navigator5.MoveToAttribute(runtime.GetAtomizedName(166), runtime.GetAtomizedName(1)))
+		Requerido(runtime, attributes4);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes5 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes5);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail5 = attributes5;
+		System.Xml.XPath.XPathNavigator attribute5 = default(System.Xml.XPath.XPathNavigator);
+		attribute5 = SyncToNavigator(attribute5, context);
+		if (attribute5.MoveToAttribute(runtime.GetAtomizedName(166), runtime.GetAtomizedName(1)))
 		{
-			target5.AddClone(navigator5);
-			target5 = sequence5;
+			tail5.AddClone(attribute5);
+			tail5 = attributes5;
 		}
-		Requerido(runtime, sequence5);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence6 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence6);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target6 = sequence6;
-		System.Xml.XPath.XPathNavigator navigator6 = default(System.Xml.XPath.XPathNavigator);
-		navigator6 = SyncToNavigator(navigator6, context);
-		if (navigator6.MoveToAttribute(runtime.GetAtomizedName(167), runtime.GetAtomizedName(1)))
+		Requerido(runtime, attributes5);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes6 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes6);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail6 = attributes6;
+		System.Xml.XPath.XPathNavigator attribute6 = default(System.Xml.XPath.XPathNavigator);
+		attribute6 = SyncToNavigator(attribute6, context);
+		if (attribute6.MoveToAttribute(runtime.GetAtomizedName(167), runtime.GetAtomizedName(1)))
 		{
-			target6.AddClone(navigator6);
-			target6 = sequence6;
+			tail6.AddClone(attribute6);
+			tail6 = attributes6;
 		}
-		Requerido(runtime, sequence6);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence7 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence7);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target7 = sequence7;
-		System.Xml.XPath.XPathNavigator navigator7 = default(System.Xml.XPath.XPathNavigator);
-		navigator7 = SyncToNavigator(navigator7, context);
-		if (navigator7.MoveToAttribute(runtime.GetAtomizedName(168), runtime.GetAtomizedName(1)))
+		Requerido(runtime, attributes6);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes7 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes7);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail7 = attributes7;
+		System.Xml.XPath.XPathNavigator attribute7 = default(System.Xml.XPath.XPathNavigator);
+		attribute7 = SyncToNavigator(attribute7, context);
+		if (attribute7.MoveToAttribute(runtime.GetAtomizedName(168), runtime.GetAtomizedName(1)))
 		{
-			target7.AddClone(navigator7);
-			target7 = sequence7;
+			tail7.AddClone(attribute7);
+			tail7 = attributes7;
 		}
-		Requerido(runtime, sequence7);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence8 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence8);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target8 = sequence8;
-		System.Xml.XPath.XPathNavigator navigator8 = default(System.Xml.XPath.XPathNavigator);
-		navigator8 = SyncToNavigator(navigator8, context);
-		if (navigator8.MoveToAttribute(runtime.GetAtomizedName(169), runtime.GetAtomizedName(1)))
+		Requerido(runtime, attributes7);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes8 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes8);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail8 = attributes8;
+		System.Xml.XPath.XPathNavigator attribute8 = default(System.Xml.XPath.XPathNavigator);
+		attribute8 = SyncToNavigator(attribute8, context);
+		if (attribute8.MoveToAttribute(runtime.GetAtomizedName(169), runtime.GetAtomizedName(1)))
 		{
-			target8.AddClone(navigator8);
-			target8 = sequence8;
+			tail8.AddClone(attribute8);
+			tail8 = attributes8;
 		}
-		Requerido(runtime, sequence8);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence9 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence9 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence9);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target9 = sequence9;
-		System.Xml.XPath.XPathNavigator navigator9 = default(System.Xml.XPath.XPathNavigator);
-		navigator9 = SyncToNavigator(navigator9, context);
-		if (navigator9.MoveToAttribute(runtime.GetAtomizedName(161), runtime.GetAtomizedName(1)))
+		Requerido(runtime, attributes8);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes9 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes9 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes9);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail9 = attributes9;
+		System.Xml.XPath.XPathNavigator attribute9 = default(System.Xml.XPath.XPathNavigator);
+		attribute9 = SyncToNavigator(attribute9, context);
+		if (attribute9.MoveToAttribute(runtime.GetAtomizedName(161), runtime.GetAtomizedName(1)))
 		{
-			target9.AddClone(navigator9);
-			target9 = sequence9;
+			tail9.AddClone(attribute9);
+			tail9 = attributes9;
 		}
-		Requerido(runtime, sequence9);
+		Requerido(runtime, attributes9);
 		System.Xml.Xsl.Runtime.ElementContentIterator iterator = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 		iterator.@Create(context, runtime.GetAtomizedName(170), runtime.GetAtomizedName(163));
 		for (; (iterator.@MoveNext() != false); )
@@ -192,53 +192,53 @@ public static partial class cadenaoriginal_3_3
 	}
 	private static void ConsumodecombustiblesDeterminado(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence1);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = sequence1;
-		System.Xml.XPath.XPathNavigator navigator1 = default(System.Xml.XPath.XPathNavigator);
-		navigator1 = SyncToNavigator(navigator1, context);
-		if (navigator1.MoveToAttribute(runtime.GetAtomizedName(172), runtime.GetAtomizedName(1)))
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes1);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail1 = attributes1;
+		System.Xml.XPath.XPathNavigator attribute1 = default(System.Xml.XPath.XPathNavigator);
+		attribute1 = SyncToNavigator(attribute1, context);
+		if (attribute1.MoveToAttribute(runtime.GetAtomizedName(172), runtime.GetAtomizedName(1)))
 		{
-			target1.AddClone(navigator1);
-			target1 = sequence1;
+			tail1.AddClone(attribute1);
+			tail1 = attributes1;
 		}
-		Requerido(runtime, sequence1);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence2);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target2 = sequence2;
-		System.Xml.XPath.XPathNavigator navigator2 = default(System.Xml.XPath.XPathNavigator);
-		navigator2 = SyncToNavigator(navigator2, context);
-		if (navigator2.MoveToAttribute(runtime.GetAtomizedName(173), runtime.GetAtomizedName(1)))
+		Requerido(runtime, attributes1);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes2);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail2 = attributes2;
+		System.Xml.XPath.XPathNavigator attribute2 = default(System.Xml.XPath.XPathNavigator);
+		attribute2 = SyncToNavigator(attribute2, context);
+		if (attribute2.MoveToAttribute(runtime.GetAtomizedName(173), runtime.GetAtomizedName(1)))
 		{
-			target2.AddClone(navigator2);
-			target2 = sequence2;
+			tail2.AddClone(attribute2);
+			tail2 = attributes2;
 		}
-		Requerido(runtime, sequence2);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence3);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target3 = sequence3;
-		System.Xml.XPath.XPathNavigator navigator3 = default(System.Xml.XPath.XPathNavigator);
-		navigator3 = SyncToNavigator(navigator3, context);
-		if (navigator3.MoveToAttribute(runtime.GetAtomizedName(161), runtime.GetAtomizedName(1)))
+		Requerido(runtime, attributes2);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes3);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail3 = attributes3;
+		System.Xml.XPath.XPathNavigator attribute3 = default(System.Xml.XPath.XPathNavigator);
+		attribute3 = SyncToNavigator(attribute3, context);
+		if (attribute3.MoveToAttribute(runtime.GetAtomizedName(161), runtime.GetAtomizedName(1)))
 		{
-			target3.AddClone(navigator3);
-			target3 = sequence3;
+			tail3.AddClone(attribute3);
+			tail3 = attributes3;
 		}
-		Requerido(runtime, sequence3);
+		Requerido(runtime, attributes3);
 	}
 	private static void NotariospublicosNotariosPublicos(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence1);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = sequence1;
-		System.Xml.XPath.XPathNavigator navigator1 = default(System.Xml.XPath.XPathNavigator);
-		navigator1 = SyncToNavigator(navigator1, context);
-		if (navigator1.MoveToAttribute(runtime.GetAtomizedName(0), runtime.GetAtomizedName(1)))
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes1);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail1 = attributes1;
+		System.Xml.XPath.XPathNavigator attribute1 = default(System.Xml.XPath.XPathNavigator);
+		attribute1 = SyncToNavigator(attribute1, context);
+		if (attribute1.MoveToAttribute(runtime.GetAtomizedName(0), runtime.GetAtomizedName(1)))
 		{
-			target1.AddClone(navigator1);
-			target1 = sequence1;
+			tail1.AddClone(attribute1);
+			tail1 = attributes1;
 		}
-		Requerido(runtime, sequence1);
+		Requerido(runtime, attributes1);
 		System.Xml.Xsl.Runtime.ElementContentIterator iterator1 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 		iterator1.@Create(context, runtime.GetAtomizedName(174), runtime.GetAtomizedName(175));
 		for (; (iterator1.@MoveNext() != false); )
@@ -281,250 +281,250 @@ public static partial class cadenaoriginal_3_3
 	}
 	private static void NotariospublicosDescInmueble(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence1);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = sequence1;
-		System.Xml.XPath.XPathNavigator navigator1 = default(System.Xml.XPath.XPathNavigator);
-		navigator1 = SyncToNavigator(navigator1, context);
-		if (navigator1.MoveToAttribute(runtime.GetAtomizedName(181), runtime.GetAtomizedName(1)))
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes1);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail1 = attributes1;
+		System.Xml.XPath.XPathNavigator attribute1 = default(System.Xml.XPath.XPathNavigator);
+		attribute1 = SyncToNavigator(attribute1, context);
+		if (attribute1.MoveToAttribute(runtime.GetAtomizedName(181), runtime.GetAtomizedName(1)))
 		{
-			target1.AddClone(navigator1);
-			target1 = sequence1;
+			tail1.AddClone(attribute1);
+			tail1 = attributes1;
 		}
-		Requerido(runtime, sequence1);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence2);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target2 = sequence2;
-		System.Xml.XPath.XPathNavigator navigator2 = default(System.Xml.XPath.XPathNavigator);
-		navigator2 = SyncToNavigator(navigator2, context);
-		if (navigator2.MoveToAttribute(runtime.GetAtomizedName(182), runtime.GetAtomizedName(1)))
+		Requerido(runtime, attributes1);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes2);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail2 = attributes2;
+		System.Xml.XPath.XPathNavigator attribute2 = default(System.Xml.XPath.XPathNavigator);
+		attribute2 = SyncToNavigator(attribute2, context);
+		if (attribute2.MoveToAttribute(runtime.GetAtomizedName(182), runtime.GetAtomizedName(1)))
 		{
-			target2.AddClone(navigator2);
-			target2 = sequence2;
+			tail2.AddClone(attribute2);
+			tail2 = attributes2;
 		}
-		Requerido(runtime, sequence2);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence3);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target3 = sequence3;
-		System.Xml.XPath.XPathNavigator navigator3 = default(System.Xml.XPath.XPathNavigator);
-		navigator3 = SyncToNavigator(navigator3, context);
-		if (navigator3.MoveToAttribute(runtime.GetAtomizedName(183), runtime.GetAtomizedName(1)))
+		Requerido(runtime, attributes2);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes3);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail3 = attributes3;
+		System.Xml.XPath.XPathNavigator attribute3 = default(System.Xml.XPath.XPathNavigator);
+		attribute3 = SyncToNavigator(attribute3, context);
+		if (attribute3.MoveToAttribute(runtime.GetAtomizedName(183), runtime.GetAtomizedName(1)))
 		{
-			target3.AddClone(navigator3);
-			target3 = sequence3;
+			tail3.AddClone(attribute3);
+			tail3 = attributes3;
 		}
-		Opcional(runtime, sequence3);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence4);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target4 = sequence4;
-		System.Xml.XPath.XPathNavigator navigator4 = default(System.Xml.XPath.XPathNavigator);
-		navigator4 = SyncToNavigator(navigator4, context);
-		if (navigator4.MoveToAttribute(runtime.GetAtomizedName(184), runtime.GetAtomizedName(1)))
+		Opcional(runtime, attributes3);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes4);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail4 = attributes4;
+		System.Xml.XPath.XPathNavigator attribute4 = default(System.Xml.XPath.XPathNavigator);
+		attribute4 = SyncToNavigator(attribute4, context);
+		if (attribute4.MoveToAttribute(runtime.GetAtomizedName(184), runtime.GetAtomizedName(1)))
 		{
-			target4.AddClone(navigator4);
-			target4 = sequence4;
+			tail4.AddClone(attribute4);
+			tail4 = attributes4;
 		}
-		Opcional(runtime, sequence4);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence5 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence5);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target5 = sequence5;
-		System.Xml.XPath.XPathNavigator navigator5 = default(System.Xml.XPath.XPathNavigator);
-		navigator5 = SyncToNavigator(navigator5, context);
-		if (navigator5.MoveToAttribute(runtime.GetAtomizedName(185), runtime.GetAtomizedName(1)))
+		Opcional(runtime, attributes4);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes5 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes5);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail5 = attributes5;
+		System.Xml.XPath.XPathNavigator attribute5 = default(System.Xml.XPath.XPathNavigator);
+		attribute5 = SyncToNavigator(attribute5, context);
+		if (attribute5.MoveToAttribute(runtime.GetAtomizedName(185), runtime.GetAtomizedName(1)))
 		{
-			target5.AddClone(navigator5);
-			target5 = sequence5;
+			tail5.AddClone(attribute5);
+			tail5 = attributes5;
 		}
-		Opcional(runtime, sequence5);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence6 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence6);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target6 = sequence6;
-		System.Xml.XPath.XPathNavigator navigator6 = default(System.Xml.XPath.XPathNavigator);
-		navigator6 = SyncToNavigator(navigator6, context);
-		if (navigator6.MoveToAttribute(runtime.GetAtomizedName(186), runtime.GetAtomizedName(1)))
+		Opcional(runtime, attributes5);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes6 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes6);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail6 = attributes6;
+		System.Xml.XPath.XPathNavigator attribute6 = default(System.Xml.XPath.XPathNavigator);
+		attribute6 = SyncToNavigator(attribute6, context);
+		if (attribute6.MoveToAttribute(runtime.GetAtomizedName(186), runtime.GetAtomizedName(1)))
 		{
-			target6.AddClone(navigator6);
-			target6 = sequence6;
+			tail6.AddClone(attribute6);
+			tail6 = attributes6;
 		}
-		Opcional(runtime, sequence6);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence7 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence7);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target7 = sequence7;
-		System.Xml.XPath.XPathNavigator navigator7 = default(System.Xml.XPath.XPathNavigator);
-		navigator7 = SyncToNavigator(navigator7, context);
-		if (navigator7.MoveToAttribute(runtime.GetAtomizedName(187), runtime.GetAtomizedName(1)))
+		Opcional(runtime, attributes6);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes7 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes7);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail7 = attributes7;
+		System.Xml.XPath.XPathNavigator attribute7 = default(System.Xml.XPath.XPathNavigator);
+		attribute7 = SyncToNavigator(attribute7, context);
+		if (attribute7.MoveToAttribute(runtime.GetAtomizedName(187), runtime.GetAtomizedName(1)))
 		{
-			target7.AddClone(navigator7);
-			target7 = sequence7;
+			tail7.AddClone(attribute7);
+			tail7 = attributes7;
 		}
-		Opcional(runtime, sequence7);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence8 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence8);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target8 = sequence8;
-		System.Xml.XPath.XPathNavigator navigator8 = default(System.Xml.XPath.XPathNavigator);
-		navigator8 = SyncToNavigator(navigator8, context);
-		if (navigator8.MoveToAttribute(runtime.GetAtomizedName(188), runtime.GetAtomizedName(1)))
+		Opcional(runtime, attributes7);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes8 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes8);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail8 = attributes8;
+		System.Xml.XPath.XPathNavigator attribute8 = default(System.Xml.XPath.XPathNavigator);
+		attribute8 = SyncToNavigator(attribute8, context);
+		if (attribute8.MoveToAttribute(runtime.GetAtomizedName(188), runtime.GetAtomizedName(1)))
 		{
-			target8.AddClone(navigator8);
-			target8 = sequence8;
+			tail8.AddClone(attribute8);
+			tail8 = attributes8;
 		}
-		Requerido(runtime, sequence8);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence9 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence9 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence9);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target9 = sequence9;
-		System.Xml.XPath.XPathNavigator navigator9 = default(System.Xml.XPath.XPathNavigator);
-		navigator9 = SyncToNavigator(navigator9, context);
-		if (navigator9.MoveToAttribute(runtime.GetAtomizedName(189), runtime.GetAtomizedName(1)))
+		Requerido(runtime, attributes8);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes9 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes9 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes9);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail9 = attributes9;
+		System.Xml.XPath.XPathNavigator attribute9 = default(System.Xml.XPath.XPathNavigator);
+		attribute9 = SyncToNavigator(attribute9, context);
+		if (attribute9.MoveToAttribute(runtime.GetAtomizedName(189), runtime.GetAtomizedName(1)))
 		{
-			target9.AddClone(navigator9);
-			target9 = sequence9;
+			tail9.AddClone(attribute9);
+			tail9 = attributes9;
 		}
-		Requerido(runtime, sequence9);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence10 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence10 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence10);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target10 = sequence10;
-		System.Xml.XPath.XPathNavigator navigator10 = default(System.Xml.XPath.XPathNavigator);
-		navigator10 = SyncToNavigator(navigator10, context);
-		if (navigator10.MoveToAttribute(runtime.GetAtomizedName(190), runtime.GetAtomizedName(1)))
+		Requerido(runtime, attributes9);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes10 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes10 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes10);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail10 = attributes10;
+		System.Xml.XPath.XPathNavigator attribute10 = default(System.Xml.XPath.XPathNavigator);
+		attribute10 = SyncToNavigator(attribute10, context);
+		if (attribute10.MoveToAttribute(runtime.GetAtomizedName(190), runtime.GetAtomizedName(1)))
 		{
-			target10.AddClone(navigator10);
-			target10 = sequence10;
+			tail10.AddClone(attribute10);
+			tail10 = attributes10;
 		}
-		Requerido(runtime, sequence10);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence11 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence11 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence11);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target11 = sequence11;
-		System.Xml.XPath.XPathNavigator navigator11 = default(System.Xml.XPath.XPathNavigator);
-		navigator11 = SyncToNavigator(navigator11, context);
-		if (navigator11.MoveToAttribute(runtime.GetAtomizedName(191), runtime.GetAtomizedName(1)))
+		Requerido(runtime, attributes10);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes11 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes11 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes11);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail11 = attributes11;
+		System.Xml.XPath.XPathNavigator attribute11 = default(System.Xml.XPath.XPathNavigator);
+		attribute11 = SyncToNavigator(attribute11, context);
+		if (attribute11.MoveToAttribute(runtime.GetAtomizedName(191), runtime.GetAtomizedName(1)))
 		{
-			target11.AddClone(navigator11);
-			target11 = sequence11;
+			tail11.AddClone(attribute11);
+			tail11 = attributes11;
 		}
-		Requerido(runtime, sequence11);
+		Requerido(runtime, attributes11);
 	}
 	private static void NotariospublicosDatosOperacion(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence1);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = sequence1;
-		System.Xml.XPath.XPathNavigator navigator1 = default(System.Xml.XPath.XPathNavigator);
-		navigator1 = SyncToNavigator(navigator1, context);
-		if (navigator1.MoveToAttribute(runtime.GetAtomizedName(192), runtime.GetAtomizedName(1)))
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes1);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail1 = attributes1;
+		System.Xml.XPath.XPathNavigator attribute1 = default(System.Xml.XPath.XPathNavigator);
+		attribute1 = SyncToNavigator(attribute1, context);
+		if (attribute1.MoveToAttribute(runtime.GetAtomizedName(192), runtime.GetAtomizedName(1)))
 		{
-			target1.AddClone(navigator1);
-			target1 = sequence1;
+			tail1.AddClone(attribute1);
+			tail1 = attributes1;
 		}
-		Requerido(runtime, sequence1);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence2);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target2 = sequence2;
-		System.Xml.XPath.XPathNavigator navigator2 = default(System.Xml.XPath.XPathNavigator);
-		navigator2 = SyncToNavigator(navigator2, context);
-		if (navigator2.MoveToAttribute(runtime.GetAtomizedName(193), runtime.GetAtomizedName(1)))
+		Requerido(runtime, attributes1);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes2);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail2 = attributes2;
+		System.Xml.XPath.XPathNavigator attribute2 = default(System.Xml.XPath.XPathNavigator);
+		attribute2 = SyncToNavigator(attribute2, context);
+		if (attribute2.MoveToAttribute(runtime.GetAtomizedName(193), runtime.GetAtomizedName(1)))
 		{
-			target2.AddClone(navigator2);
-			target2 = sequence2;
+			tail2.AddClone(attribute2);
+			tail2 = attributes2;
 		}
-		Requerido(runtime, sequence2);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence3);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target3 = sequence3;
-		System.Xml.XPath.XPathNavigator navigator3 = default(System.Xml.XPath.XPathNavigator);
-		navigator3 = SyncToNavigator(navigator3, context);
-		if (navigator3.MoveToAttribute(runtime.GetAtomizedName(194), runtime.GetAtomizedName(1)))
+		Requerido(runtime, attributes2);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes3);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail3 = attributes3;
+		System.Xml.XPath.XPathNavigator attribute3 = default(System.Xml.XPath.XPathNavigator);
+		attribute3 = SyncToNavigator(attribute3, context);
+		if (attribute3.MoveToAttribute(runtime.GetAtomizedName(194), runtime.GetAtomizedName(1)))
 		{
-			target3.AddClone(navigator3);
-			target3 = sequence3;
+			tail3.AddClone(attribute3);
+			tail3 = attributes3;
 		}
-		Requerido(runtime, sequence3);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence4);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target4 = sequence4;
-		System.Xml.XPath.XPathNavigator navigator4 = default(System.Xml.XPath.XPathNavigator);
-		navigator4 = SyncToNavigator(navigator4, context);
-		if (navigator4.MoveToAttribute(runtime.GetAtomizedName(195), runtime.GetAtomizedName(1)))
+		Requerido(runtime, attributes3);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes4);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail4 = attributes4;
+		System.Xml.XPath.XPathNavigator attribute4 = default(System.Xml.XPath.XPathNavigator);
+		attribute4 = SyncToNavigator(attribute4, context);
+		if (attribute4.MoveToAttribute(runtime.GetAtomizedName(195), runtime.GetAtomizedName(1)))
 		{
-			target4.AddClone(navigator4);
-			target4 = sequence4;
+			tail4.AddClone(attribute4);
+			tail4 = attributes4;
 		}
-		Requerido(runtime, sequence4);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence5 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence5);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target5 = sequence5;
-		System.Xml.XPath.XPathNavigator navigator5 = default(System.Xml.XPath.XPathNavigator);
-		navigator5 = SyncToNavigator(navigator5, context);
-		if (navigator5.MoveToAttribute(runtime.GetAtomizedName(196), runtime.GetAtomizedName(1)))
+		Requerido(runtime, attributes4);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes5 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes5);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail5 = attributes5;
+		System.Xml.XPath.XPathNavigator attribute5 = default(System.Xml.XPath.XPathNavigator);
+		attribute5 = SyncToNavigator(attribute5, context);
+		if (attribute5.MoveToAttribute(runtime.GetAtomizedName(196), runtime.GetAtomizedName(1)))
 		{
-			target5.AddClone(navigator5);
-			target5 = sequence5;
+			tail5.AddClone(attribute5);
+			tail5 = attributes5;
 		}
-		Requerido(runtime, sequence5);
+		Requerido(runtime, attributes5);
 	}
 	private static void NotariospublicosDatosNotario(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence1);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = sequence1;
-		System.Xml.XPath.XPathNavigator navigator1 = default(System.Xml.XPath.XPathNavigator);
-		navigator1 = SyncToNavigator(navigator1, context);
-		if (navigator1.MoveToAttribute(runtime.GetAtomizedName(197), runtime.GetAtomizedName(1)))
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes1);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail1 = attributes1;
+		System.Xml.XPath.XPathNavigator attribute1 = default(System.Xml.XPath.XPathNavigator);
+		attribute1 = SyncToNavigator(attribute1, context);
+		if (attribute1.MoveToAttribute(runtime.GetAtomizedName(197), runtime.GetAtomizedName(1)))
 		{
-			target1.AddClone(navigator1);
-			target1 = sequence1;
+			tail1.AddClone(attribute1);
+			tail1 = attributes1;
 		}
-		Requerido(runtime, sequence1);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence2);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target2 = sequence2;
-		System.Xml.XPath.XPathNavigator navigator2 = default(System.Xml.XPath.XPathNavigator);
-		navigator2 = SyncToNavigator(navigator2, context);
-		if (navigator2.MoveToAttribute(runtime.GetAtomizedName(198), runtime.GetAtomizedName(1)))
+		Requerido(runtime, attributes1);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes2);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail2 = attributes2;
+		System.Xml.XPath.XPathNavigator attribute2 = default(System.Xml.XPath.XPathNavigator);
+		attribute2 = SyncToNavigator(attribute2, context);
+		if (attribute2.MoveToAttribute(runtime.GetAtomizedName(198), runtime.GetAtomizedName(1)))
 		{
-			target2.AddClone(navigator2);
-			target2 = sequence2;
+			tail2.AddClone(attribute2);
+			tail2 = attributes2;
 		}
-		Requerido(runtime, sequence2);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence3);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target3 = sequence3;
-		System.Xml.XPath.XPathNavigator navigator3 = default(System.Xml.XPath.XPathNavigator);
-		navigator3 = SyncToNavigator(navigator3, context);
-		if (navigator3.MoveToAttribute(runtime.GetAtomizedName(199), runtime.GetAtomizedName(1)))
+		Requerido(runtime, attributes2);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes3);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail3 = attributes3;
+		System.Xml.XPath.XPathNavigator attribute3 = default(System.Xml.XPath.XPathNavigator);
+		attribute3 = SyncToNavigator(attribute3, context);
+		if (attribute3.MoveToAttribute(runtime.GetAtomizedName(199), runtime.GetAtomizedName(1)))
 		{
-			target3.AddClone(navigator3);
-			target3 = sequence3;
+			tail3.AddClone(attribute3);
+			tail3 = attributes3;
 		}
-		Requerido(runtime, sequence3);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence4);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target4 = sequence4;
-		System.Xml.XPath.XPathNavigator navigator4 = default(System.Xml.XPath.XPathNavigator);
-		navigator4 = SyncToNavigator(navigator4, context);
-		if (navigator4.MoveToAttribute(runtime.GetAtomizedName(200), runtime.GetAtomizedName(1)))
+		Requerido(runtime, attributes3);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes4);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail4 = attributes4;
+		System.Xml.XPath.XPathNavigator attribute4 = default(System.Xml.XPath.XPathNavigator);
+		attribute4 = SyncToNavigator(attribute4, context);
+		if (attribute4.MoveToAttribute(runtime.GetAtomizedName(200), runtime.GetAtomizedName(1)))
 		{
-			target4.AddClone(navigator4);
-			target4 = sequence4;
+			tail4.AddClone(attribute4);
+			tail4 = attributes4;
 		}
-		Opcional(runtime, sequence4);
+		Opcional(runtime, attributes4);
 	}
 	private static void NotariospublicosDatosEnajenante(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		System.Xml.XPath.XPathNavigator navigator1 = default(System.Xml.XPath.XPathNavigator);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		System.Xml.XPath.XPathNavigator attribute1 = default(System.Xml.XPath.XPathNavigator);
 		System.Xml.Xsl.Runtime.ElementContentIterator probe1 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 		System.Xml.Xsl.Runtime.ElementContentIterator iterator1 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 		System.Xml.Xsl.Runtime.ElementContentIterator probe2 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 		System.Xml.Xsl.Runtime.ElementContentIterator iterator2 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
-		sequence1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence1);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = sequence1;
-		navigator1 = SyncToNavigator(navigator1, context);
-		if (navigator1.MoveToAttribute(runtime.GetAtomizedName(201), runtime.GetAtomizedName(1)))
+		attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes1);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail1 = attributes1;
+		attribute1 = SyncToNavigator(attribute1, context);
+		if (attribute1.MoveToAttribute(runtime.GetAtomizedName(201), runtime.GetAtomizedName(1)))
 		{
-			target1.AddClone(navigator1);
-			target1 = sequence1;
+			tail1.AddClone(attribute1);
+			tail1 = attributes1;
 		}
-		Requerido(runtime, sequence1);
+		Requerido(runtime, attributes1);
 		probe1.@Create(context, runtime.GetAtomizedName(202), runtime.GetAtomizedName(175));
 		if (probe1.@MoveNext())
 		{
@@ -546,61 +546,61 @@ public static partial class cadenaoriginal_3_3
 	}
 	private static void NotariospublicosDatosUnEnajenante(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence1);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = sequence1;
-		System.Xml.XPath.XPathNavigator navigator1 = default(System.Xml.XPath.XPathNavigator);
-		navigator1 = SyncToNavigator(navigator1, context);
-		if (navigator1.MoveToAttribute(runtime.GetAtomizedName(204), runtime.GetAtomizedName(1)))
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes1);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail1 = attributes1;
+		System.Xml.XPath.XPathNavigator attribute1 = default(System.Xml.XPath.XPathNavigator);
+		attribute1 = SyncToNavigator(attribute1, context);
+		if (attribute1.MoveToAttribute(runtime.GetAtomizedName(204), runtime.GetAtomizedName(1)))
 		{
-			target1.AddClone(navigator1);
-			target1 = sequence1;
+			tail1.AddClone(attribute1);
+			tail1 = attributes1;
 		}
-		Requerido(runtime, sequence1);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence2);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target2 = sequence2;
-		System.Xml.XPath.XPathNavigator navigator2 = default(System.Xml.XPath.XPathNavigator);
-		navigator2 = SyncToNavigator(navigator2, context);
-		if (navigator2.MoveToAttribute(runtime.GetAtomizedName(205), runtime.GetAtomizedName(1)))
+		Requerido(runtime, attributes1);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes2);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail2 = attributes2;
+		System.Xml.XPath.XPathNavigator attribute2 = default(System.Xml.XPath.XPathNavigator);
+		attribute2 = SyncToNavigator(attribute2, context);
+		if (attribute2.MoveToAttribute(runtime.GetAtomizedName(205), runtime.GetAtomizedName(1)))
 		{
-			target2.AddClone(navigator2);
-			target2 = sequence2;
+			tail2.AddClone(attribute2);
+			tail2 = attributes2;
 		}
-		Requerido(runtime, sequence2);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence3);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target3 = sequence3;
-		System.Xml.XPath.XPathNavigator navigator3 = default(System.Xml.XPath.XPathNavigator);
-		navigator3 = SyncToNavigator(navigator3, context);
-		if (navigator3.MoveToAttribute(runtime.GetAtomizedName(206), runtime.GetAtomizedName(1)))
+		Requerido(runtime, attributes2);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes3);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail3 = attributes3;
+		System.Xml.XPath.XPathNavigator attribute3 = default(System.Xml.XPath.XPathNavigator);
+		attribute3 = SyncToNavigator(attribute3, context);
+		if (attribute3.MoveToAttribute(runtime.GetAtomizedName(206), runtime.GetAtomizedName(1)))
 		{
-			target3.AddClone(navigator3);
-			target3 = sequence3;
+			tail3.AddClone(attribute3);
+			tail3 = attributes3;
 		}
-		Opcional(runtime, sequence3);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence4);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target4 = sequence4;
-		System.Xml.XPath.XPathNavigator navigator4 = default(System.Xml.XPath.XPathNavigator);
-		navigator4 = SyncToNavigator(navigator4, context);
-		if (navigator4.MoveToAttribute(runtime.GetAtomizedName(207), runtime.GetAtomizedName(1)))
+		Opcional(runtime, attributes3);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes4);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail4 = attributes4;
+		System.Xml.XPath.XPathNavigator attribute4 = default(System.Xml.XPath.XPathNavigator);
+		attribute4 = SyncToNavigator(attribute4, context);
+		if (attribute4.MoveToAttribute(runtime.GetAtomizedName(207), runtime.GetAtomizedName(1)))
 		{
-			target4.AddClone(navigator4);
-			target4 = sequence4;
+			tail4.AddClone(attribute4);
+			tail4 = attributes4;
 		}
-		Requerido(runtime, sequence4);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence5 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence5);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target5 = sequence5;
-		System.Xml.XPath.XPathNavigator navigator5 = default(System.Xml.XPath.XPathNavigator);
-		navigator5 = SyncToNavigator(navigator5, context);
-		if (navigator5.MoveToAttribute(runtime.GetAtomizedName(197), runtime.GetAtomizedName(1)))
+		Requerido(runtime, attributes4);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes5 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes5);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail5 = attributes5;
+		System.Xml.XPath.XPathNavigator attribute5 = default(System.Xml.XPath.XPathNavigator);
+		attribute5 = SyncToNavigator(attribute5, context);
+		if (attribute5.MoveToAttribute(runtime.GetAtomizedName(197), runtime.GetAtomizedName(1)))
 		{
-			target5.AddClone(navigator5);
-			target5 = sequence5;
+			tail5.AddClone(attribute5);
+			tail5 = attributes5;
 		}
-		Requerido(runtime, sequence5);
+		Requerido(runtime, attributes5);
 	}
 	private static void NotariospublicosDatosEnajenantesCopSC(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
@@ -613,90 +613,90 @@ public static partial class cadenaoriginal_3_3
 	}
 	private static void NotariospublicosDatosEnajenanteCopSC(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence1);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = sequence1;
-		System.Xml.XPath.XPathNavigator navigator1 = default(System.Xml.XPath.XPathNavigator);
-		navigator1 = SyncToNavigator(navigator1, context);
-		if (navigator1.MoveToAttribute(runtime.GetAtomizedName(204), runtime.GetAtomizedName(1)))
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes1);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail1 = attributes1;
+		System.Xml.XPath.XPathNavigator attribute1 = default(System.Xml.XPath.XPathNavigator);
+		attribute1 = SyncToNavigator(attribute1, context);
+		if (attribute1.MoveToAttribute(runtime.GetAtomizedName(204), runtime.GetAtomizedName(1)))
 		{
-			target1.AddClone(navigator1);
-			target1 = sequence1;
+			tail1.AddClone(attribute1);
+			tail1 = attributes1;
 		}
-		Requerido(runtime, sequence1);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence2);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target2 = sequence2;
-		System.Xml.XPath.XPathNavigator navigator2 = default(System.Xml.XPath.XPathNavigator);
-		navigator2 = SyncToNavigator(navigator2, context);
-		if (navigator2.MoveToAttribute(runtime.GetAtomizedName(205), runtime.GetAtomizedName(1)))
+		Requerido(runtime, attributes1);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes2);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail2 = attributes2;
+		System.Xml.XPath.XPathNavigator attribute2 = default(System.Xml.XPath.XPathNavigator);
+		attribute2 = SyncToNavigator(attribute2, context);
+		if (attribute2.MoveToAttribute(runtime.GetAtomizedName(205), runtime.GetAtomizedName(1)))
 		{
-			target2.AddClone(navigator2);
-			target2 = sequence2;
+			tail2.AddClone(attribute2);
+			tail2 = attributes2;
 		}
-		Opcional(runtime, sequence2);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence3);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target3 = sequence3;
-		System.Xml.XPath.XPathNavigator navigator3 = default(System.Xml.XPath.XPathNavigator);
-		navigator3 = SyncToNavigator(navigator3, context);
-		if (navigator3.MoveToAttribute(runtime.GetAtomizedName(206), runtime.GetAtomizedName(1)))
+		Opcional(runtime, attributes2);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes3);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail3 = attributes3;
+		System.Xml.XPath.XPathNavigator attribute3 = default(System.Xml.XPath.XPathNavigator);
+		attribute3 = SyncToNavigator(attribute3, context);
+		if (attribute3.MoveToAttribute(runtime.GetAtomizedName(206), runtime.GetAtomizedName(1)))
 		{
-			target3.AddClone(navigator3);
-			target3 = sequence3;
+			tail3.AddClone(attribute3);
+			tail3 = attributes3;
 		}
-		Opcional(runtime, sequence3);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence4);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target4 = sequence4;
-		System.Xml.XPath.XPathNavigator navigator4 = default(System.Xml.XPath.XPathNavigator);
-		navigator4 = SyncToNavigator(navigator4, context);
-		if (navigator4.MoveToAttribute(runtime.GetAtomizedName(207), runtime.GetAtomizedName(1)))
+		Opcional(runtime, attributes3);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes4);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail4 = attributes4;
+		System.Xml.XPath.XPathNavigator attribute4 = default(System.Xml.XPath.XPathNavigator);
+		attribute4 = SyncToNavigator(attribute4, context);
+		if (attribute4.MoveToAttribute(runtime.GetAtomizedName(207), runtime.GetAtomizedName(1)))
 		{
-			target4.AddClone(navigator4);
-			target4 = sequence4;
+			tail4.AddClone(attribute4);
+			tail4 = attributes4;
 		}
-		Requerido(runtime, sequence4);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence5 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence5);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target5 = sequence5;
-		System.Xml.XPath.XPathNavigator navigator5 = default(System.Xml.XPath.XPathNavigator);
-		navigator5 = SyncToNavigator(navigator5, context);
-		if (navigator5.MoveToAttribute(runtime.GetAtomizedName(197), runtime.GetAtomizedName(1)))
+		Requerido(runtime, attributes4);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes5 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes5);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail5 = attributes5;
+		System.Xml.XPath.XPathNavigator attribute5 = default(System.Xml.XPath.XPathNavigator);
+		attribute5 = SyncToNavigator(attribute5, context);
+		if (attribute5.MoveToAttribute(runtime.GetAtomizedName(197), runtime.GetAtomizedName(1)))
 		{
-			target5.AddClone(navigator5);
-			target5 = sequence5;
+			tail5.AddClone(attribute5);
+			tail5 = attributes5;
 		}
-		Opcional(runtime, sequence5);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence6 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence6);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target6 = sequence6;
-		System.Xml.XPath.XPathNavigator navigator6 = default(System.Xml.XPath.XPathNavigator);
-		navigator6 = SyncToNavigator(navigator6, context);
-		if (navigator6.MoveToAttribute(runtime.GetAtomizedName(209), runtime.GetAtomizedName(1)))
+		Opcional(runtime, attributes5);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes6 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes6);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail6 = attributes6;
+		System.Xml.XPath.XPathNavigator attribute6 = default(System.Xml.XPath.XPathNavigator);
+		attribute6 = SyncToNavigator(attribute6, context);
+		if (attribute6.MoveToAttribute(runtime.GetAtomizedName(209), runtime.GetAtomizedName(1)))
 		{
-			target6.AddClone(navigator6);
-			target6 = sequence6;
+			tail6.AddClone(attribute6);
+			tail6 = attributes6;
 		}
-		Requerido(runtime, sequence6);
+		Requerido(runtime, attributes6);
 	}
 	private static void NotariospublicosDatosAdquiriente(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		System.Xml.XPath.XPathNavigator navigator1 = default(System.Xml.XPath.XPathNavigator);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		System.Xml.XPath.XPathNavigator attribute1 = default(System.Xml.XPath.XPathNavigator);
 		System.Xml.Xsl.Runtime.ElementContentIterator probe1 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 		System.Xml.Xsl.Runtime.ElementContentIterator iterator1 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 		System.Xml.Xsl.Runtime.ElementContentIterator probe2 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 		System.Xml.Xsl.Runtime.ElementContentIterator iterator2 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
-		sequence1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence1);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = sequence1;
-		navigator1 = SyncToNavigator(navigator1, context);
-		if (navigator1.MoveToAttribute(runtime.GetAtomizedName(201), runtime.GetAtomizedName(1)))
+		attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes1);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail1 = attributes1;
+		attribute1 = SyncToNavigator(attribute1, context);
+		if (attribute1.MoveToAttribute(runtime.GetAtomizedName(201), runtime.GetAtomizedName(1)))
 		{
-			target1.AddClone(navigator1);
-			target1 = sequence1;
+			tail1.AddClone(attribute1);
+			tail1 = attributes1;
 		}
-		Requerido(runtime, sequence1);
+		Requerido(runtime, attributes1);
 		probe1.@Create(context, runtime.GetAtomizedName(210), runtime.GetAtomizedName(175));
 		if (probe1.@MoveNext())
 		{
@@ -718,61 +718,61 @@ public static partial class cadenaoriginal_3_3
 	}
 	private static void NotariospublicosDatosUnAdquiriente(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence1);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = sequence1;
-		System.Xml.XPath.XPathNavigator navigator1 = default(System.Xml.XPath.XPathNavigator);
-		navigator1 = SyncToNavigator(navigator1, context);
-		if (navigator1.MoveToAttribute(runtime.GetAtomizedName(204), runtime.GetAtomizedName(1)))
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes1);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail1 = attributes1;
+		System.Xml.XPath.XPathNavigator attribute1 = default(System.Xml.XPath.XPathNavigator);
+		attribute1 = SyncToNavigator(attribute1, context);
+		if (attribute1.MoveToAttribute(runtime.GetAtomizedName(204), runtime.GetAtomizedName(1)))
 		{
-			target1.AddClone(navigator1);
-			target1 = sequence1;
+			tail1.AddClone(attribute1);
+			tail1 = attributes1;
 		}
-		Requerido(runtime, sequence1);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence2);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target2 = sequence2;
-		System.Xml.XPath.XPathNavigator navigator2 = default(System.Xml.XPath.XPathNavigator);
-		navigator2 = SyncToNavigator(navigator2, context);
-		if (navigator2.MoveToAttribute(runtime.GetAtomizedName(205), runtime.GetAtomizedName(1)))
+		Requerido(runtime, attributes1);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes2);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail2 = attributes2;
+		System.Xml.XPath.XPathNavigator attribute2 = default(System.Xml.XPath.XPathNavigator);
+		attribute2 = SyncToNavigator(attribute2, context);
+		if (attribute2.MoveToAttribute(runtime.GetAtomizedName(205), runtime.GetAtomizedName(1)))
 		{
-			target2.AddClone(navigator2);
-			target2 = sequence2;
+			tail2.AddClone(attribute2);
+			tail2 = attributes2;
 		}
-		Opcional(runtime, sequence2);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence3);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target3 = sequence3;
-		System.Xml.XPath.XPathNavigator navigator3 = default(System.Xml.XPath.XPathNavigator);
-		navigator3 = SyncToNavigator(navigator3, context);
-		if (navigator3.MoveToAttribute(runtime.GetAtomizedName(206), runtime.GetAtomizedName(1)))
+		Opcional(runtime, attributes2);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes3);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail3 = attributes3;
+		System.Xml.XPath.XPathNavigator attribute3 = default(System.Xml.XPath.XPathNavigator);
+		attribute3 = SyncToNavigator(attribute3, context);
+		if (attribute3.MoveToAttribute(runtime.GetAtomizedName(206), runtime.GetAtomizedName(1)))
 		{
-			target3.AddClone(navigator3);
-			target3 = sequence3;
+			tail3.AddClone(attribute3);
+			tail3 = attributes3;
 		}
-		Opcional(runtime, sequence3);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence4);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target4 = sequence4;
-		System.Xml.XPath.XPathNavigator navigator4 = default(System.Xml.XPath.XPathNavigator);
-		navigator4 = SyncToNavigator(navigator4, context);
-		if (navigator4.MoveToAttribute(runtime.GetAtomizedName(207), runtime.GetAtomizedName(1)))
+		Opcional(runtime, attributes3);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes4);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail4 = attributes4;
+		System.Xml.XPath.XPathNavigator attribute4 = default(System.Xml.XPath.XPathNavigator);
+		attribute4 = SyncToNavigator(attribute4, context);
+		if (attribute4.MoveToAttribute(runtime.GetAtomizedName(207), runtime.GetAtomizedName(1)))
 		{
-			target4.AddClone(navigator4);
-			target4 = sequence4;
+			tail4.AddClone(attribute4);
+			tail4 = attributes4;
 		}
-		Requerido(runtime, sequence4);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence5 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence5);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target5 = sequence5;
-		System.Xml.XPath.XPathNavigator navigator5 = default(System.Xml.XPath.XPathNavigator);
-		navigator5 = SyncToNavigator(navigator5, context);
-		if (navigator5.MoveToAttribute(runtime.GetAtomizedName(197), runtime.GetAtomizedName(1)))
+		Requerido(runtime, attributes4);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes5 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes5);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail5 = attributes5;
+		System.Xml.XPath.XPathNavigator attribute5 = default(System.Xml.XPath.XPathNavigator);
+		attribute5 = SyncToNavigator(attribute5, context);
+		if (attribute5.MoveToAttribute(runtime.GetAtomizedName(197), runtime.GetAtomizedName(1)))
 		{
-			target5.AddClone(navigator5);
-			target5 = sequence5;
+			tail5.AddClone(attribute5);
+			tail5 = attributes5;
 		}
-		Opcional(runtime, sequence5);
+		Opcional(runtime, attributes5);
 	}
 	private static void NotariospublicosDatosAdquirientesCopSC(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
@@ -785,71 +785,71 @@ public static partial class cadenaoriginal_3_3
 	}
 	private static void NotariospublicosDatosAdquirienteCopSC(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence1);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = sequence1;
-		System.Xml.XPath.XPathNavigator navigator1 = default(System.Xml.XPath.XPathNavigator);
-		navigator1 = SyncToNavigator(navigator1, context);
-		if (navigator1.MoveToAttribute(runtime.GetAtomizedName(204), runtime.GetAtomizedName(1)))
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes1);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail1 = attributes1;
+		System.Xml.XPath.XPathNavigator attribute1 = default(System.Xml.XPath.XPathNavigator);
+		attribute1 = SyncToNavigator(attribute1, context);
+		if (attribute1.MoveToAttribute(runtime.GetAtomizedName(204), runtime.GetAtomizedName(1)))
 		{
-			target1.AddClone(navigator1);
-			target1 = sequence1;
+			tail1.AddClone(attribute1);
+			tail1 = attributes1;
 		}
-		Requerido(runtime, sequence1);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence2);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target2 = sequence2;
-		System.Xml.XPath.XPathNavigator navigator2 = default(System.Xml.XPath.XPathNavigator);
-		navigator2 = SyncToNavigator(navigator2, context);
-		if (navigator2.MoveToAttribute(runtime.GetAtomizedName(205), runtime.GetAtomizedName(1)))
+		Requerido(runtime, attributes1);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes2);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail2 = attributes2;
+		System.Xml.XPath.XPathNavigator attribute2 = default(System.Xml.XPath.XPathNavigator);
+		attribute2 = SyncToNavigator(attribute2, context);
+		if (attribute2.MoveToAttribute(runtime.GetAtomizedName(205), runtime.GetAtomizedName(1)))
 		{
-			target2.AddClone(navigator2);
-			target2 = sequence2;
+			tail2.AddClone(attribute2);
+			tail2 = attributes2;
 		}
-		Opcional(runtime, sequence2);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence3);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target3 = sequence3;
-		System.Xml.XPath.XPathNavigator navigator3 = default(System.Xml.XPath.XPathNavigator);
-		navigator3 = SyncToNavigator(navigator3, context);
-		if (navigator3.MoveToAttribute(runtime.GetAtomizedName(206), runtime.GetAtomizedName(1)))
+		Opcional(runtime, attributes2);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes3);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail3 = attributes3;
+		System.Xml.XPath.XPathNavigator attribute3 = default(System.Xml.XPath.XPathNavigator);
+		attribute3 = SyncToNavigator(attribute3, context);
+		if (attribute3.MoveToAttribute(runtime.GetAtomizedName(206), runtime.GetAtomizedName(1)))
 		{
-			target3.AddClone(navigator3);
-			target3 = sequence3;
+			tail3.AddClone(attribute3);
+			tail3 = attributes3;
 		}
-		Opcional(runtime, sequence3);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence4);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target4 = sequence4;
-		System.Xml.XPath.XPathNavigator navigator4 = default(System.Xml.XPath.XPathNavigator);
-		navigator4 = SyncToNavigator(navigator4, context);
-		if (navigator4.MoveToAttribute(runtime.GetAtomizedName(207), runtime.GetAtomizedName(1)))
+		Opcional(runtime, attributes3);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes4);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail4 = attributes4;
+		System.Xml.XPath.XPathNavigator attribute4 = default(System.Xml.XPath.XPathNavigator);
+		attribute4 = SyncToNavigator(attribute4, context);
+		if (attribute4.MoveToAttribute(runtime.GetAtomizedName(207), runtime.GetAtomizedName(1)))
 		{
-			target4.AddClone(navigator4);
-			target4 = sequence4;
+			tail4.AddClone(attribute4);
+			tail4 = attributes4;
 		}
-		Requerido(runtime, sequence4);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence5 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence5);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target5 = sequence5;
-		System.Xml.XPath.XPathNavigator navigator5 = default(System.Xml.XPath.XPathNavigator);
-		navigator5 = SyncToNavigator(navigator5, context);
-		if (navigator5.MoveToAttribute(runtime.GetAtomizedName(197), runtime.GetAtomizedName(1)))
+		Requerido(runtime, attributes4);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes5 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes5);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail5 = attributes5;
+		System.Xml.XPath.XPathNavigator attribute5 = default(System.Xml.XPath.XPathNavigator);
+		attribute5 = SyncToNavigator(attribute5, context);
+		if (attribute5.MoveToAttribute(runtime.GetAtomizedName(197), runtime.GetAtomizedName(1)))
 		{
-			target5.AddClone(navigator5);
-			target5 = sequence5;
+			tail5.AddClone(attribute5);
+			tail5 = attributes5;
 		}
-		Opcional(runtime, sequence5);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence6 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		sequence6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(sequence6);
-		System.Xml.Xsl.Runtime.XmlQueryNodeSequence target6 = sequence6;
-		System.Xml.XPath.XPathNavigator navigator6 = default(System.Xml.XPath.XPathNavigator);
-		navigator6 = SyncToNavigator(navigator6, context);
-		if (navigator6.MoveToAttribute(runtime.GetAtomizedName(209), runtime.GetAtomizedName(1)))
+		Opcional(runtime, attributes5);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes6 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		attributes6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes6);
+		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail6 = attributes6;
+		System.Xml.XPath.XPathNavigator attribute6 = default(System.Xml.XPath.XPathNavigator);
+		attribute6 = SyncToNavigator(attribute6, context);
+		if (attribute6.MoveToAttribute(runtime.GetAtomizedName(209), runtime.GetAtomizedName(1)))
 		{
-			target6.AddClone(navigator6);
-			target6 = sequence6;
+			tail6.AddClone(attribute6);
+			tail6 = attributes6;
 		}
-		Requerido(runtime, sequence6);
+		Requerido(runtime, attributes6);
 	}
 }

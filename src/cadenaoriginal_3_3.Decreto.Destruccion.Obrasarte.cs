@@ -6,516 +6,516 @@ using System.Xml.Xsl.Runtime;
 public static partial class cadenaoriginal_3_3 {
 
     // Functions
-    static void DecretoVehiculoUsadoEnajenadoPermAlFab(XmlQueryRuntime s, System.Xml.XPath.XPathNavigator @as) {
+    static void DecretoVehiculoUsadoEnajenadoPermAlFab(XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
         {
-            XmlQueryNodeSequence @do = null;
-            @do = XmlQueryNodeSequence.CreateOrReuse(@do);
-            XmlQueryNodeSequence fg = @do;
-            System.Xml.XPath.XPathNavigator ea = null;
-            ea = SyncToNavigator(ea, @as);
-            if (ea.MoveToAttribute(s.GetAtomizedName(239), s.GetAtomizedName(1))) {
-                fg.AddClone(ea);
-                fg = @do;
+            XmlQueryNodeSequence attributes1 = null;
+            attributes1 = XmlQueryNodeSequence.CreateOrReuse(attributes1);
+            XmlQueryNodeSequence tail1 = attributes1;
+            System.Xml.XPath.XPathNavigator attribute1 = null;
+            attribute1 = SyncToNavigator(attribute1, context);
+            if (attribute1.MoveToAttribute(runtime.GetAtomizedName(239), runtime.GetAtomizedName(1))) {
+                tail1.AddClone(attribute1);
+                tail1 = attributes1;
             }
-            Requerido(s, @do);
+            Requerido(runtime, attributes1);
         }
         {
-            XmlQueryNodeSequence eb = null;
-            eb = XmlQueryNodeSequence.CreateOrReuse(eb);
-            XmlQueryNodeSequence fi = eb;
-            System.Xml.XPath.XPathNavigator ec = null;
-            ec = SyncToNavigator(ec, @as);
-            if (ec.MoveToAttribute(s.GetAtomizedName(240), s.GetAtomizedName(1))) {
-                fi.AddClone(ec);
-                fi = eb;
+            XmlQueryNodeSequence attributes2 = null;
+            attributes2 = XmlQueryNodeSequence.CreateOrReuse(attributes2);
+            XmlQueryNodeSequence tail2 = attributes2;
+            System.Xml.XPath.XPathNavigator attribute2 = null;
+            attribute2 = SyncToNavigator(attribute2, context);
+            if (attribute2.MoveToAttribute(runtime.GetAtomizedName(240), runtime.GetAtomizedName(1))) {
+                tail2.AddClone(attribute2);
+                tail2 = attributes2;
             }
-            Requerido(s, eb);
+            Requerido(runtime, attributes2);
         }
         {
-            XmlQueryNodeSequence ed = null;
-            ed = XmlQueryNodeSequence.CreateOrReuse(ed);
-            XmlQueryNodeSequence fk = ed;
-            System.Xml.XPath.XPathNavigator ee = null;
-            ee = SyncToNavigator(ee, @as);
-            if (ee.MoveToAttribute(s.GetAtomizedName(241), s.GetAtomizedName(1))) {
-                fk.AddClone(ee);
-                fk = ed;
+            XmlQueryNodeSequence attributes3 = null;
+            attributes3 = XmlQueryNodeSequence.CreateOrReuse(attributes3);
+            XmlQueryNodeSequence tail3 = attributes3;
+            System.Xml.XPath.XPathNavigator attribute3 = null;
+            attribute3 = SyncToNavigator(attribute3, context);
+            if (attribute3.MoveToAttribute(runtime.GetAtomizedName(241), runtime.GetAtomizedName(1))) {
+                tail3.AddClone(attribute3);
+                tail3 = attributes3;
             }
-            Requerido(s, ed);
+            Requerido(runtime, attributes3);
         }
         {
-            XmlQueryNodeSequence ef = null;
-            ef = XmlQueryNodeSequence.CreateOrReuse(ef);
-            XmlQueryNodeSequence fm = ef;
-            System.Xml.XPath.XPathNavigator eg = null;
-            eg = SyncToNavigator(eg, @as);
-            if (eg.MoveToAttribute(s.GetAtomizedName(242), s.GetAtomizedName(1))) {
-                fm.AddClone(eg);
-                fm = ef;
+            XmlQueryNodeSequence attributes4 = null;
+            attributes4 = XmlQueryNodeSequence.CreateOrReuse(attributes4);
+            XmlQueryNodeSequence tail4 = attributes4;
+            System.Xml.XPath.XPathNavigator attribute4 = null;
+            attribute4 = SyncToNavigator(attribute4, context);
+            if (attribute4.MoveToAttribute(runtime.GetAtomizedName(242), runtime.GetAtomizedName(1))) {
+                tail4.AddClone(attribute4);
+                tail4 = attributes4;
             }
-            Requerido(s, ef);
+            Requerido(runtime, attributes4);
         }
         {
-            XmlQueryNodeSequence eh = null;
-            eh = XmlQueryNodeSequence.CreateOrReuse(eh);
-            XmlQueryNodeSequence fo = eh;
-            System.Xml.XPath.XPathNavigator ei = null;
-            ei = SyncToNavigator(ei, @as);
-            if (ei.MoveToAttribute(s.GetAtomizedName(132), s.GetAtomizedName(1))) {
-                fo.AddClone(ei);
-                fo = eh;
+            XmlQueryNodeSequence attributes5 = null;
+            attributes5 = XmlQueryNodeSequence.CreateOrReuse(attributes5);
+            XmlQueryNodeSequence tail5 = attributes5;
+            System.Xml.XPath.XPathNavigator attribute5 = null;
+            attribute5 = SyncToNavigator(attribute5, context);
+            if (attribute5.MoveToAttribute(runtime.GetAtomizedName(132), runtime.GetAtomizedName(1))) {
+                tail5.AddClone(attribute5);
+                tail5 = attributes5;
             }
-            Requerido(s, eh);
+            Requerido(runtime, attributes5);
         }
         {
-            XmlQueryNodeSequence ej = null;
-            ej = XmlQueryNodeSequence.CreateOrReuse(ej);
-            XmlQueryNodeSequence fq = ej;
-            System.Xml.XPath.XPathNavigator ek = null;
-            ek = SyncToNavigator(ek, @as);
-            if (ek.MoveToAttribute(s.GetAtomizedName(243), s.GetAtomizedName(1))) {
-                fq.AddClone(ek);
-                fq = ej;
+            XmlQueryNodeSequence attributes6 = null;
+            attributes6 = XmlQueryNodeSequence.CreateOrReuse(attributes6);
+            XmlQueryNodeSequence tail6 = attributes6;
+            System.Xml.XPath.XPathNavigator attribute6 = null;
+            attribute6 = SyncToNavigator(attribute6, context);
+            if (attribute6.MoveToAttribute(runtime.GetAtomizedName(243), runtime.GetAtomizedName(1))) {
+                tail6.AddClone(attribute6);
+                tail6 = attributes6;
             }
-            Opcional(s, ej);
+            Opcional(runtime, attributes6);
         }
         {
-            XmlQueryNodeSequence el = null;
-            el = XmlQueryNodeSequence.CreateOrReuse(el);
-            XmlQueryNodeSequence fs = el;
-            System.Xml.XPath.XPathNavigator em = null;
-            em = SyncToNavigator(em, @as);
-            if (em.MoveToAttribute(s.GetAtomizedName(223), s.GetAtomizedName(1))) {
-                fs.AddClone(em);
-                fs = el;
+            XmlQueryNodeSequence attributes7 = null;
+            attributes7 = XmlQueryNodeSequence.CreateOrReuse(attributes7);
+            XmlQueryNodeSequence tail7 = attributes7;
+            System.Xml.XPath.XPathNavigator attribute7 = null;
+            attribute7 = SyncToNavigator(attribute7, context);
+            if (attribute7.MoveToAttribute(runtime.GetAtomizedName(223), runtime.GetAtomizedName(1))) {
+                tail7.AddClone(attribute7);
+                tail7 = attributes7;
             }
-            Opcional(s, el);
+            Opcional(runtime, attributes7);
         }
         {
-            XmlQueryNodeSequence en = null;
-            en = XmlQueryNodeSequence.CreateOrReuse(en);
-            XmlQueryNodeSequence fu = en;
-            System.Xml.XPath.XPathNavigator eo = null;
-            eo = SyncToNavigator(eo, @as);
-            if (eo.MoveToAttribute(s.GetAtomizedName(244), s.GetAtomizedName(1))) {
-                fu.AddClone(eo);
-                fu = en;
+            XmlQueryNodeSequence attributes8 = null;
+            attributes8 = XmlQueryNodeSequence.CreateOrReuse(attributes8);
+            XmlQueryNodeSequence tail8 = attributes8;
+            System.Xml.XPath.XPathNavigator attribute8 = null;
+            attribute8 = SyncToNavigator(attribute8, context);
+            if (attribute8.MoveToAttribute(runtime.GetAtomizedName(244), runtime.GetAtomizedName(1))) {
+                tail8.AddClone(attribute8);
+                tail8 = attributes8;
             }
-            Opcional(s, en);
+            Opcional(runtime, attributes8);
         }
         {
-            XmlQueryNodeSequence ep = null;
-            ep = XmlQueryNodeSequence.CreateOrReuse(ep);
-            XmlQueryNodeSequence fw = ep;
-            System.Xml.XPath.XPathNavigator eq = null;
-            eq = SyncToNavigator(eq, @as);
-            if (eq.MoveToAttribute(s.GetAtomizedName(245), s.GetAtomizedName(1))) {
-                fw.AddClone(eq);
-                fw = ep;
+            XmlQueryNodeSequence attributes9 = null;
+            attributes9 = XmlQueryNodeSequence.CreateOrReuse(attributes9);
+            XmlQueryNodeSequence tail9 = attributes9;
+            System.Xml.XPath.XPathNavigator attribute9 = null;
+            attribute9 = SyncToNavigator(attribute9, context);
+            if (attribute9.MoveToAttribute(runtime.GetAtomizedName(245), runtime.GetAtomizedName(1))) {
+                tail9.AddClone(attribute9);
+                tail9 = attributes9;
             }
-            Requerido(s, ep);
+            Requerido(runtime, attributes9);
         }
         {
-            XmlQueryNodeSequence er = null;
-            er = XmlQueryNodeSequence.CreateOrReuse(er);
-            XmlQueryNodeSequence fy = er;
-            System.Xml.XPath.XPathNavigator es = null;
-            es = SyncToNavigator(es, @as);
-            if (es.MoveToAttribute(s.GetAtomizedName(246), s.GetAtomizedName(1))) {
-                fy.AddClone(es);
-                fy = er;
+            XmlQueryNodeSequence attributes10 = null;
+            attributes10 = XmlQueryNodeSequence.CreateOrReuse(attributes10);
+            XmlQueryNodeSequence tail10 = attributes10;
+            System.Xml.XPath.XPathNavigator attribute10 = null;
+            attribute10 = SyncToNavigator(attribute10, context);
+            if (attribute10.MoveToAttribute(runtime.GetAtomizedName(246), runtime.GetAtomizedName(1))) {
+                tail10.AddClone(attribute10);
+                tail10 = attributes10;
             }
-            Opcional(s, er);
+            Opcional(runtime, attributes10);
         }
         {
-            XmlQueryNodeSequence et = null;
-            et = XmlQueryNodeSequence.CreateOrReuse(et);
-            XmlQueryNodeSequence ga = et;
-            System.Xml.XPath.XPathNavigator eu = null;
-            eu = SyncToNavigator(eu, @as);
-            if (eu.MoveToAttribute(s.GetAtomizedName(247), s.GetAtomizedName(1))) {
-                ga.AddClone(eu);
-                ga = et;
+            XmlQueryNodeSequence attributes11 = null;
+            attributes11 = XmlQueryNodeSequence.CreateOrReuse(attributes11);
+            XmlQueryNodeSequence tail11 = attributes11;
+            System.Xml.XPath.XPathNavigator attribute11 = null;
+            attribute11 = SyncToNavigator(attribute11, context);
+            if (attribute11.MoveToAttribute(runtime.GetAtomizedName(247), runtime.GetAtomizedName(1))) {
+                tail11.AddClone(attribute11);
+                tail11 = attributes11;
             }
-            Requerido(s, et);
+            Requerido(runtime, attributes11);
         }
         {
-            XmlQueryNodeSequence ev = null;
-            ev = XmlQueryNodeSequence.CreateOrReuse(ev);
-            XmlQueryNodeSequence gc = ev;
-            System.Xml.XPath.XPathNavigator ew = null;
-            ew = SyncToNavigator(ew, @as);
-            if (ew.MoveToAttribute(s.GetAtomizedName(252), s.GetAtomizedName(1))) {
-                gc.AddClone(ew);
-                gc = ev;
+            XmlQueryNodeSequence attributes12 = null;
+            attributes12 = XmlQueryNodeSequence.CreateOrReuse(attributes12);
+            XmlQueryNodeSequence tail12 = attributes12;
+            System.Xml.XPath.XPathNavigator attribute12 = null;
+            attribute12 = SyncToNavigator(attribute12, context);
+            if (attribute12.MoveToAttribute(runtime.GetAtomizedName(252), runtime.GetAtomizedName(1))) {
+                tail12.AddClone(attribute12);
+                tail12 = attributes12;
             }
-            Requerido(s, ev);
+            Requerido(runtime, attributes12);
         }
         {
-            XmlQueryNodeSequence ex = null;
-            ex = XmlQueryNodeSequence.CreateOrReuse(ex);
-            XmlQueryNodeSequence ge = ex;
-            System.Xml.XPath.XPathNavigator ey = null;
-            ey = SyncToNavigator(ey, @as);
-            if (ey.MoveToAttribute(s.GetAtomizedName(248), s.GetAtomizedName(1))) {
-                ge.AddClone(ey);
-                ge = ex;
+            XmlQueryNodeSequence attributes13 = null;
+            attributes13 = XmlQueryNodeSequence.CreateOrReuse(attributes13);
+            XmlQueryNodeSequence tail13 = attributes13;
+            System.Xml.XPath.XPathNavigator attribute13 = null;
+            attribute13 = SyncToNavigator(attribute13, context);
+            if (attribute13.MoveToAttribute(runtime.GetAtomizedName(248), runtime.GetAtomizedName(1))) {
+                tail13.AddClone(attribute13);
+                tail13 = attributes13;
             }
-            Requerido(s, ex);
+            Requerido(runtime, attributes13);
         }
         {
-            XmlQueryNodeSequence ez = null;
-            ez = XmlQueryNodeSequence.CreateOrReuse(ez);
-            XmlQueryNodeSequence gg = ez;
-            System.Xml.XPath.XPathNavigator fa = null;
-            fa = SyncToNavigator(fa, @as);
-            if (fa.MoveToAttribute(s.GetAtomizedName(249), s.GetAtomizedName(1))) {
-                gg.AddClone(fa);
-                gg = ez;
+            XmlQueryNodeSequence attributes14 = null;
+            attributes14 = XmlQueryNodeSequence.CreateOrReuse(attributes14);
+            XmlQueryNodeSequence tail14 = attributes14;
+            System.Xml.XPath.XPathNavigator attribute14 = null;
+            attribute14 = SyncToNavigator(attribute14, context);
+            if (attribute14.MoveToAttribute(runtime.GetAtomizedName(249), runtime.GetAtomizedName(1))) {
+                tail14.AddClone(attribute14);
+                tail14 = attributes14;
             }
-            Requerido(s, ez);
+            Requerido(runtime, attributes14);
         }
         {
-            XmlQueryNodeSequence fb = null;
-            fb = XmlQueryNodeSequence.CreateOrReuse(fb);
-            XmlQueryNodeSequence gi = fb;
-            System.Xml.XPath.XPathNavigator fc = null;
-            fc = SyncToNavigator(fc, @as);
-            if (fc.MoveToAttribute(s.GetAtomizedName(250), s.GetAtomizedName(1))) {
-                gi.AddClone(fc);
-                gi = fb;
+            XmlQueryNodeSequence attributes15 = null;
+            attributes15 = XmlQueryNodeSequence.CreateOrReuse(attributes15);
+            XmlQueryNodeSequence tail15 = attributes15;
+            System.Xml.XPath.XPathNavigator attribute15 = null;
+            attribute15 = SyncToNavigator(attribute15, context);
+            if (attribute15.MoveToAttribute(runtime.GetAtomizedName(250), runtime.GetAtomizedName(1))) {
+                tail15.AddClone(attribute15);
+                tail15 = attributes15;
             }
-            Requerido(s, fb);
+            Requerido(runtime, attributes15);
         }
         {
-            XmlQueryNodeSequence fd = null;
-            fd = XmlQueryNodeSequence.CreateOrReuse(fd);
-            XmlQueryNodeSequence gk = fd;
-            System.Xml.XPath.XPathNavigator fe = null;
-            fe = SyncToNavigator(fe, @as);
-            if (fe.MoveToAttribute(s.GetAtomizedName(251), s.GetAtomizedName(1))) {
-                gk.AddClone(fe);
-                gk = fd;
+            XmlQueryNodeSequence attributes16 = null;
+            attributes16 = XmlQueryNodeSequence.CreateOrReuse(attributes16);
+            XmlQueryNodeSequence tail16 = attributes16;
+            System.Xml.XPath.XPathNavigator attribute16 = null;
+            attribute16 = SyncToNavigator(attribute16, context);
+            if (attribute16.MoveToAttribute(runtime.GetAtomizedName(251), runtime.GetAtomizedName(1))) {
+                tail16.AddClone(attribute16);
+                tail16 = attributes16;
             }
-            Requerido(s, fd);
-        }
-    }
-
-    // Functions
-    static void DestruccionCertificadodedestruccion(XmlQueryRuntime s, System.Xml.XPath.XPathNavigator @as) {
-        {
-            XmlQueryNodeSequence @do = null;
-            @do = XmlQueryNodeSequence.CreateOrReuse(@do);
-            XmlQueryNodeSequence ei = @do;
-            System.Xml.XPath.XPathNavigator ea = null;
-            ea = SyncToNavigator(ea, @as);
-            if (ea.MoveToAttribute(s.GetAtomizedName(0), s.GetAtomizedName(1))) {
-                ei.AddClone(ea);
-                ei = @do;
-            }
-            Requerido(s, @do);
-        }
-        {
-            XmlQueryNodeSequence eb = null;
-            eb = XmlQueryNodeSequence.CreateOrReuse(eb);
-            XmlQueryNodeSequence ek = eb;
-            System.Xml.XPath.XPathNavigator ec = null;
-            ec = SyncToNavigator(ec, @as);
-            if (ec.MoveToAttribute(s.GetAtomizedName(253), s.GetAtomizedName(1))) {
-                ek.AddClone(ec);
-                ek = eb;
-            }
-            Requerido(s, eb);
-        }
-        {
-            XmlQueryNodeSequence ed = null;
-            ed = XmlQueryNodeSequence.CreateOrReuse(ed);
-            XmlQueryNodeSequence em = ed;
-            System.Xml.XPath.XPathNavigator ee = null;
-            ee = SyncToNavigator(ee, @as);
-            if (ee.MoveToAttribute(s.GetAtomizedName(254), s.GetAtomizedName(1))) {
-                em.AddClone(ee);
-                em = ed;
-            }
-            Requerido(s, ed);
-        }
-        {
-            ElementContentIterator ef = new ElementContentIterator();
-            ef.Create(@as, s.GetAtomizedName(255), s.GetAtomizedName(256));
-            while (ef.MoveNext()) {
-                ApplyTemplates(s, ef.Current);
-            }
-        }
-        {
-            ElementContentIterator eg = new ElementContentIterator();
-            eg.Create(@as, s.GetAtomizedName(225), s.GetAtomizedName(256));
-            while (eg.MoveNext()) {
-                ApplyTemplates(s, eg.Current);
-            }
+            Requerido(runtime, attributes16);
         }
     }
 
     // Functions
-    static void DestruccionVehiculoDestruido(XmlQueryRuntime s, System.Xml.XPath.XPathNavigator @as) {
+    static void DestruccionCertificadodedestruccion(XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
         {
-            XmlQueryNodeSequence @do = null;
-            @do = XmlQueryNodeSequence.CreateOrReuse(@do);
-            XmlQueryNodeSequence es = @do;
-            System.Xml.XPath.XPathNavigator ea = null;
-            ea = SyncToNavigator(ea, @as);
-            if (ea.MoveToAttribute(s.GetAtomizedName(241), s.GetAtomizedName(1))) {
-                es.AddClone(ea);
-                es = @do;
+            XmlQueryNodeSequence attributes1 = null;
+            attributes1 = XmlQueryNodeSequence.CreateOrReuse(attributes1);
+            XmlQueryNodeSequence tail1 = attributes1;
+            System.Xml.XPath.XPathNavigator attribute1 = null;
+            attribute1 = SyncToNavigator(attribute1, context);
+            if (attribute1.MoveToAttribute(runtime.GetAtomizedName(0), runtime.GetAtomizedName(1))) {
+                tail1.AddClone(attribute1);
+                tail1 = attributes1;
             }
-            Requerido(s, @do);
+            Requerido(runtime, attributes1);
         }
         {
-            XmlQueryNodeSequence eb = null;
-            eb = XmlQueryNodeSequence.CreateOrReuse(eb);
-            XmlQueryNodeSequence eu = eb;
-            System.Xml.XPath.XPathNavigator ec = null;
-            ec = SyncToNavigator(ec, @as);
-            if (ec.MoveToAttribute(s.GetAtomizedName(242), s.GetAtomizedName(1))) {
-                eu.AddClone(ec);
-                eu = eb;
+            XmlQueryNodeSequence attributes2 = null;
+            attributes2 = XmlQueryNodeSequence.CreateOrReuse(attributes2);
+            XmlQueryNodeSequence tail2 = attributes2;
+            System.Xml.XPath.XPathNavigator attribute2 = null;
+            attribute2 = SyncToNavigator(attribute2, context);
+            if (attribute2.MoveToAttribute(runtime.GetAtomizedName(253), runtime.GetAtomizedName(1))) {
+                tail2.AddClone(attribute2);
+                tail2 = attributes2;
             }
-            Requerido(s, eb);
+            Requerido(runtime, attributes2);
         }
         {
-            XmlQueryNodeSequence ed = null;
-            ed = XmlQueryNodeSequence.CreateOrReuse(ed);
-            XmlQueryNodeSequence ew = ed;
-            System.Xml.XPath.XPathNavigator ee = null;
-            ee = SyncToNavigator(ee, @as);
-            if (ee.MoveToAttribute(s.GetAtomizedName(132), s.GetAtomizedName(1))) {
-                ew.AddClone(ee);
-                ew = ed;
+            XmlQueryNodeSequence attributes3 = null;
+            attributes3 = XmlQueryNodeSequence.CreateOrReuse(attributes3);
+            XmlQueryNodeSequence tail3 = attributes3;
+            System.Xml.XPath.XPathNavigator attribute3 = null;
+            attribute3 = SyncToNavigator(attribute3, context);
+            if (attribute3.MoveToAttribute(runtime.GetAtomizedName(254), runtime.GetAtomizedName(1))) {
+                tail3.AddClone(attribute3);
+                tail3 = attributes3;
             }
-            Requerido(s, ed);
+            Requerido(runtime, attributes3);
         }
         {
-            XmlQueryNodeSequence ef = null;
-            ef = XmlQueryNodeSequence.CreateOrReuse(ef);
-            XmlQueryNodeSequence ey = ef;
-            System.Xml.XPath.XPathNavigator eg = null;
-            eg = SyncToNavigator(eg, @as);
-            if (eg.MoveToAttribute(s.GetAtomizedName(243), s.GetAtomizedName(1))) {
-                ey.AddClone(eg);
-                ey = ef;
+            ElementContentIterator children1 = new ElementContentIterator();
+            children1.Create(context, runtime.GetAtomizedName(255), runtime.GetAtomizedName(256));
+            while (children1.MoveNext()) {
+                ApplyTemplates(runtime, children1.Current);
             }
-            Opcional(s, ef);
         }
         {
-            XmlQueryNodeSequence eh = null;
-            eh = XmlQueryNodeSequence.CreateOrReuse(eh);
-            XmlQueryNodeSequence fa = eh;
-            System.Xml.XPath.XPathNavigator ei = null;
-            ei = SyncToNavigator(ei, @as);
-            if (ei.MoveToAttribute(s.GetAtomizedName(223), s.GetAtomizedName(1))) {
-                fa.AddClone(ei);
-                fa = eh;
+            ElementContentIterator children2 = new ElementContentIterator();
+            children2.Create(context, runtime.GetAtomizedName(225), runtime.GetAtomizedName(256));
+            while (children2.MoveNext()) {
+                ApplyTemplates(runtime, children2.Current);
             }
-            Opcional(s, eh);
-        }
-        {
-            XmlQueryNodeSequence ej = null;
-            ej = XmlQueryNodeSequence.CreateOrReuse(ej);
-            XmlQueryNodeSequence fc = ej;
-            System.Xml.XPath.XPathNavigator ek = null;
-            ek = SyncToNavigator(ek, @as);
-            if (ek.MoveToAttribute(s.GetAtomizedName(244), s.GetAtomizedName(1))) {
-                fc.AddClone(ek);
-                fc = ej;
-            }
-            Opcional(s, ej);
-        }
-        {
-            XmlQueryNodeSequence el = null;
-            el = XmlQueryNodeSequence.CreateOrReuse(el);
-            XmlQueryNodeSequence fe = el;
-            System.Xml.XPath.XPathNavigator em = null;
-            em = SyncToNavigator(em, @as);
-            if (em.MoveToAttribute(s.GetAtomizedName(245), s.GetAtomizedName(1))) {
-                fe.AddClone(em);
-                fe = el;
-            }
-            Requerido(s, el);
-        }
-        {
-            XmlQueryNodeSequence en = null;
-            en = XmlQueryNodeSequence.CreateOrReuse(en);
-            XmlQueryNodeSequence fg = en;
-            System.Xml.XPath.XPathNavigator eo = null;
-            eo = SyncToNavigator(eo, @as);
-            if (eo.MoveToAttribute(s.GetAtomizedName(246), s.GetAtomizedName(1))) {
-                fg.AddClone(eo);
-                fg = en;
-            }
-            Opcional(s, en);
-        }
-        {
-            XmlQueryNodeSequence ep = null;
-            ep = XmlQueryNodeSequence.CreateOrReuse(ep);
-            XmlQueryNodeSequence fi = ep;
-            System.Xml.XPath.XPathNavigator eq = null;
-            eq = SyncToNavigator(eq, @as);
-            if (eq.MoveToAttribute(s.GetAtomizedName(247), s.GetAtomizedName(1))) {
-                fi.AddClone(eq);
-                fi = ep;
-            }
-            Requerido(s, ep);
         }
     }
 
     // Functions
-    static void DestruccionInformacionAduanera(XmlQueryRuntime s, System.Xml.XPath.XPathNavigator @as) {
+    static void DestruccionVehiculoDestruido(XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
         {
-            XmlQueryNodeSequence @do = null;
-            @do = XmlQueryNodeSequence.CreateOrReuse(@do);
-            XmlQueryNodeSequence eg = @do;
-            System.Xml.XPath.XPathNavigator ea = null;
-            ea = SyncToNavigator(ea, @as);
-            if (ea.MoveToAttribute(s.GetAtomizedName(257), s.GetAtomizedName(1))) {
-                eg.AddClone(ea);
-                eg = @do;
+            XmlQueryNodeSequence attributes1 = null;
+            attributes1 = XmlQueryNodeSequence.CreateOrReuse(attributes1);
+            XmlQueryNodeSequence tail1 = attributes1;
+            System.Xml.XPath.XPathNavigator attribute1 = null;
+            attribute1 = SyncToNavigator(attribute1, context);
+            if (attribute1.MoveToAttribute(runtime.GetAtomizedName(241), runtime.GetAtomizedName(1))) {
+                tail1.AddClone(attribute1);
+                tail1 = attributes1;
             }
-            Requerido(s, @do);
+            Requerido(runtime, attributes1);
         }
         {
-            XmlQueryNodeSequence eb = null;
-            eb = XmlQueryNodeSequence.CreateOrReuse(eb);
-            XmlQueryNodeSequence ei = eb;
-            System.Xml.XPath.XPathNavigator ec = null;
-            ec = SyncToNavigator(ec, @as);
-            if (ec.MoveToAttribute(s.GetAtomizedName(11), s.GetAtomizedName(1))) {
-                ei.AddClone(ec);
-                ei = eb;
+            XmlQueryNodeSequence attributes2 = null;
+            attributes2 = XmlQueryNodeSequence.CreateOrReuse(attributes2);
+            XmlQueryNodeSequence tail2 = attributes2;
+            System.Xml.XPath.XPathNavigator attribute2 = null;
+            attribute2 = SyncToNavigator(attribute2, context);
+            if (attribute2.MoveToAttribute(runtime.GetAtomizedName(242), runtime.GetAtomizedName(1))) {
+                tail2.AddClone(attribute2);
+                tail2 = attributes2;
             }
-            Requerido(s, eb);
+            Requerido(runtime, attributes2);
         }
         {
-            XmlQueryNodeSequence ed = null;
-            ed = XmlQueryNodeSequence.CreateOrReuse(ed);
-            XmlQueryNodeSequence ek = ed;
-            System.Xml.XPath.XPathNavigator ee = null;
-            ee = SyncToNavigator(ee, @as);
-            if (ee.MoveToAttribute(s.GetAtomizedName(249), s.GetAtomizedName(1))) {
-                ek.AddClone(ee);
-                ek = ed;
+            XmlQueryNodeSequence attributes3 = null;
+            attributes3 = XmlQueryNodeSequence.CreateOrReuse(attributes3);
+            XmlQueryNodeSequence tail3 = attributes3;
+            System.Xml.XPath.XPathNavigator attribute3 = null;
+            attribute3 = SyncToNavigator(attribute3, context);
+            if (attribute3.MoveToAttribute(runtime.GetAtomizedName(132), runtime.GetAtomizedName(1))) {
+                tail3.AddClone(attribute3);
+                tail3 = attributes3;
             }
-            Requerido(s, ed);
+            Requerido(runtime, attributes3);
+        }
+        {
+            XmlQueryNodeSequence attributes4 = null;
+            attributes4 = XmlQueryNodeSequence.CreateOrReuse(attributes4);
+            XmlQueryNodeSequence tail4 = attributes4;
+            System.Xml.XPath.XPathNavigator attribute4 = null;
+            attribute4 = SyncToNavigator(attribute4, context);
+            if (attribute4.MoveToAttribute(runtime.GetAtomizedName(243), runtime.GetAtomizedName(1))) {
+                tail4.AddClone(attribute4);
+                tail4 = attributes4;
+            }
+            Opcional(runtime, attributes4);
+        }
+        {
+            XmlQueryNodeSequence attributes5 = null;
+            attributes5 = XmlQueryNodeSequence.CreateOrReuse(attributes5);
+            XmlQueryNodeSequence tail5 = attributes5;
+            System.Xml.XPath.XPathNavigator attribute5 = null;
+            attribute5 = SyncToNavigator(attribute5, context);
+            if (attribute5.MoveToAttribute(runtime.GetAtomizedName(223), runtime.GetAtomizedName(1))) {
+                tail5.AddClone(attribute5);
+                tail5 = attributes5;
+            }
+            Opcional(runtime, attributes5);
+        }
+        {
+            XmlQueryNodeSequence attributes6 = null;
+            attributes6 = XmlQueryNodeSequence.CreateOrReuse(attributes6);
+            XmlQueryNodeSequence tail6 = attributes6;
+            System.Xml.XPath.XPathNavigator attribute6 = null;
+            attribute6 = SyncToNavigator(attribute6, context);
+            if (attribute6.MoveToAttribute(runtime.GetAtomizedName(244), runtime.GetAtomizedName(1))) {
+                tail6.AddClone(attribute6);
+                tail6 = attributes6;
+            }
+            Opcional(runtime, attributes6);
+        }
+        {
+            XmlQueryNodeSequence attributes7 = null;
+            attributes7 = XmlQueryNodeSequence.CreateOrReuse(attributes7);
+            XmlQueryNodeSequence tail7 = attributes7;
+            System.Xml.XPath.XPathNavigator attribute7 = null;
+            attribute7 = SyncToNavigator(attribute7, context);
+            if (attribute7.MoveToAttribute(runtime.GetAtomizedName(245), runtime.GetAtomizedName(1))) {
+                tail7.AddClone(attribute7);
+                tail7 = attributes7;
+            }
+            Requerido(runtime, attributes7);
+        }
+        {
+            XmlQueryNodeSequence attributes8 = null;
+            attributes8 = XmlQueryNodeSequence.CreateOrReuse(attributes8);
+            XmlQueryNodeSequence tail8 = attributes8;
+            System.Xml.XPath.XPathNavigator attribute8 = null;
+            attribute8 = SyncToNavigator(attribute8, context);
+            if (attribute8.MoveToAttribute(runtime.GetAtomizedName(246), runtime.GetAtomizedName(1))) {
+                tail8.AddClone(attribute8);
+                tail8 = attributes8;
+            }
+            Opcional(runtime, attributes8);
+        }
+        {
+            XmlQueryNodeSequence attributes9 = null;
+            attributes9 = XmlQueryNodeSequence.CreateOrReuse(attributes9);
+            XmlQueryNodeSequence tail9 = attributes9;
+            System.Xml.XPath.XPathNavigator attribute9 = null;
+            attribute9 = SyncToNavigator(attribute9, context);
+            if (attribute9.MoveToAttribute(runtime.GetAtomizedName(247), runtime.GetAtomizedName(1))) {
+                tail9.AddClone(attribute9);
+                tail9 = attributes9;
+            }
+            Requerido(runtime, attributes9);
         }
     }
 
     // Functions
-    static void ObrasarteObrasarteantiguedades(XmlQueryRuntime s, System.Xml.XPath.XPathNavigator @as) {
+    static void DestruccionInformacionAduanera(XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
         {
-            XmlQueryNodeSequence @do = null;
-            @do = XmlQueryNodeSequence.CreateOrReuse(@do);
-            XmlQueryNodeSequence es = @do;
-            System.Xml.XPath.XPathNavigator ea = null;
-            ea = SyncToNavigator(ea, @as);
-            if (ea.MoveToAttribute(s.GetAtomizedName(0), s.GetAtomizedName(1))) {
-                es.AddClone(ea);
-                es = @do;
+            XmlQueryNodeSequence attributes1 = null;
+            attributes1 = XmlQueryNodeSequence.CreateOrReuse(attributes1);
+            XmlQueryNodeSequence tail1 = attributes1;
+            System.Xml.XPath.XPathNavigator attribute1 = null;
+            attribute1 = SyncToNavigator(attribute1, context);
+            if (attribute1.MoveToAttribute(runtime.GetAtomizedName(257), runtime.GetAtomizedName(1))) {
+                tail1.AddClone(attribute1);
+                tail1 = attributes1;
             }
-            Requerido(s, @do);
+            Requerido(runtime, attributes1);
         }
         {
-            XmlQueryNodeSequence eb = null;
-            eb = XmlQueryNodeSequence.CreateOrReuse(eb);
-            XmlQueryNodeSequence eu = eb;
-            System.Xml.XPath.XPathNavigator ec = null;
-            ec = SyncToNavigator(ec, @as);
-            if (ec.MoveToAttribute(s.GetAtomizedName(258), s.GetAtomizedName(1))) {
-                eu.AddClone(ec);
-                eu = eb;
+            XmlQueryNodeSequence attributes2 = null;
+            attributes2 = XmlQueryNodeSequence.CreateOrReuse(attributes2);
+            XmlQueryNodeSequence tail2 = attributes2;
+            System.Xml.XPath.XPathNavigator attribute2 = null;
+            attribute2 = SyncToNavigator(attribute2, context);
+            if (attribute2.MoveToAttribute(runtime.GetAtomizedName(11), runtime.GetAtomizedName(1))) {
+                tail2.AddClone(attribute2);
+                tail2 = attributes2;
             }
-            Requerido(s, eb);
+            Requerido(runtime, attributes2);
         }
         {
-            XmlQueryNodeSequence ed = null;
-            ed = XmlQueryNodeSequence.CreateOrReuse(ed);
-            XmlQueryNodeSequence ew = ed;
-            System.Xml.XPath.XPathNavigator ee = null;
-            ee = SyncToNavigator(ee, @as);
-            if (ee.MoveToAttribute(s.GetAtomizedName(259), s.GetAtomizedName(1))) {
-                ew.AddClone(ee);
-                ew = ed;
+            XmlQueryNodeSequence attributes3 = null;
+            attributes3 = XmlQueryNodeSequence.CreateOrReuse(attributes3);
+            XmlQueryNodeSequence tail3 = attributes3;
+            System.Xml.XPath.XPathNavigator attribute3 = null;
+            attribute3 = SyncToNavigator(attribute3, context);
+            if (attribute3.MoveToAttribute(runtime.GetAtomizedName(249), runtime.GetAtomizedName(1))) {
+                tail3.AddClone(attribute3);
+                tail3 = attributes3;
             }
-            Opcional(s, ed);
+            Requerido(runtime, attributes3);
+        }
+    }
+
+    // Functions
+    static void ObrasarteObrasarteantiguedades(XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
+        {
+            XmlQueryNodeSequence attributes1 = null;
+            attributes1 = XmlQueryNodeSequence.CreateOrReuse(attributes1);
+            XmlQueryNodeSequence tail1 = attributes1;
+            System.Xml.XPath.XPathNavigator attribute1 = null;
+            attribute1 = SyncToNavigator(attribute1, context);
+            if (attribute1.MoveToAttribute(runtime.GetAtomizedName(0), runtime.GetAtomizedName(1))) {
+                tail1.AddClone(attribute1);
+                tail1 = attributes1;
+            }
+            Requerido(runtime, attributes1);
         }
         {
-            XmlQueryNodeSequence ef = null;
-            ef = XmlQueryNodeSequence.CreateOrReuse(ef);
-            XmlQueryNodeSequence ey = ef;
-            System.Xml.XPath.XPathNavigator eg = null;
-            eg = SyncToNavigator(eg, @as);
-            if (eg.MoveToAttribute(s.GetAtomizedName(260), s.GetAtomizedName(1))) {
-                ey.AddClone(eg);
-                ey = ef;
+            XmlQueryNodeSequence attributes2 = null;
+            attributes2 = XmlQueryNodeSequence.CreateOrReuse(attributes2);
+            XmlQueryNodeSequence tail2 = attributes2;
+            System.Xml.XPath.XPathNavigator attribute2 = null;
+            attribute2 = SyncToNavigator(attribute2, context);
+            if (attribute2.MoveToAttribute(runtime.GetAtomizedName(258), runtime.GetAtomizedName(1))) {
+                tail2.AddClone(attribute2);
+                tail2 = attributes2;
             }
-            Requerido(s, ef);
+            Requerido(runtime, attributes2);
         }
         {
-            XmlQueryNodeSequence eh = null;
-            eh = XmlQueryNodeSequence.CreateOrReuse(eh);
-            XmlQueryNodeSequence fa = eh;
-            System.Xml.XPath.XPathNavigator ei = null;
-            ei = SyncToNavigator(ei, @as);
-            if (ei.MoveToAttribute(s.GetAtomizedName(261), s.GetAtomizedName(1))) {
-                fa.AddClone(ei);
-                fa = eh;
+            XmlQueryNodeSequence attributes3 = null;
+            attributes3 = XmlQueryNodeSequence.CreateOrReuse(attributes3);
+            XmlQueryNodeSequence tail3 = attributes3;
+            System.Xml.XPath.XPathNavigator attribute3 = null;
+            attribute3 = SyncToNavigator(attribute3, context);
+            if (attribute3.MoveToAttribute(runtime.GetAtomizedName(259), runtime.GetAtomizedName(1))) {
+                tail3.AddClone(attribute3);
+                tail3 = attributes3;
             }
-            Opcional(s, eh);
+            Opcional(runtime, attributes3);
         }
         {
-            XmlQueryNodeSequence ej = null;
-            ej = XmlQueryNodeSequence.CreateOrReuse(ej);
-            XmlQueryNodeSequence fc = ej;
-            System.Xml.XPath.XPathNavigator ek = null;
-            ek = SyncToNavigator(ek, @as);
-            if (ek.MoveToAttribute(s.GetAtomizedName(195), s.GetAtomizedName(1))) {
-                fc.AddClone(ek);
-                fc = ej;
+            XmlQueryNodeSequence attributes4 = null;
+            attributes4 = XmlQueryNodeSequence.CreateOrReuse(attributes4);
+            XmlQueryNodeSequence tail4 = attributes4;
+            System.Xml.XPath.XPathNavigator attribute4 = null;
+            attribute4 = SyncToNavigator(attribute4, context);
+            if (attribute4.MoveToAttribute(runtime.GetAtomizedName(260), runtime.GetAtomizedName(1))) {
+                tail4.AddClone(attribute4);
+                tail4 = attributes4;
             }
-            Opcional(s, ej);
+            Requerido(runtime, attributes4);
         }
         {
-            XmlQueryNodeSequence el = null;
-            el = XmlQueryNodeSequence.CreateOrReuse(el);
-            XmlQueryNodeSequence fe = el;
-            System.Xml.XPath.XPathNavigator em = null;
-            em = SyncToNavigator(em, @as);
-            if (em.MoveToAttribute(s.GetAtomizedName(196), s.GetAtomizedName(1))) {
-                fe.AddClone(em);
-                fe = el;
+            XmlQueryNodeSequence attributes5 = null;
+            attributes5 = XmlQueryNodeSequence.CreateOrReuse(attributes5);
+            XmlQueryNodeSequence tail5 = attributes5;
+            System.Xml.XPath.XPathNavigator attribute5 = null;
+            attribute5 = SyncToNavigator(attribute5, context);
+            if (attribute5.MoveToAttribute(runtime.GetAtomizedName(261), runtime.GetAtomizedName(1))) {
+                tail5.AddClone(attribute5);
+                tail5 = attributes5;
             }
-            Opcional(s, el);
+            Opcional(runtime, attributes5);
         }
         {
-            XmlQueryNodeSequence en = null;
-            en = XmlQueryNodeSequence.CreateOrReuse(en);
-            XmlQueryNodeSequence fg = en;
-            System.Xml.XPath.XPathNavigator eo = null;
-            eo = SyncToNavigator(eo, @as);
-            if (eo.MoveToAttribute(s.GetAtomizedName(262), s.GetAtomizedName(1))) {
-                fg.AddClone(eo);
-                fg = en;
+            XmlQueryNodeSequence attributes6 = null;
+            attributes6 = XmlQueryNodeSequence.CreateOrReuse(attributes6);
+            XmlQueryNodeSequence tail6 = attributes6;
+            System.Xml.XPath.XPathNavigator attribute6 = null;
+            attribute6 = SyncToNavigator(attribute6, context);
+            if (attribute6.MoveToAttribute(runtime.GetAtomizedName(195), runtime.GetAtomizedName(1))) {
+                tail6.AddClone(attribute6);
+                tail6 = attributes6;
             }
-            Requerido(s, en);
+            Opcional(runtime, attributes6);
         }
         {
-            XmlQueryNodeSequence ep = null;
-            ep = XmlQueryNodeSequence.CreateOrReuse(ep);
-            XmlQueryNodeSequence fi = ep;
-            System.Xml.XPath.XPathNavigator eq = null;
-            eq = SyncToNavigator(eq, @as);
-            if (eq.MoveToAttribute(s.GetAtomizedName(263), s.GetAtomizedName(1))) {
-                fi.AddClone(eq);
-                fi = ep;
+            XmlQueryNodeSequence attributes7 = null;
+            attributes7 = XmlQueryNodeSequence.CreateOrReuse(attributes7);
+            XmlQueryNodeSequence tail7 = attributes7;
+            System.Xml.XPath.XPathNavigator attribute7 = null;
+            attribute7 = SyncToNavigator(attribute7, context);
+            if (attribute7.MoveToAttribute(runtime.GetAtomizedName(196), runtime.GetAtomizedName(1))) {
+                tail7.AddClone(attribute7);
+                tail7 = attributes7;
             }
-            Requerido(s, ep);
+            Opcional(runtime, attributes7);
+        }
+        {
+            XmlQueryNodeSequence attributes8 = null;
+            attributes8 = XmlQueryNodeSequence.CreateOrReuse(attributes8);
+            XmlQueryNodeSequence tail8 = attributes8;
+            System.Xml.XPath.XPathNavigator attribute8 = null;
+            attribute8 = SyncToNavigator(attribute8, context);
+            if (attribute8.MoveToAttribute(runtime.GetAtomizedName(262), runtime.GetAtomizedName(1))) {
+                tail8.AddClone(attribute8);
+                tail8 = attributes8;
+            }
+            Requerido(runtime, attributes8);
+        }
+        {
+            XmlQueryNodeSequence attributes9 = null;
+            attributes9 = XmlQueryNodeSequence.CreateOrReuse(attributes9);
+            XmlQueryNodeSequence tail9 = attributes9;
+            System.Xml.XPath.XPathNavigator attribute9 = null;
+            attribute9 = SyncToNavigator(attribute9, context);
+            if (attribute9.MoveToAttribute(runtime.GetAtomizedName(263), runtime.GetAtomizedName(1))) {
+                tail9.AddClone(attribute9);
+                tail9 = attributes9;
+            }
+            Requerido(runtime, attributes9);
         }
     }
 }

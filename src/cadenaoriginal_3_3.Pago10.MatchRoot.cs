@@ -1,425 +1,425 @@
     public static partial class cadenaoriginal_3_3 {
         
-        private static void Pago10Pago(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s, global::System.Xml.XPath.XPathNavigator a) {
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-            b = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0109 = b;
-            global::System.Xml.XPath.XPathNavigator n = default(global::System.Xml.XPath.XPathNavigator);
-            n = SyncToNavigator(n, a);
-            if (n.MoveToAttribute(s.GetAtomizedName(58), s.GetAtomizedName(1))) {
-                s0109.AddClone(n);
-                s0109 = b;
+        private static void Pago10Pago(global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, global::System.Xml.XPath.XPathNavigator context) {
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            attributes1 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes1);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail1 = attributes1;
+            global::System.Xml.XPath.XPathNavigator attribute1 = default(global::System.Xml.XPath.XPathNavigator);
+            attribute1 = SyncToNavigator(attribute1, context);
+            if (attribute1.MoveToAttribute(runtime.GetAtomizedName(58), runtime.GetAtomizedName(1))) {
+                tail1.AddClone(attribute1);
+                tail1 = attributes1;
             }
-            cadenaoriginal_3_3.Requerido(s, b);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0001 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-            b0001 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0001);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0111 = b0001;
-            global::System.Xml.XPath.XPathNavigator n0001 = default(global::System.Xml.XPath.XPathNavigator);
-            n0001 = SyncToNavigator(n0001, a);
-            if (n0001.MoveToAttribute(s.GetAtomizedName(322), s.GetAtomizedName(1))) {
-                s0111.AddClone(n0001);
-                s0111 = b0001;
+            Requerido(runtime, attributes1);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            attributes2 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes2);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail2 = attributes2;
+            global::System.Xml.XPath.XPathNavigator attribute2 = default(global::System.Xml.XPath.XPathNavigator);
+            attribute2 = SyncToNavigator(attribute2, context);
+            if (attribute2.MoveToAttribute(runtime.GetAtomizedName(322), runtime.GetAtomizedName(1))) {
+                tail2.AddClone(attribute2);
+                tail2 = attributes2;
             }
-            cadenaoriginal_3_3.Requerido(s, b0001);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0002 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-            b0002 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0002);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0113 = b0002;
-            global::System.Xml.XPath.XPathNavigator n0002 = default(global::System.Xml.XPath.XPathNavigator);
-            n0002 = SyncToNavigator(n0002, a);
-            if (n0002.MoveToAttribute(s.GetAtomizedName(323), s.GetAtomizedName(1))) {
-                s0113.AddClone(n0002);
-                s0113 = b0002;
+            Requerido(runtime, attributes2);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes3 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            attributes3 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes3);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail3 = attributes3;
+            global::System.Xml.XPath.XPathNavigator attribute3 = default(global::System.Xml.XPath.XPathNavigator);
+            attribute3 = SyncToNavigator(attribute3, context);
+            if (attribute3.MoveToAttribute(runtime.GetAtomizedName(323), runtime.GetAtomizedName(1))) {
+                tail3.AddClone(attribute3);
+                tail3 = attributes3;
             }
-            cadenaoriginal_3_3.Requerido(s, b0002);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0003 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-            b0003 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0003);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0115 = b0003;
-            global::System.Xml.XPath.XPathNavigator n0003 = default(global::System.Xml.XPath.XPathNavigator);
-            n0003 = SyncToNavigator(n0003, a);
-            if (n0003.MoveToAttribute(s.GetAtomizedName(324), s.GetAtomizedName(1))) {
-                s0115.AddClone(n0003);
-                s0115 = b0003;
+            Requerido(runtime, attributes3);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes4 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            attributes4 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes4);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail4 = attributes4;
+            global::System.Xml.XPath.XPathNavigator attribute4 = default(global::System.Xml.XPath.XPathNavigator);
+            attribute4 = SyncToNavigator(attribute4, context);
+            if (attribute4.MoveToAttribute(runtime.GetAtomizedName(324), runtime.GetAtomizedName(1))) {
+                tail4.AddClone(attribute4);
+                tail4 = attributes4;
             }
-            Opcional(s, b0003);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0004 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-            b0004 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0004);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0117 = b0004;
-            global::System.Xml.XPath.XPathNavigator n0004 = default(global::System.Xml.XPath.XPathNavigator);
-            n0004 = SyncToNavigator(n0004, a);
-            if (n0004.MoveToAttribute(s.GetAtomizedName(325), s.GetAtomizedName(1))) {
-                s0117.AddClone(n0004);
-                s0117 = b0004;
+            Opcional(runtime, attributes4);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes5 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            attributes5 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes5);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail5 = attributes5;
+            global::System.Xml.XPath.XPathNavigator attribute5 = default(global::System.Xml.XPath.XPathNavigator);
+            attribute5 = SyncToNavigator(attribute5, context);
+            if (attribute5.MoveToAttribute(runtime.GetAtomizedName(325), runtime.GetAtomizedName(1))) {
+                tail5.AddClone(attribute5);
+                tail5 = attributes5;
             }
-            cadenaoriginal_3_3.Requerido(s, b0004);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0005 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-            b0005 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0005);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0119 = b0005;
-            global::System.Xml.XPath.XPathNavigator n0005 = default(global::System.Xml.XPath.XPathNavigator);
-            n0005 = SyncToNavigator(n0005, a);
-            if (n0005.MoveToAttribute(s.GetAtomizedName(326), s.GetAtomizedName(1))) {
-                s0119.AddClone(n0005);
-                s0119 = b0005;
+            Requerido(runtime, attributes5);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes6 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            attributes6 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes6);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail6 = attributes6;
+            global::System.Xml.XPath.XPathNavigator attribute6 = default(global::System.Xml.XPath.XPathNavigator);
+            attribute6 = SyncToNavigator(attribute6, context);
+            if (attribute6.MoveToAttribute(runtime.GetAtomizedName(326), runtime.GetAtomizedName(1))) {
+                tail6.AddClone(attribute6);
+                tail6 = attributes6;
             }
-            Opcional(s, b0005);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0006 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-            b0006 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0006);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0121 = b0006;
-            global::System.Xml.XPath.XPathNavigator n0006 = default(global::System.Xml.XPath.XPathNavigator);
-            n0006 = SyncToNavigator(n0006, a);
-            if (n0006.MoveToAttribute(s.GetAtomizedName(327), s.GetAtomizedName(1))) {
-                s0121.AddClone(n0006);
-                s0121 = b0006;
+            Opcional(runtime, attributes6);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes7 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            attributes7 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes7);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail7 = attributes7;
+            global::System.Xml.XPath.XPathNavigator attribute7 = default(global::System.Xml.XPath.XPathNavigator);
+            attribute7 = SyncToNavigator(attribute7, context);
+            if (attribute7.MoveToAttribute(runtime.GetAtomizedName(327), runtime.GetAtomizedName(1))) {
+                tail7.AddClone(attribute7);
+                tail7 = attributes7;
             }
-            Opcional(s, b0006);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0007 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-            b0007 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0007);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0123 = b0007;
-            global::System.Xml.XPath.XPathNavigator n0007 = default(global::System.Xml.XPath.XPathNavigator);
-            n0007 = SyncToNavigator(n0007, a);
-            if (n0007.MoveToAttribute(s.GetAtomizedName(328), s.GetAtomizedName(1))) {
-                s0123.AddClone(n0007);
-                s0123 = b0007;
+            Opcional(runtime, attributes7);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes8 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            attributes8 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes8);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail8 = attributes8;
+            global::System.Xml.XPath.XPathNavigator attribute8 = default(global::System.Xml.XPath.XPathNavigator);
+            attribute8 = SyncToNavigator(attribute8, context);
+            if (attribute8.MoveToAttribute(runtime.GetAtomizedName(328), runtime.GetAtomizedName(1))) {
+                tail8.AddClone(attribute8);
+                tail8 = attributes8;
             }
-            Opcional(s, b0007);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0008 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-            b0008 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0008);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0125 = b0008;
-            global::System.Xml.XPath.XPathNavigator n0008 = default(global::System.Xml.XPath.XPathNavigator);
-            n0008 = SyncToNavigator(n0008, a);
-            if (n0008.MoveToAttribute(s.GetAtomizedName(329), s.GetAtomizedName(1))) {
-                s0125.AddClone(n0008);
-                s0125 = b0008;
+            Opcional(runtime, attributes8);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes9 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            attributes9 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes9);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail9 = attributes9;
+            global::System.Xml.XPath.XPathNavigator attribute9 = default(global::System.Xml.XPath.XPathNavigator);
+            attribute9 = SyncToNavigator(attribute9, context);
+            if (attribute9.MoveToAttribute(runtime.GetAtomizedName(329), runtime.GetAtomizedName(1))) {
+                tail9.AddClone(attribute9);
+                tail9 = attributes9;
             }
-            Opcional(s, b0008);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0009 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-            b0009 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0009);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0127 = b0009;
-            global::System.Xml.XPath.XPathNavigator n0009 = default(global::System.Xml.XPath.XPathNavigator);
-            n0009 = SyncToNavigator(n0009, a);
-            if (n0009.MoveToAttribute(s.GetAtomizedName(330), s.GetAtomizedName(1))) {
-                s0127.AddClone(n0009);
-                s0127 = b0009;
+            Opcional(runtime, attributes9);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes10 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            attributes10 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes10);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail10 = attributes10;
+            global::System.Xml.XPath.XPathNavigator attribute10 = default(global::System.Xml.XPath.XPathNavigator);
+            attribute10 = SyncToNavigator(attribute10, context);
+            if (attribute10.MoveToAttribute(runtime.GetAtomizedName(330), runtime.GetAtomizedName(1))) {
+                tail10.AddClone(attribute10);
+                tail10 = attributes10;
             }
-            Opcional(s, b0009);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0010 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-            b0010 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0010);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0129 = b0010;
-            global::System.Xml.XPath.XPathNavigator n0010 = default(global::System.Xml.XPath.XPathNavigator);
-            n0010 = SyncToNavigator(n0010, a);
-            if (n0010.MoveToAttribute(s.GetAtomizedName(331), s.GetAtomizedName(1))) {
-                s0129.AddClone(n0010);
-                s0129 = b0010;
+            Opcional(runtime, attributes10);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes11 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            attributes11 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes11);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail11 = attributes11;
+            global::System.Xml.XPath.XPathNavigator attribute11 = default(global::System.Xml.XPath.XPathNavigator);
+            attribute11 = SyncToNavigator(attribute11, context);
+            if (attribute11.MoveToAttribute(runtime.GetAtomizedName(331), runtime.GetAtomizedName(1))) {
+                tail11.AddClone(attribute11);
+                tail11 = attributes11;
             }
-            Opcional(s, b0010);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0011 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-            b0011 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0011);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0131 = b0011;
-            global::System.Xml.XPath.XPathNavigator n0011 = default(global::System.Xml.XPath.XPathNavigator);
-            n0011 = SyncToNavigator(n0011, a);
-            if (n0011.MoveToAttribute(s.GetAtomizedName(332), s.GetAtomizedName(1))) {
-                s0131.AddClone(n0011);
-                s0131 = b0011;
+            Opcional(runtime, attributes11);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes12 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            attributes12 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes12);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail12 = attributes12;
+            global::System.Xml.XPath.XPathNavigator attribute12 = default(global::System.Xml.XPath.XPathNavigator);
+            attribute12 = SyncToNavigator(attribute12, context);
+            if (attribute12.MoveToAttribute(runtime.GetAtomizedName(332), runtime.GetAtomizedName(1))) {
+                tail12.AddClone(attribute12);
+                tail12 = attributes12;
             }
-            Opcional(s, b0011);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0012 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-            b0012 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0012);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0133 = b0012;
-            global::System.Xml.XPath.XPathNavigator n0012 = default(global::System.Xml.XPath.XPathNavigator);
-            n0012 = SyncToNavigator(n0012, a);
-            if (n0012.MoveToAttribute(s.GetAtomizedName(333), s.GetAtomizedName(1))) {
-                s0133.AddClone(n0012);
-                s0133 = b0012;
+            Opcional(runtime, attributes12);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes13 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            attributes13 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes13);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail13 = attributes13;
+            global::System.Xml.XPath.XPathNavigator attribute13 = default(global::System.Xml.XPath.XPathNavigator);
+            attribute13 = SyncToNavigator(attribute13, context);
+            if (attribute13.MoveToAttribute(runtime.GetAtomizedName(333), runtime.GetAtomizedName(1))) {
+                tail13.AddClone(attribute13);
+                tail13 = attributes13;
             }
-            Opcional(s, b0012);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0013 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-            b0013 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0013);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0135 = b0013;
-            global::System.Xml.XPath.XPathNavigator n0013 = default(global::System.Xml.XPath.XPathNavigator);
-            n0013 = SyncToNavigator(n0013, a);
-            if (n0013.MoveToAttribute(s.GetAtomizedName(334), s.GetAtomizedName(1))) {
-                s0135.AddClone(n0013);
-                s0135 = b0013;
+            Opcional(runtime, attributes13);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes14 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            attributes14 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes14);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail14 = attributes14;
+            global::System.Xml.XPath.XPathNavigator attribute14 = default(global::System.Xml.XPath.XPathNavigator);
+            attribute14 = SyncToNavigator(attribute14, context);
+            if (attribute14.MoveToAttribute(runtime.GetAtomizedName(334), runtime.GetAtomizedName(1))) {
+                tail14.AddClone(attribute14);
+                tail14 = attributes14;
             }
-            Opcional(s, b0013);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0014 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-            b0014 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0014);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0137 = b0014;
-            global::System.Xml.XPath.XPathNavigator n0014 = default(global::System.Xml.XPath.XPathNavigator);
-            n0014 = SyncToNavigator(n0014, a);
-            if (n0014.MoveToAttribute(s.GetAtomizedName(335), s.GetAtomizedName(1))) {
-                s0137.AddClone(n0014);
-                s0137 = b0014;
+            Opcional(runtime, attributes14);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes15 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            attributes15 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes15);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail15 = attributes15;
+            global::System.Xml.XPath.XPathNavigator attribute15 = default(global::System.Xml.XPath.XPathNavigator);
+            attribute15 = SyncToNavigator(attribute15, context);
+            if (attribute15.MoveToAttribute(runtime.GetAtomizedName(335), runtime.GetAtomizedName(1))) {
+                tail15.AddClone(attribute15);
+                tail15 = attributes15;
             }
-            Opcional(s, b0014);
-            global::System.Xml.Xsl.Runtime.ElementContentIterator v = default(global::System.Xml.Xsl.Runtime.ElementContentIterator);
-            v.Create(a, s.GetAtomizedName(336), s.GetAtomizedName(321));
+            Opcional(runtime, attributes15);
+            global::System.Xml.Xsl.Runtime.ElementContentIterator children1 = default(global::System.Xml.Xsl.Runtime.ElementContentIterator);
+            children1.Create(context, runtime.GetAtomizedName(336), runtime.GetAtomizedName(321));
             while (true) {
-                if ((v.MoveNext() == false)) {
+                if ((children1.MoveNext() == false)) {
                     break;
                 }
-                ApplyTemplates(s, v.Current);
+                ApplyTemplates(runtime, children1.Current);
             }
 
-            Pago10PagoRest(s, a);
+            Pago10PagoRest(runtime, context);
         }
         
-        private static void Pago10DoctoRelacionado(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s, global::System.Xml.XPath.XPathNavigator a) {
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-            b = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0109 = b;
-            global::System.Xml.XPath.XPathNavigator n = default(global::System.Xml.XPath.XPathNavigator);
-            n = SyncToNavigator(n, a);
-            if (n.MoveToAttribute(s.GetAtomizedName(337), s.GetAtomizedName(1))) {
-                s0109.AddClone(n);
-                s0109 = b;
+        private static void Pago10DoctoRelacionado(global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, global::System.Xml.XPath.XPathNavigator context) {
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            attributes1 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes1);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail1 = attributes1;
+            global::System.Xml.XPath.XPathNavigator attribute1 = default(global::System.Xml.XPath.XPathNavigator);
+            attribute1 = SyncToNavigator(attribute1, context);
+            if (attribute1.MoveToAttribute(runtime.GetAtomizedName(337), runtime.GetAtomizedName(1))) {
+                tail1.AddClone(attribute1);
+                tail1 = attributes1;
             }
-            cadenaoriginal_3_3.Requerido(s, b);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0001 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-            b0001 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0001);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0111 = b0001;
-            global::System.Xml.XPath.XPathNavigator n0001 = default(global::System.Xml.XPath.XPathNavigator);
-            n0001 = SyncToNavigator(n0001, a);
-            if (n0001.MoveToAttribute(s.GetAtomizedName(253), s.GetAtomizedName(1))) {
-                s0111.AddClone(n0001);
-                s0111 = b0001;
+            Requerido(runtime, attributes1);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            attributes2 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes2);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail2 = attributes2;
+            global::System.Xml.XPath.XPathNavigator attribute2 = default(global::System.Xml.XPath.XPathNavigator);
+            attribute2 = SyncToNavigator(attribute2, context);
+            if (attribute2.MoveToAttribute(runtime.GetAtomizedName(253), runtime.GetAtomizedName(1))) {
+                tail2.AddClone(attribute2);
+                tail2 = attributes2;
             }
-            Opcional(s, b0001);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0002 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-            b0002 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0002);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0113 = b0002;
-            global::System.Xml.XPath.XPathNavigator n0002 = default(global::System.Xml.XPath.XPathNavigator);
-            n0002 = SyncToNavigator(n0002, a);
-            if (n0002.MoveToAttribute(s.GetAtomizedName(138), s.GetAtomizedName(1))) {
-                s0113.AddClone(n0002);
-                s0113 = b0002;
+            Opcional(runtime, attributes2);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes3 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            attributes3 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes3);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail3 = attributes3;
+            global::System.Xml.XPath.XPathNavigator attribute3 = default(global::System.Xml.XPath.XPathNavigator);
+            attribute3 = SyncToNavigator(attribute3, context);
+            if (attribute3.MoveToAttribute(runtime.GetAtomizedName(138), runtime.GetAtomizedName(1))) {
+                tail3.AddClone(attribute3);
+                tail3 = attributes3;
             }
-            Opcional(s, b0002);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0003 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-            b0003 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0003);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0115 = b0003;
-            global::System.Xml.XPath.XPathNavigator n0003 = default(global::System.Xml.XPath.XPathNavigator);
-            n0003 = SyncToNavigator(n0003, a);
-            if (n0003.MoveToAttribute(s.GetAtomizedName(338), s.GetAtomizedName(1))) {
-                s0115.AddClone(n0003);
-                s0115 = b0003;
+            Opcional(runtime, attributes3);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes4 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            attributes4 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes4);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail4 = attributes4;
+            global::System.Xml.XPath.XPathNavigator attribute4 = default(global::System.Xml.XPath.XPathNavigator);
+            attribute4 = SyncToNavigator(attribute4, context);
+            if (attribute4.MoveToAttribute(runtime.GetAtomizedName(338), runtime.GetAtomizedName(1))) {
+                tail4.AddClone(attribute4);
+                tail4 = attributes4;
             }
-            cadenaoriginal_3_3.Requerido(s, b0003);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0004 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-            b0004 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0004);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0117 = b0004;
-            global::System.Xml.XPath.XPathNavigator n0004 = default(global::System.Xml.XPath.XPathNavigator);
-            n0004 = SyncToNavigator(n0004, a);
-            if (n0004.MoveToAttribute(s.GetAtomizedName(339), s.GetAtomizedName(1))) {
-                s0117.AddClone(n0004);
-                s0117 = b0004;
+            Requerido(runtime, attributes4);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes5 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            attributes5 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes5);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail5 = attributes5;
+            global::System.Xml.XPath.XPathNavigator attribute5 = default(global::System.Xml.XPath.XPathNavigator);
+            attribute5 = SyncToNavigator(attribute5, context);
+            if (attribute5.MoveToAttribute(runtime.GetAtomizedName(339), runtime.GetAtomizedName(1))) {
+                tail5.AddClone(attribute5);
+                tail5 = attributes5;
             }
-            Opcional(s, b0004);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0005 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-            b0005 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0005);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0119 = b0005;
-            global::System.Xml.XPath.XPathNavigator n0005 = default(global::System.Xml.XPath.XPathNavigator);
-            n0005 = SyncToNavigator(n0005, a);
-            if (n0005.MoveToAttribute(s.GetAtomizedName(340), s.GetAtomizedName(1))) {
-                s0119.AddClone(n0005);
-                s0119 = b0005;
+            Opcional(runtime, attributes5);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes6 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            attributes6 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes6);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail6 = attributes6;
+            global::System.Xml.XPath.XPathNavigator attribute6 = default(global::System.Xml.XPath.XPathNavigator);
+            attribute6 = SyncToNavigator(attribute6, context);
+            if (attribute6.MoveToAttribute(runtime.GetAtomizedName(340), runtime.GetAtomizedName(1))) {
+                tail6.AddClone(attribute6);
+                tail6 = attributes6;
             }
-            cadenaoriginal_3_3.Requerido(s, b0005);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0006 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-            b0006 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0006);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0121 = b0006;
-            global::System.Xml.XPath.XPathNavigator n0006 = default(global::System.Xml.XPath.XPathNavigator);
-            n0006 = SyncToNavigator(n0006, a);
-            if (n0006.MoveToAttribute(s.GetAtomizedName(341), s.GetAtomizedName(1))) {
-                s0121.AddClone(n0006);
-                s0121 = b0006;
+            Requerido(runtime, attributes6);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes7 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            attributes7 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes7);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail7 = attributes7;
+            global::System.Xml.XPath.XPathNavigator attribute7 = default(global::System.Xml.XPath.XPathNavigator);
+            attribute7 = SyncToNavigator(attribute7, context);
+            if (attribute7.MoveToAttribute(runtime.GetAtomizedName(341), runtime.GetAtomizedName(1))) {
+                tail7.AddClone(attribute7);
+                tail7 = attributes7;
             }
-            Opcional(s, b0006);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0007 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-            b0007 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0007);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0123 = b0007;
-            global::System.Xml.XPath.XPathNavigator n0007 = default(global::System.Xml.XPath.XPathNavigator);
-            n0007 = SyncToNavigator(n0007, a);
-            if (n0007.MoveToAttribute(s.GetAtomizedName(342), s.GetAtomizedName(1))) {
-                s0123.AddClone(n0007);
-                s0123 = b0007;
+            Opcional(runtime, attributes7);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes8 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            attributes8 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes8);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail8 = attributes8;
+            global::System.Xml.XPath.XPathNavigator attribute8 = default(global::System.Xml.XPath.XPathNavigator);
+            attribute8 = SyncToNavigator(attribute8, context);
+            if (attribute8.MoveToAttribute(runtime.GetAtomizedName(342), runtime.GetAtomizedName(1))) {
+                tail8.AddClone(attribute8);
+                tail8 = attributes8;
             }
-            Opcional(s, b0007);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0008 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-            b0008 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0008);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0125 = b0008;
-            global::System.Xml.XPath.XPathNavigator n0008 = default(global::System.Xml.XPath.XPathNavigator);
-            n0008 = SyncToNavigator(n0008, a);
-            if (n0008.MoveToAttribute(s.GetAtomizedName(343), s.GetAtomizedName(1))) {
-                s0125.AddClone(n0008);
-                s0125 = b0008;
+            Opcional(runtime, attributes8);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes9 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            attributes9 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes9);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail9 = attributes9;
+            global::System.Xml.XPath.XPathNavigator attribute9 = default(global::System.Xml.XPath.XPathNavigator);
+            attribute9 = SyncToNavigator(attribute9, context);
+            if (attribute9.MoveToAttribute(runtime.GetAtomizedName(343), runtime.GetAtomizedName(1))) {
+                tail9.AddClone(attribute9);
+                tail9 = attributes9;
             }
-            Opcional(s, b0008);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0009 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-            b0009 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0009);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0127 = b0009;
-            global::System.Xml.XPath.XPathNavigator n0009 = default(global::System.Xml.XPath.XPathNavigator);
-            n0009 = SyncToNavigator(n0009, a);
-            if (n0009.MoveToAttribute(s.GetAtomizedName(344), s.GetAtomizedName(1))) {
-                s0127.AddClone(n0009);
-                s0127 = b0009;
+            Opcional(runtime, attributes9);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes10 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            attributes10 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes10);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail10 = attributes10;
+            global::System.Xml.XPath.XPathNavigator attribute10 = default(global::System.Xml.XPath.XPathNavigator);
+            attribute10 = SyncToNavigator(attribute10, context);
+            if (attribute10.MoveToAttribute(runtime.GetAtomizedName(344), runtime.GetAtomizedName(1))) {
+                tail10.AddClone(attribute10);
+                tail10 = attributes10;
             }
-            Opcional(s, b0009);
+            Opcional(runtime, attributes10);
         }
         
-        private static void Pago10Impuestos(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s, global::System.Xml.XPath.XPathNavigator a) {
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-            b = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0109 = b;
-            global::System.Xml.XPath.XPathNavigator n = default(global::System.Xml.XPath.XPathNavigator);
-            n = SyncToNavigator(n, a);
-            if (n.MoveToAttribute(s.GetAtomizedName(123), s.GetAtomizedName(1))) {
-                s0109.AddClone(n);
-                s0109 = b;
+        private static void Pago10Impuestos(global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, global::System.Xml.XPath.XPathNavigator context) {
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            attributes1 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes1);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail1 = attributes1;
+            global::System.Xml.XPath.XPathNavigator attribute1 = default(global::System.Xml.XPath.XPathNavigator);
+            attribute1 = SyncToNavigator(attribute1, context);
+            if (attribute1.MoveToAttribute(runtime.GetAtomizedName(123), runtime.GetAtomizedName(1))) {
+                tail1.AddClone(attribute1);
+                tail1 = attributes1;
             }
-            Opcional(s, b);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0001 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-            b0001 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0001);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0111 = b0001;
-            global::System.Xml.XPath.XPathNavigator n0001 = default(global::System.Xml.XPath.XPathNavigator);
-            n0001 = SyncToNavigator(n0001, a);
-            if (n0001.MoveToAttribute(s.GetAtomizedName(345), s.GetAtomizedName(1))) {
-                s0111.AddClone(n0001);
-                s0111 = b0001;
+            Opcional(runtime, attributes1);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            attributes2 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes2);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail2 = attributes2;
+            global::System.Xml.XPath.XPathNavigator attribute2 = default(global::System.Xml.XPath.XPathNavigator);
+            attribute2 = SyncToNavigator(attribute2, context);
+            if (attribute2.MoveToAttribute(runtime.GetAtomizedName(345), runtime.GetAtomizedName(1))) {
+                tail2.AddClone(attribute2);
+                tail2 = attributes2;
             }
-            Opcional(s, b0001);
-            global::System.Xml.Xsl.Runtime.ElementContentIterator v = default(global::System.Xml.Xsl.Runtime.ElementContentIterator);
-            v.Create(a, s.GetAtomizedName(309), s.GetAtomizedName(321));
+            Opcional(runtime, attributes2);
+            global::System.Xml.Xsl.Runtime.ElementContentIterator children1 = default(global::System.Xml.Xsl.Runtime.ElementContentIterator);
+            children1.Create(context, runtime.GetAtomizedName(309), runtime.GetAtomizedName(321));
             while (true) {
-                if ((v.MoveNext() == false)) {
+                if ((children1.MoveNext() == false)) {
                     break;
                 }
-                ApplyTemplates(s, v.Current);
+                ApplyTemplates(runtime, children1.Current);
             }
 
-            global::System.Xml.Xsl.Runtime.ElementContentIterator c0001 = default(global::System.Xml.Xsl.Runtime.ElementContentIterator);
-            c0001.Create(a, s.GetAtomizedName(22), s.GetAtomizedName(321));
+            global::System.Xml.Xsl.Runtime.ElementContentIterator children2 = default(global::System.Xml.Xsl.Runtime.ElementContentIterator);
+            children2.Create(context, runtime.GetAtomizedName(22), runtime.GetAtomizedName(321));
             while (true) {
-                if ((c0001.MoveNext() == false)) {
+                if ((children2.MoveNext() == false)) {
                     return;
                 }
-                ApplyTemplates(s, c0001.Current);
+                ApplyTemplates(runtime, children2.Current);
             }
         }
         
-        private static void Pago10Retenciones(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s, global::System.Xml.XPath.XPathNavigator a) {
-            global::System.Xml.Xsl.Runtime.ElementContentIterator v = default(global::System.Xml.Xsl.Runtime.ElementContentIterator);
-            v.Create(a, s.GetAtomizedName(308), s.GetAtomizedName(321));
+        private static void Pago10Retenciones(global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, global::System.Xml.XPath.XPathNavigator context) {
+            global::System.Xml.Xsl.Runtime.ElementContentIterator children1 = default(global::System.Xml.Xsl.Runtime.ElementContentIterator);
+            children1.Create(context, runtime.GetAtomizedName(308), runtime.GetAtomizedName(321));
             while (true) {
-                if ((v.MoveNext() == false)) {
+                if ((children1.MoveNext() == false)) {
                     return;
                 }
-                ApplyTemplates(s, v.Current);
+                ApplyTemplates(runtime, children1.Current);
             }
         }
         
-        private static void Pago10Traslados(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s, global::System.Xml.XPath.XPathNavigator a) {
-            global::System.Xml.Xsl.Runtime.ElementContentIterator v = default(global::System.Xml.Xsl.Runtime.ElementContentIterator);
-            v.Create(a, s.GetAtomizedName(9), s.GetAtomizedName(321));
+        private static void Pago10Traslados(global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, global::System.Xml.XPath.XPathNavigator context) {
+            global::System.Xml.Xsl.Runtime.ElementContentIterator children1 = default(global::System.Xml.Xsl.Runtime.ElementContentIterator);
+            children1.Create(context, runtime.GetAtomizedName(9), runtime.GetAtomizedName(321));
             while (true) {
-                if ((v.MoveNext() == false)) {
+                if ((children1.MoveNext() == false)) {
                     return;
                 }
-                ApplyTemplates(s, v.Current);
+                ApplyTemplates(runtime, children1.Current);
             }
         }
         
-        private static void Pago10Retencion(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s, global::System.Xml.XPath.XPathNavigator a) {
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-            b = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0109 = b;
-            global::System.Xml.XPath.XPathNavigator n = default(global::System.Xml.XPath.XPathNavigator);
-            n = SyncToNavigator(n, a);
-            if (n.MoveToAttribute(s.GetAtomizedName(23), s.GetAtomizedName(1))) {
-                s0109.AddClone(n);
-                s0109 = b;
+        private static void Pago10Retencion(global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, global::System.Xml.XPath.XPathNavigator context) {
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            attributes1 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes1);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail1 = attributes1;
+            global::System.Xml.XPath.XPathNavigator attribute1 = default(global::System.Xml.XPath.XPathNavigator);
+            attribute1 = SyncToNavigator(attribute1, context);
+            if (attribute1.MoveToAttribute(runtime.GetAtomizedName(23), runtime.GetAtomizedName(1))) {
+                tail1.AddClone(attribute1);
+                tail1 = attributes1;
             }
-            cadenaoriginal_3_3.Requerido(s, b);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0001 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-            b0001 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0001);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0111 = b0001;
-            global::System.Xml.XPath.XPathNavigator n0001 = default(global::System.Xml.XPath.XPathNavigator);
-            n0001 = SyncToNavigator(n0001, a);
-            if (n0001.MoveToAttribute(s.GetAtomizedName(21), s.GetAtomizedName(1))) {
-                s0111.AddClone(n0001);
-                s0111 = b0001;
+            Requerido(runtime, attributes1);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            attributes2 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes2);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail2 = attributes2;
+            global::System.Xml.XPath.XPathNavigator attribute2 = default(global::System.Xml.XPath.XPathNavigator);
+            attribute2 = SyncToNavigator(attribute2, context);
+            if (attribute2.MoveToAttribute(runtime.GetAtomizedName(21), runtime.GetAtomizedName(1))) {
+                tail2.AddClone(attribute2);
+                tail2 = attributes2;
             }
-            cadenaoriginal_3_3.Requerido(s, b0001);
+            Requerido(runtime, attributes2);
         }
         
-        private static void Pago10Traslado(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s, global::System.Xml.XPath.XPathNavigator a) {
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-            b = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0109 = b;
-            global::System.Xml.XPath.XPathNavigator n = default(global::System.Xml.XPath.XPathNavigator);
-            n = SyncToNavigator(n, a);
-            if (n.MoveToAttribute(s.GetAtomizedName(23), s.GetAtomizedName(1))) {
-                s0109.AddClone(n);
-                s0109 = b;
+        private static void Pago10Traslado(global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, global::System.Xml.XPath.XPathNavigator context) {
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            attributes1 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes1);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail1 = attributes1;
+            global::System.Xml.XPath.XPathNavigator attribute1 = default(global::System.Xml.XPath.XPathNavigator);
+            attribute1 = SyncToNavigator(attribute1, context);
+            if (attribute1.MoveToAttribute(runtime.GetAtomizedName(23), runtime.GetAtomizedName(1))) {
+                tail1.AddClone(attribute1);
+                tail1 = attributes1;
             }
-            cadenaoriginal_3_3.Requerido(s, b);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0001 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-            b0001 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0001);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0111 = b0001;
-            global::System.Xml.XPath.XPathNavigator n0001 = default(global::System.Xml.XPath.XPathNavigator);
-            n0001 = SyncToNavigator(n0001, a);
-            if (n0001.MoveToAttribute(s.GetAtomizedName(346), s.GetAtomizedName(1))) {
-                s0111.AddClone(n0001);
-                s0111 = b0001;
+            Requerido(runtime, attributes1);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            attributes2 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes2);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail2 = attributes2;
+            global::System.Xml.XPath.XPathNavigator attribute2 = default(global::System.Xml.XPath.XPathNavigator);
+            attribute2 = SyncToNavigator(attribute2, context);
+            if (attribute2.MoveToAttribute(runtime.GetAtomizedName(346), runtime.GetAtomizedName(1))) {
+                tail2.AddClone(attribute2);
+                tail2 = attributes2;
             }
-            cadenaoriginal_3_3.Requerido(s, b0001);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0002 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-            b0002 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0002);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0113 = b0002;
-            global::System.Xml.XPath.XPathNavigator n0002 = default(global::System.Xml.XPath.XPathNavigator);
-            n0002 = SyncToNavigator(n0002, a);
-            if (n0002.MoveToAttribute(s.GetAtomizedName(347), s.GetAtomizedName(1))) {
-                s0113.AddClone(n0002);
-                s0113 = b0002;
+            Requerido(runtime, attributes2);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes3 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            attributes3 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes3);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail3 = attributes3;
+            global::System.Xml.XPath.XPathNavigator attribute3 = default(global::System.Xml.XPath.XPathNavigator);
+            attribute3 = SyncToNavigator(attribute3, context);
+            if (attribute3.MoveToAttribute(runtime.GetAtomizedName(347), runtime.GetAtomizedName(1))) {
+                tail3.AddClone(attribute3);
+                tail3 = attributes3;
             }
-            cadenaoriginal_3_3.Requerido(s, b0002);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence b0003 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-            b0003 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(b0003);
-            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence s0115 = b0003;
-            global::System.Xml.XPath.XPathNavigator n0003 = default(global::System.Xml.XPath.XPathNavigator);
-            n0003 = SyncToNavigator(n0003, a);
-            if (n0003.MoveToAttribute(s.GetAtomizedName(21), s.GetAtomizedName(1))) {
-                s0115.AddClone(n0003);
-                s0115 = b0003;
+            Requerido(runtime, attributes3);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes4 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            attributes4 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes4);
+            global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail4 = attributes4;
+            global::System.Xml.XPath.XPathNavigator attribute4 = default(global::System.Xml.XPath.XPathNavigator);
+            attribute4 = SyncToNavigator(attribute4, context);
+            if (attribute4.MoveToAttribute(runtime.GetAtomizedName(21), runtime.GetAtomizedName(1))) {
+                tail4.AddClone(attribute4);
+                tail4 = attributes4;
             }
-            cadenaoriginal_3_3.Requerido(s, b0003);
+            Requerido(runtime, attributes4);
         }
         
-        private static void MatchRoot(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s, global::System.Xml.XPath.XPathNavigator a) {
-            global::System.Xml.Xsl.Runtime.XmlQueryOutput w = s.Output;
-            w.WriteString("|");
-            global::System.Xml.Xsl.Runtime.ElementContentIterator v = default(global::System.Xml.Xsl.Runtime.ElementContentIterator);
-            global::System.Xml.XPath.XPathNavigator n = default(global::System.Xml.XPath.XPathNavigator);
-            n = SyncToNavigator(n, a);
-            n.MoveToRoot();
-            v.Create(n, s.GetAtomizedName(348), s.GetAtomizedName(349));
+        private static void MatchRoot(global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, global::System.Xml.XPath.XPathNavigator context) {
+            global::System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
+            output.WriteString("|");
+            global::System.Xml.Xsl.Runtime.ElementContentIterator children1 = default(global::System.Xml.Xsl.Runtime.ElementContentIterator);
+            global::System.Xml.XPath.XPathNavigator root = default(global::System.Xml.XPath.XPathNavigator);
+            root = SyncToNavigator(root, context);
+            root.MoveToRoot();
+            children1.Create(root, runtime.GetAtomizedName(348), runtime.GetAtomizedName(349));
             while (true) {
-                if ((v.MoveNext() == false)) {
+                if ((children1.MoveNext() == false)) {
                     break;
                 }
-                ApplyTemplates(s, v.Current);
+                ApplyTemplates(runtime, children1.Current);
             }
 
-            w.WriteString("||");
+            output.WriteString("||");
         }
         
-        private static void Pago10PagoRest(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s, global::System.Xml.XPath.XPathNavigator a) {
-            global::System.Xml.Xsl.Runtime.ElementContentIterator v = default(global::System.Xml.Xsl.Runtime.ElementContentIterator);
-            v.Create(a, s.GetAtomizedName(368), s.GetAtomizedName(321));
+        private static void Pago10PagoRest(global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, global::System.Xml.XPath.XPathNavigator context) {
+            global::System.Xml.Xsl.Runtime.ElementContentIterator children1 = default(global::System.Xml.Xsl.Runtime.ElementContentIterator);
+            children1.Create(context, runtime.GetAtomizedName(368), runtime.GetAtomizedName(321));
             while (true) {
-                if ((v.MoveNext() == false)) {
+                if ((children1.MoveNext() == false)) {
                     return;
                 }
-                ApplyTemplates(s, v.Current);
+                ApplyTemplates(runtime, children1.Current);
             }
         }
     }

@@ -320,468 +320,468 @@ public static partial class cadenaoriginal_3_3
                         : "")));
     }
     
-    private static void Ecc11EstadoDeCuentaCombustible(XmlQueryRuntime runtime, XPathNavigator navigatorThis) {
-        XmlQueryNodeSequence sequence0 = default(XmlQueryNodeSequence);
-        sequence0 = XmlQueryNodeSequence.CreateOrReuse(sequence0);
-        XmlQueryNodeSequence valuesArg = sequence0;
-        XPathNavigator navigator0 = default(XPathNavigator);
-        navigator0 = SyncToNavigator(navigator0, navigatorThis);
-        if (navigator0.MoveToAttribute(runtime.GetAtomizedName(0), runtime.GetAtomizedName(1))) {
-            valuesArg.AddClone(navigator0);
-            valuesArg = sequence0;
+    private static void Ecc11EstadoDeCuentaCombustible(XmlQueryRuntime runtime, XPathNavigator context) {
+        XmlQueryNodeSequence attributes1 = default(XmlQueryNodeSequence);
+        attributes1 = XmlQueryNodeSequence.CreateOrReuse(attributes1);
+        XmlQueryNodeSequence tail1 = attributes1;
+        XPathNavigator attribute1 = default(XPathNavigator);
+        attribute1 = SyncToNavigator(attribute1, context);
+        if (attribute1.MoveToAttribute(runtime.GetAtomizedName(0), runtime.GetAtomizedName(1))) {
+            tail1.AddClone(attribute1);
+            tail1 = attributes1;
         }
-        Requerido(runtime, sequence0);
-        XmlQueryNodeSequence sequence1 = default(XmlQueryNodeSequence);
-        sequence1 = XmlQueryNodeSequence.CreateOrReuse(sequence1);
-        XmlQueryNodeSequence valuesArg0 = sequence1;
-        XPathNavigator navigator1 = default(XPathNavigator);
-        navigator1 = SyncToNavigator(navigator1, navigatorThis);
-        if (navigator1.MoveToAttribute(runtime.GetAtomizedName(2), runtime.GetAtomizedName(1))) {
-            valuesArg0.AddClone(navigator1);
-            valuesArg0 = sequence1;
+        Requerido(runtime, attributes1);
+        XmlQueryNodeSequence attributes2 = default(XmlQueryNodeSequence);
+        attributes2 = XmlQueryNodeSequence.CreateOrReuse(attributes2);
+        XmlQueryNodeSequence tail2 = attributes2;
+        XPathNavigator attribute2 = default(XPathNavigator);
+        attribute2 = SyncToNavigator(attribute2, context);
+        if (attribute2.MoveToAttribute(runtime.GetAtomizedName(2), runtime.GetAtomizedName(1))) {
+            tail2.AddClone(attribute2);
+            tail2 = attributes2;
         }
-        Requerido(runtime, sequence1);
-        XmlQueryNodeSequence sequence2 = default(XmlQueryNodeSequence);
-        sequence2 = XmlQueryNodeSequence.CreateOrReuse(sequence2);
-        XmlQueryNodeSequence valuesArg1 = sequence2;
-        XPathNavigator navigator2 = default(XPathNavigator);
-        navigator2 = SyncToNavigator(navigator2, navigatorThis);
-        if (navigator2.MoveToAttribute(runtime.GetAtomizedName(3), runtime.GetAtomizedName(1))) {
-            valuesArg1.AddClone(navigator2);
-            valuesArg1 = sequence2;
+        Requerido(runtime, attributes2);
+        XmlQueryNodeSequence attributes3 = default(XmlQueryNodeSequence);
+        attributes3 = XmlQueryNodeSequence.CreateOrReuse(attributes3);
+        XmlQueryNodeSequence tail3 = attributes3;
+        XPathNavigator attribute3 = default(XPathNavigator);
+        attribute3 = SyncToNavigator(attribute3, context);
+        if (attribute3.MoveToAttribute(runtime.GetAtomizedName(3), runtime.GetAtomizedName(1))) {
+            tail3.AddClone(attribute3);
+            tail3 = attributes3;
         }
-        Requerido(runtime, sequence2);
-        XmlQueryNodeSequence sequence3 = default(XmlQueryNodeSequence);
-        sequence3 = XmlQueryNodeSequence.CreateOrReuse(sequence3);
-        XmlQueryNodeSequence valuesArg2 = sequence3;
-        XPathNavigator navigator3 = default(XPathNavigator);
-        navigator3 = SyncToNavigator(navigator3, navigatorThis);
-        if (navigator3.MoveToAttribute(runtime.GetAtomizedName(4), runtime.GetAtomizedName(1))) {
-            valuesArg2.AddClone(navigator3);
-            valuesArg2 = sequence3;
+        Requerido(runtime, attributes3);
+        XmlQueryNodeSequence attributes4 = default(XmlQueryNodeSequence);
+        attributes4 = XmlQueryNodeSequence.CreateOrReuse(attributes4);
+        XmlQueryNodeSequence tail4 = attributes4;
+        XPathNavigator attribute4 = default(XPathNavigator);
+        attribute4 = SyncToNavigator(attribute4, context);
+        if (attribute4.MoveToAttribute(runtime.GetAtomizedName(4), runtime.GetAtomizedName(1))) {
+            tail4.AddClone(attribute4);
+            tail4 = attributes4;
         }
-        Requerido(runtime, sequence3);
-        XmlQueryNodeSequence sequence4 = default(XmlQueryNodeSequence);
-        sequence4 = XmlQueryNodeSequence.CreateOrReuse(sequence4);
-        XmlQueryNodeSequence valuesArg3 = sequence4;
-        XPathNavigator navigator4 = default(XPathNavigator);
-        navigator4 = SyncToNavigator(navigator4, navigatorThis);
-        if (navigator4.MoveToAttribute(runtime.GetAtomizedName(5), runtime.GetAtomizedName(1))) {
-            valuesArg3.AddClone(navigator4);
-            valuesArg3 = sequence4;
+        Requerido(runtime, attributes4);
+        XmlQueryNodeSequence attributes5 = default(XmlQueryNodeSequence);
+        attributes5 = XmlQueryNodeSequence.CreateOrReuse(attributes5);
+        XmlQueryNodeSequence tail5 = attributes5;
+        XPathNavigator attribute5 = default(XPathNavigator);
+        attribute5 = SyncToNavigator(attribute5, context);
+        if (attribute5.MoveToAttribute(runtime.GetAtomizedName(5), runtime.GetAtomizedName(1))) {
+            tail5.AddClone(attribute5);
+            tail5 = attributes5;
         }
-        Requerido(runtime, sequence4);
+        Requerido(runtime, attributes5);
         ElementContentIterator iter0 = default(ElementContentIterator);
-        iter0.Create(navigatorThis, runtime.GetAtomizedName(6), runtime.GetAtomizedName(7));
+        iter0.Create(context, runtime.GetAtomizedName(6), runtime.GetAtomizedName(7));
         while (iter0.MoveNext()) {
             ApplyTemplates(runtime, iter0.Current);
         }
     }
     
-    private static void Ecc11Conceptos(XmlQueryRuntime runtime, XPathNavigator navigatorThis) {
+    private static void Ecc11Conceptos(XmlQueryRuntime runtime, XPathNavigator context) {
         ElementContentIterator iter0 = default(ElementContentIterator);
-        iter0.Create(navigatorThis, runtime.GetAtomizedName(8), runtime.GetAtomizedName(7));
+        iter0.Create(context, runtime.GetAtomizedName(8), runtime.GetAtomizedName(7));
         while (iter0.MoveNext()) {
             ApplyTemplates(runtime, iter0.Current);
         }
     }
     
-    private static void Ecc11Traslados(XmlQueryRuntime runtime, XPathNavigator navigatorThis) {
+    private static void Ecc11Traslados(XmlQueryRuntime runtime, XPathNavigator context) {
         ElementContentIterator iter0 = default(ElementContentIterator);
-        iter0.Create(navigatorThis, runtime.GetAtomizedName(9), runtime.GetAtomizedName(7));
+        iter0.Create(context, runtime.GetAtomizedName(9), runtime.GetAtomizedName(7));
         while (iter0.MoveNext()) {
             ApplyTemplates(runtime, iter0.Current);
         }
     }
     
-    private static void Ecc11ConceptoEstadoDeCuentaCombustible(XmlQueryRuntime runtime, XPathNavigator navigatorThis) {
-        XmlQueryNodeSequence sequence0 = default(XmlQueryNodeSequence);
-        sequence0 = XmlQueryNodeSequence.CreateOrReuse(sequence0);
-        XmlQueryNodeSequence valuesArg = sequence0;
-        XPathNavigator navigator0 = default(XPathNavigator);
-        navigator0 = SyncToNavigator(navigator0, navigatorThis);
-        if (navigator0.MoveToAttribute(runtime.GetAtomizedName(10), runtime.GetAtomizedName(1))) {
-            valuesArg.AddClone(navigator0);
-            valuesArg = sequence0;
+    private static void Ecc11ConceptoEstadoDeCuentaCombustible(XmlQueryRuntime runtime, XPathNavigator context) {
+        XmlQueryNodeSequence attributes1 = default(XmlQueryNodeSequence);
+        attributes1 = XmlQueryNodeSequence.CreateOrReuse(attributes1);
+        XmlQueryNodeSequence tail1 = attributes1;
+        XPathNavigator attribute1 = default(XPathNavigator);
+        attribute1 = SyncToNavigator(attribute1, context);
+        if (attribute1.MoveToAttribute(runtime.GetAtomizedName(10), runtime.GetAtomizedName(1))) {
+            tail1.AddClone(attribute1);
+            tail1 = attributes1;
         }
-        Requerido(runtime, sequence0);
-        XmlQueryNodeSequence sequence1 = default(XmlQueryNodeSequence);
-        sequence1 = XmlQueryNodeSequence.CreateOrReuse(sequence1);
-        XmlQueryNodeSequence valuesArg0 = sequence1;
-        XPathNavigator navigator1 = default(XPathNavigator);
-        navigator1 = SyncToNavigator(navigator1, navigatorThis);
-        if (navigator1.MoveToAttribute(runtime.GetAtomizedName(11), runtime.GetAtomizedName(1))) {
-            valuesArg0.AddClone(navigator1);
-            valuesArg0 = sequence1;
+        Requerido(runtime, attributes1);
+        XmlQueryNodeSequence attributes2 = default(XmlQueryNodeSequence);
+        attributes2 = XmlQueryNodeSequence.CreateOrReuse(attributes2);
+        XmlQueryNodeSequence tail2 = attributes2;
+        XPathNavigator attribute2 = default(XPathNavigator);
+        attribute2 = SyncToNavigator(attribute2, context);
+        if (attribute2.MoveToAttribute(runtime.GetAtomizedName(11), runtime.GetAtomizedName(1))) {
+            tail2.AddClone(attribute2);
+            tail2 = attributes2;
         }
-        Requerido(runtime, sequence1);
-        XmlQueryNodeSequence sequence2 = default(XmlQueryNodeSequence);
-        sequence2 = XmlQueryNodeSequence.CreateOrReuse(sequence2);
-        XmlQueryNodeSequence valuesArg1 = sequence2;
-        XPathNavigator navigator2 = default(XPathNavigator);
-        navigator2 = SyncToNavigator(navigator2, navigatorThis);
-        if (navigator2.MoveToAttribute(runtime.GetAtomizedName(12), runtime.GetAtomizedName(1))) {
-            valuesArg1.AddClone(navigator2);
-            valuesArg1 = sequence2;
+        Requerido(runtime, attributes2);
+        XmlQueryNodeSequence attributes3 = default(XmlQueryNodeSequence);
+        attributes3 = XmlQueryNodeSequence.CreateOrReuse(attributes3);
+        XmlQueryNodeSequence tail3 = attributes3;
+        XPathNavigator attribute3 = default(XPathNavigator);
+        attribute3 = SyncToNavigator(attribute3, context);
+        if (attribute3.MoveToAttribute(runtime.GetAtomizedName(12), runtime.GetAtomizedName(1))) {
+            tail3.AddClone(attribute3);
+            tail3 = attributes3;
         }
-        Requerido(runtime, sequence2);
-        XmlQueryNodeSequence sequence3 = default(XmlQueryNodeSequence);
-        sequence3 = XmlQueryNodeSequence.CreateOrReuse(sequence3);
-        XmlQueryNodeSequence valuesArg2 = sequence3;
-        XPathNavigator navigator3 = default(XPathNavigator);
-        navigator3 = SyncToNavigator(navigator3, navigatorThis);
-        if (navigator3.MoveToAttribute(runtime.GetAtomizedName(13), runtime.GetAtomizedName(1))) {
-            valuesArg2.AddClone(navigator3);
-            valuesArg2 = sequence3;
+        Requerido(runtime, attributes3);
+        XmlQueryNodeSequence attributes4 = default(XmlQueryNodeSequence);
+        attributes4 = XmlQueryNodeSequence.CreateOrReuse(attributes4);
+        XmlQueryNodeSequence tail4 = attributes4;
+        XPathNavigator attribute4 = default(XPathNavigator);
+        attribute4 = SyncToNavigator(attribute4, context);
+        if (attribute4.MoveToAttribute(runtime.GetAtomizedName(13), runtime.GetAtomizedName(1))) {
+            tail4.AddClone(attribute4);
+            tail4 = attributes4;
         }
-        Requerido(runtime, sequence3);
-        XmlQueryNodeSequence sequence4 = default(XmlQueryNodeSequence);
-        sequence4 = XmlQueryNodeSequence.CreateOrReuse(sequence4);
-        XmlQueryNodeSequence valuesArg3 = sequence4;
-        XPathNavigator navigator4 = default(XPathNavigator);
-        navigator4 = SyncToNavigator(navigator4, navigatorThis);
-        if (navigator4.MoveToAttribute(runtime.GetAtomizedName(14), runtime.GetAtomizedName(1))) {
-            valuesArg3.AddClone(navigator4);
-            valuesArg3 = sequence4;
+        Requerido(runtime, attributes4);
+        XmlQueryNodeSequence attributes5 = default(XmlQueryNodeSequence);
+        attributes5 = XmlQueryNodeSequence.CreateOrReuse(attributes5);
+        XmlQueryNodeSequence tail5 = attributes5;
+        XPathNavigator attribute5 = default(XPathNavigator);
+        attribute5 = SyncToNavigator(attribute5, context);
+        if (attribute5.MoveToAttribute(runtime.GetAtomizedName(14), runtime.GetAtomizedName(1))) {
+            tail5.AddClone(attribute5);
+            tail5 = attributes5;
         }
-        Opcional(runtime, sequence4);
-        XmlQueryNodeSequence sequence5 = default(XmlQueryNodeSequence);
-        sequence5 = XmlQueryNodeSequence.CreateOrReuse(sequence5);
-        XmlQueryNodeSequence valuesArg4 = sequence5;
-        XPathNavigator navigator5 = default(XPathNavigator);
-        navigator5 = SyncToNavigator(navigator5, navigatorThis);
-        if (navigator5.MoveToAttribute(runtime.GetAtomizedName(15), runtime.GetAtomizedName(1))) {
-            valuesArg4.AddClone(navigator5);
-            valuesArg4 = sequence5;
+        Opcional(runtime, attributes5);
+        XmlQueryNodeSequence attributes6 = default(XmlQueryNodeSequence);
+        attributes6 = XmlQueryNodeSequence.CreateOrReuse(attributes6);
+        XmlQueryNodeSequence tail6 = attributes6;
+        XPathNavigator attribute6 = default(XPathNavigator);
+        attribute6 = SyncToNavigator(attribute6, context);
+        if (attribute6.MoveToAttribute(runtime.GetAtomizedName(15), runtime.GetAtomizedName(1))) {
+            tail6.AddClone(attribute6);
+            tail6 = attributes6;
         }
-        Requerido(runtime, sequence5);
-        XmlQueryNodeSequence sequence6 = default(XmlQueryNodeSequence);
-        sequence6 = XmlQueryNodeSequence.CreateOrReuse(sequence6);
-        XmlQueryNodeSequence valuesArg5 = sequence6;
-        XPathNavigator navigator6 = default(XPathNavigator);
-        navigator6 = SyncToNavigator(navigator6, navigatorThis);
-        if (navigator6.MoveToAttribute(runtime.GetAtomizedName(16), runtime.GetAtomizedName(1))) {
-            valuesArg5.AddClone(navigator6);
-            valuesArg5 = sequence6;
+        Requerido(runtime, attributes6);
+        XmlQueryNodeSequence attributes7 = default(XmlQueryNodeSequence);
+        attributes7 = XmlQueryNodeSequence.CreateOrReuse(attributes7);
+        XmlQueryNodeSequence tail7 = attributes7;
+        XPathNavigator attribute7 = default(XPathNavigator);
+        attribute7 = SyncToNavigator(attribute7, context);
+        if (attribute7.MoveToAttribute(runtime.GetAtomizedName(16), runtime.GetAtomizedName(1))) {
+            tail7.AddClone(attribute7);
+            tail7 = attributes7;
         }
-        Requerido(runtime, sequence6);
-        XmlQueryNodeSequence sequence7 = default(XmlQueryNodeSequence);
-        sequence7 = XmlQueryNodeSequence.CreateOrReuse(sequence7);
-        XmlQueryNodeSequence valuesArg6 = sequence7;
-        XPathNavigator navigator7 = default(XPathNavigator);
-        navigator7 = SyncToNavigator(navigator7, navigatorThis);
-        if (navigator7.MoveToAttribute(runtime.GetAtomizedName(17), runtime.GetAtomizedName(1))) {
-            valuesArg6.AddClone(navigator7);
-            valuesArg6 = sequence7;
+        Requerido(runtime, attributes7);
+        XmlQueryNodeSequence attributes8 = default(XmlQueryNodeSequence);
+        attributes8 = XmlQueryNodeSequence.CreateOrReuse(attributes8);
+        XmlQueryNodeSequence tail8 = attributes8;
+        XPathNavigator attribute8 = default(XPathNavigator);
+        attribute8 = SyncToNavigator(attribute8, context);
+        if (attribute8.MoveToAttribute(runtime.GetAtomizedName(17), runtime.GetAtomizedName(1))) {
+            tail8.AddClone(attribute8);
+            tail8 = attributes8;
         }
-        Opcional(runtime, sequence7);
-        XmlQueryNodeSequence sequence8 = default(XmlQueryNodeSequence);
-        sequence8 = XmlQueryNodeSequence.CreateOrReuse(sequence8);
-        XmlQueryNodeSequence valuesArg7 = sequence8;
-        XPathNavigator navigator8 = default(XPathNavigator);
-        navigator8 = SyncToNavigator(navigator8, navigatorThis);
-        if (navigator8.MoveToAttribute(runtime.GetAtomizedName(18), runtime.GetAtomizedName(1))) {
-            valuesArg7.AddClone(navigator8);
-            valuesArg7 = sequence8;
+        Opcional(runtime, attributes8);
+        XmlQueryNodeSequence attributes9 = default(XmlQueryNodeSequence);
+        attributes9 = XmlQueryNodeSequence.CreateOrReuse(attributes9);
+        XmlQueryNodeSequence tail9 = attributes9;
+        XPathNavigator attribute9 = default(XPathNavigator);
+        attribute9 = SyncToNavigator(attribute9, context);
+        if (attribute9.MoveToAttribute(runtime.GetAtomizedName(18), runtime.GetAtomizedName(1))) {
+            tail9.AddClone(attribute9);
+            tail9 = attributes9;
         }
-        Requerido(runtime, sequence8);
-        XmlQueryNodeSequence sequence9 = default(XmlQueryNodeSequence);
-        sequence9 = XmlQueryNodeSequence.CreateOrReuse(sequence9);
-        XmlQueryNodeSequence valuesArg8 = sequence9;
-        XPathNavigator navigator9 = default(XPathNavigator);
-        navigator9 = SyncToNavigator(navigator9, navigatorThis);
-        if (navigator9.MoveToAttribute(runtime.GetAtomizedName(19), runtime.GetAtomizedName(1))) {
-            valuesArg8.AddClone(navigator9);
-            valuesArg8 = sequence9;
+        Requerido(runtime, attributes9);
+        XmlQueryNodeSequence attributes10 = default(XmlQueryNodeSequence);
+        attributes10 = XmlQueryNodeSequence.CreateOrReuse(attributes10);
+        XmlQueryNodeSequence tail10 = attributes10;
+        XPathNavigator attribute10 = default(XPathNavigator);
+        attribute10 = SyncToNavigator(attribute10, context);
+        if (attribute10.MoveToAttribute(runtime.GetAtomizedName(19), runtime.GetAtomizedName(1))) {
+            tail10.AddClone(attribute10);
+            tail10 = attributes10;
         }
-        Requerido(runtime, sequence9);
-        XmlQueryNodeSequence sequence10 = default(XmlQueryNodeSequence);
-        sequence10 = XmlQueryNodeSequence.CreateOrReuse(sequence10);
-        XmlQueryNodeSequence valuesArg9 = sequence10;
-        XPathNavigator navigator10 = default(XPathNavigator);
-        navigator10 = SyncToNavigator(navigator10, navigatorThis);
-        if (navigator10.MoveToAttribute(runtime.GetAtomizedName(20), runtime.GetAtomizedName(1))) {
-            valuesArg9.AddClone(navigator10);
-            valuesArg9 = sequence10;
+        Requerido(runtime, attributes10);
+        XmlQueryNodeSequence attributes11 = default(XmlQueryNodeSequence);
+        attributes11 = XmlQueryNodeSequence.CreateOrReuse(attributes11);
+        XmlQueryNodeSequence tail11 = attributes11;
+        XPathNavigator attribute11 = default(XPathNavigator);
+        attribute11 = SyncToNavigator(attribute11, context);
+        if (attribute11.MoveToAttribute(runtime.GetAtomizedName(20), runtime.GetAtomizedName(1))) {
+            tail11.AddClone(attribute11);
+            tail11 = attributes11;
         }
-        Requerido(runtime, sequence10);
-        XmlQueryNodeSequence sequence11 = default(XmlQueryNodeSequence);
-        sequence11 = XmlQueryNodeSequence.CreateOrReuse(sequence11);
-        XmlQueryNodeSequence valuesArg10 = sequence11;
-        XPathNavigator navigator11 = default(XPathNavigator);
-        navigator11 = SyncToNavigator(navigator11, navigatorThis);
-        if (navigator11.MoveToAttribute(runtime.GetAtomizedName(21), runtime.GetAtomizedName(1))) {
-            valuesArg10.AddClone(navigator11);
-            valuesArg10 = sequence11;
+        Requerido(runtime, attributes11);
+        XmlQueryNodeSequence attributes12 = default(XmlQueryNodeSequence);
+        attributes12 = XmlQueryNodeSequence.CreateOrReuse(attributes12);
+        XmlQueryNodeSequence tail12 = attributes12;
+        XPathNavigator attribute12 = default(XPathNavigator);
+        attribute12 = SyncToNavigator(attribute12, context);
+        if (attribute12.MoveToAttribute(runtime.GetAtomizedName(21), runtime.GetAtomizedName(1))) {
+            tail12.AddClone(attribute12);
+            tail12 = attributes12;
         }
-        Requerido(runtime, sequence11);
+        Requerido(runtime, attributes12);
         ElementContentIterator iter0 = default(ElementContentIterator);
-        iter0.Create(navigatorThis, runtime.GetAtomizedName(22), runtime.GetAtomizedName(7));
+        iter0.Create(context, runtime.GetAtomizedName(22), runtime.GetAtomizedName(7));
         while (iter0.MoveNext()) {
             ApplyTemplates(runtime, iter0.Current);
         }
     }
     
-    private static void Ecc11Traslado(XmlQueryRuntime runtime, XPathNavigator navigatorThis) {
-        XmlQueryNodeSequence sequence0 = default(XmlQueryNodeSequence);
-        sequence0 = XmlQueryNodeSequence.CreateOrReuse(sequence0);
-        XmlQueryNodeSequence valuesArg = sequence0;
-        XPathNavigator navigator0 = default(XPathNavigator);
-        navigator0 = SyncToNavigator(navigator0, navigatorThis);
-        if (navigator0.MoveToAttribute(runtime.GetAtomizedName(23), runtime.GetAtomizedName(1))) {
-            valuesArg.AddClone(navigator0);
-            valuesArg = sequence0;
+    private static void Ecc11Traslado(XmlQueryRuntime runtime, XPathNavigator context) {
+        XmlQueryNodeSequence attributes1 = default(XmlQueryNodeSequence);
+        attributes1 = XmlQueryNodeSequence.CreateOrReuse(attributes1);
+        XmlQueryNodeSequence tail1 = attributes1;
+        XPathNavigator attribute1 = default(XPathNavigator);
+        attribute1 = SyncToNavigator(attribute1, context);
+        if (attribute1.MoveToAttribute(runtime.GetAtomizedName(23), runtime.GetAtomizedName(1))) {
+            tail1.AddClone(attribute1);
+            tail1 = attributes1;
         }
-        Requerido(runtime, sequence0);
-        XmlQueryNodeSequence sequence1 = default(XmlQueryNodeSequence);
-        sequence1 = XmlQueryNodeSequence.CreateOrReuse(sequence1);
-        XmlQueryNodeSequence valuesArg0 = sequence1;
-        XPathNavigator navigator1 = default(XPathNavigator);
-        navigator1 = SyncToNavigator(navigator1, navigatorThis);
-        if (navigator1.MoveToAttribute(runtime.GetAtomizedName(24), runtime.GetAtomizedName(1))) {
-            valuesArg0.AddClone(navigator1);
-            valuesArg0 = sequence1;
+        Requerido(runtime, attributes1);
+        XmlQueryNodeSequence attributes2 = default(XmlQueryNodeSequence);
+        attributes2 = XmlQueryNodeSequence.CreateOrReuse(attributes2);
+        XmlQueryNodeSequence tail2 = attributes2;
+        XPathNavigator attribute2 = default(XPathNavigator);
+        attribute2 = SyncToNavigator(attribute2, context);
+        if (attribute2.MoveToAttribute(runtime.GetAtomizedName(24), runtime.GetAtomizedName(1))) {
+            tail2.AddClone(attribute2);
+            tail2 = attributes2;
         }
-        Requerido(runtime, sequence1);
-        XmlQueryNodeSequence sequence2 = default(XmlQueryNodeSequence);
-        sequence2 = XmlQueryNodeSequence.CreateOrReuse(sequence2);
-        XmlQueryNodeSequence valuesArg1 = sequence2;
-        XPathNavigator navigator2 = default(XPathNavigator);
-        navigator2 = SyncToNavigator(navigator2, navigatorThis);
-        if (navigator2.MoveToAttribute(runtime.GetAtomizedName(21), runtime.GetAtomizedName(1))) {
-            valuesArg1.AddClone(navigator2);
-            valuesArg1 = sequence2;
+        Requerido(runtime, attributes2);
+        XmlQueryNodeSequence attributes3 = default(XmlQueryNodeSequence);
+        attributes3 = XmlQueryNodeSequence.CreateOrReuse(attributes3);
+        XmlQueryNodeSequence tail3 = attributes3;
+        XPathNavigator attribute3 = default(XPathNavigator);
+        attribute3 = SyncToNavigator(attribute3, context);
+        if (attribute3.MoveToAttribute(runtime.GetAtomizedName(21), runtime.GetAtomizedName(1))) {
+            tail3.AddClone(attribute3);
+            tail3 = attributes3;
         }
-        Requerido(runtime, sequence2);
+        Requerido(runtime, attributes3);
     }
     
-    private static void DonatDonatarias(XmlQueryRuntime runtime, XPathNavigator navigatorThis) {
-        XmlQueryNodeSequence sequence0 = default(XmlQueryNodeSequence);
-        sequence0 = XmlQueryNodeSequence.CreateOrReuse(sequence0);
-        XmlQueryNodeSequence valuesArg = sequence0;
-        XPathNavigator navigator0 = default(XPathNavigator);
-        navigator0 = SyncToNavigator(navigator0, navigatorThis);
-        if (navigator0.MoveToAttribute(runtime.GetAtomizedName(25), runtime.GetAtomizedName(1))) {
-            valuesArg.AddClone(navigator0);
-            valuesArg = sequence0;
+    private static void DonatDonatarias(XmlQueryRuntime runtime, XPathNavigator context) {
+        XmlQueryNodeSequence attributes1 = default(XmlQueryNodeSequence);
+        attributes1 = XmlQueryNodeSequence.CreateOrReuse(attributes1);
+        XmlQueryNodeSequence tail1 = attributes1;
+        XPathNavigator attribute1 = default(XPathNavigator);
+        attribute1 = SyncToNavigator(attribute1, context);
+        if (attribute1.MoveToAttribute(runtime.GetAtomizedName(25), runtime.GetAtomizedName(1))) {
+            tail1.AddClone(attribute1);
+            tail1 = attributes1;
         }
-        Requerido(runtime, sequence0);
-        XmlQueryNodeSequence sequence1 = default(XmlQueryNodeSequence);
-        sequence1 = XmlQueryNodeSequence.CreateOrReuse(sequence1);
-        XmlQueryNodeSequence valuesArg0 = sequence1;
-        XPathNavigator navigator1 = default(XPathNavigator);
-        navigator1 = SyncToNavigator(navigator1, navigatorThis);
-        if (navigator1.MoveToAttribute(runtime.GetAtomizedName(26), runtime.GetAtomizedName(1))) {
-            valuesArg0.AddClone(navigator1);
-            valuesArg0 = sequence1;
+        Requerido(runtime, attributes1);
+        XmlQueryNodeSequence attributes2 = default(XmlQueryNodeSequence);
+        attributes2 = XmlQueryNodeSequence.CreateOrReuse(attributes2);
+        XmlQueryNodeSequence tail2 = attributes2;
+        XPathNavigator attribute2 = default(XPathNavigator);
+        attribute2 = SyncToNavigator(attribute2, context);
+        if (attribute2.MoveToAttribute(runtime.GetAtomizedName(26), runtime.GetAtomizedName(1))) {
+            tail2.AddClone(attribute2);
+            tail2 = attributes2;
         }
-        Requerido(runtime, sequence1);
-        XmlQueryNodeSequence sequence2 = default(XmlQueryNodeSequence);
-        sequence2 = XmlQueryNodeSequence.CreateOrReuse(sequence2);
-        XmlQueryNodeSequence valuesArg1 = sequence2;
-        XPathNavigator navigator2 = default(XPathNavigator);
-        navigator2 = SyncToNavigator(navigator2, navigatorThis);
-        if (navigator2.MoveToAttribute(runtime.GetAtomizedName(27), runtime.GetAtomizedName(1))) {
-            valuesArg1.AddClone(navigator2);
-            valuesArg1 = sequence2;
+        Requerido(runtime, attributes2);
+        XmlQueryNodeSequence attributes3 = default(XmlQueryNodeSequence);
+        attributes3 = XmlQueryNodeSequence.CreateOrReuse(attributes3);
+        XmlQueryNodeSequence tail3 = attributes3;
+        XPathNavigator attribute3 = default(XPathNavigator);
+        attribute3 = SyncToNavigator(attribute3, context);
+        if (attribute3.MoveToAttribute(runtime.GetAtomizedName(27), runtime.GetAtomizedName(1))) {
+            tail3.AddClone(attribute3);
+            tail3 = attributes3;
         }
-        Requerido(runtime, sequence2);
-        XmlQueryNodeSequence sequence3 = default(XmlQueryNodeSequence);
-        sequence3 = XmlQueryNodeSequence.CreateOrReuse(sequence3);
-        XmlQueryNodeSequence valuesArg2 = sequence3;
-        XPathNavigator navigator3 = default(XPathNavigator);
-        navigator3 = SyncToNavigator(navigator3, navigatorThis);
-        if (navigator3.MoveToAttribute(runtime.GetAtomizedName(28), runtime.GetAtomizedName(1))) {
-            valuesArg2.AddClone(navigator3);
-            valuesArg2 = sequence3;
+        Requerido(runtime, attributes3);
+        XmlQueryNodeSequence attributes4 = default(XmlQueryNodeSequence);
+        attributes4 = XmlQueryNodeSequence.CreateOrReuse(attributes4);
+        XmlQueryNodeSequence tail4 = attributes4;
+        XPathNavigator attribute4 = default(XPathNavigator);
+        attribute4 = SyncToNavigator(attribute4, context);
+        if (attribute4.MoveToAttribute(runtime.GetAtomizedName(28), runtime.GetAtomizedName(1))) {
+            tail4.AddClone(attribute4);
+            tail4 = attributes4;
         }
-        Requerido(runtime, sequence3);
+        Requerido(runtime, attributes4);
     }
     
-    private static void DivisasDivisas(XmlQueryRuntime runtime, XPathNavigator navigatorThis) {
-        XmlQueryNodeSequence sequence0 = default(XmlQueryNodeSequence);
-        sequence0 = XmlQueryNodeSequence.CreateOrReuse(sequence0);
-        XmlQueryNodeSequence valuesArg = sequence0;
-        XPathNavigator navigator0 = default(XPathNavigator);
-        navigator0 = SyncToNavigator(navigator0, navigatorThis);
-        if (navigator0.MoveToAttribute(runtime.GetAtomizedName(25), runtime.GetAtomizedName(1))) {
-            valuesArg.AddClone(navigator0);
-            valuesArg = sequence0;
+    private static void DivisasDivisas(XmlQueryRuntime runtime, XPathNavigator context) {
+        XmlQueryNodeSequence attributes1 = default(XmlQueryNodeSequence);
+        attributes1 = XmlQueryNodeSequence.CreateOrReuse(attributes1);
+        XmlQueryNodeSequence tail1 = attributes1;
+        XPathNavigator attribute1 = default(XPathNavigator);
+        attribute1 = SyncToNavigator(attribute1, context);
+        if (attribute1.MoveToAttribute(runtime.GetAtomizedName(25), runtime.GetAtomizedName(1))) {
+            tail1.AddClone(attribute1);
+            tail1 = attributes1;
         }
-        Requerido(runtime, sequence0);
-        XmlQueryNodeSequence sequence1 = default(XmlQueryNodeSequence);
-        sequence1 = XmlQueryNodeSequence.CreateOrReuse(sequence1);
-        XmlQueryNodeSequence valuesArg0 = sequence1;
-        XPathNavigator navigator1 = default(XPathNavigator);
-        navigator1 = SyncToNavigator(navigator1, navigatorThis);
-        if (navigator1.MoveToAttribute(runtime.GetAtomizedName(29), runtime.GetAtomizedName(1))) {
-            valuesArg0.AddClone(navigator1);
-            valuesArg0 = sequence1;
+        Requerido(runtime, attributes1);
+        XmlQueryNodeSequence attributes2 = default(XmlQueryNodeSequence);
+        attributes2 = XmlQueryNodeSequence.CreateOrReuse(attributes2);
+        XmlQueryNodeSequence tail2 = attributes2;
+        XPathNavigator attribute2 = default(XPathNavigator);
+        attribute2 = SyncToNavigator(attribute2, context);
+        if (attribute2.MoveToAttribute(runtime.GetAtomizedName(29), runtime.GetAtomizedName(1))) {
+            tail2.AddClone(attribute2);
+            tail2 = attributes2;
         }
-        Requerido(runtime, sequence1);
+        Requerido(runtime, attributes2);
     }
     
-    private static void ImplocalImpuestosLocales(XmlQueryRuntime runtime, XPathNavigator navigatorThis) {
-        XmlQueryNodeSequence sequence0 = default(XmlQueryNodeSequence);
-        sequence0 = XmlQueryNodeSequence.CreateOrReuse(sequence0);
-        XmlQueryNodeSequence valuesArg = sequence0;
-        XPathNavigator navigator0 = default(XPathNavigator);
-        navigator0 = SyncToNavigator(navigator0, navigatorThis);
-        if (navigator0.MoveToAttribute(runtime.GetAtomizedName(25), runtime.GetAtomizedName(1))) {
-            valuesArg.AddClone(navigator0);
-            valuesArg = sequence0;
+    private static void ImplocalImpuestosLocales(XmlQueryRuntime runtime, XPathNavigator context) {
+        XmlQueryNodeSequence attributes1 = default(XmlQueryNodeSequence);
+        attributes1 = XmlQueryNodeSequence.CreateOrReuse(attributes1);
+        XmlQueryNodeSequence tail1 = attributes1;
+        XPathNavigator attribute1 = default(XPathNavigator);
+        attribute1 = SyncToNavigator(attribute1, context);
+        if (attribute1.MoveToAttribute(runtime.GetAtomizedName(25), runtime.GetAtomizedName(1))) {
+            tail1.AddClone(attribute1);
+            tail1 = attributes1;
         }
-        Requerido(runtime, sequence0);
-        XmlQueryNodeSequence sequence1 = default(XmlQueryNodeSequence);
-        sequence1 = XmlQueryNodeSequence.CreateOrReuse(sequence1);
-        XmlQueryNodeSequence valuesArg0 = sequence1;
-        XPathNavigator navigator1 = default(XPathNavigator);
-        navigator1 = SyncToNavigator(navigator1, navigatorThis);
-        if (navigator1.MoveToAttribute(runtime.GetAtomizedName(30), runtime.GetAtomizedName(1))) {
-            valuesArg0.AddClone(navigator1);
-            valuesArg0 = sequence1;
+        Requerido(runtime, attributes1);
+        XmlQueryNodeSequence attributes2 = default(XmlQueryNodeSequence);
+        attributes2 = XmlQueryNodeSequence.CreateOrReuse(attributes2);
+        XmlQueryNodeSequence tail2 = attributes2;
+        XPathNavigator attribute2 = default(XPathNavigator);
+        attribute2 = SyncToNavigator(attribute2, context);
+        if (attribute2.MoveToAttribute(runtime.GetAtomizedName(30), runtime.GetAtomizedName(1))) {
+            tail2.AddClone(attribute2);
+            tail2 = attributes2;
         }
-        Requerido(runtime, sequence1);
-        XmlQueryNodeSequence sequence2 = default(XmlQueryNodeSequence);
-        sequence2 = XmlQueryNodeSequence.CreateOrReuse(sequence2);
-        XmlQueryNodeSequence valuesArg1 = sequence2;
-        XPathNavigator navigator2 = default(XPathNavigator);
-        navigator2 = SyncToNavigator(navigator2, navigatorThis);
-        if (navigator2.MoveToAttribute(runtime.GetAtomizedName(31), runtime.GetAtomizedName(1))) {
-            valuesArg1.AddClone(navigator2);
-            valuesArg1 = sequence2;
+        Requerido(runtime, attributes2);
+        XmlQueryNodeSequence attributes3 = default(XmlQueryNodeSequence);
+        attributes3 = XmlQueryNodeSequence.CreateOrReuse(attributes3);
+        XmlQueryNodeSequence tail3 = attributes3;
+        XPathNavigator attribute3 = default(XPathNavigator);
+        attribute3 = SyncToNavigator(attribute3, context);
+        if (attribute3.MoveToAttribute(runtime.GetAtomizedName(31), runtime.GetAtomizedName(1))) {
+            tail3.AddClone(attribute3);
+            tail3 = attributes3;
         }
-        Requerido(runtime, sequence2);
+        Requerido(runtime, attributes3);
         ElementContentIterator iter0 = default(ElementContentIterator);
-        iter0.Create(navigatorThis, runtime.GetAtomizedName(32), runtime.GetAtomizedName(33));
+        iter0.Create(context, runtime.GetAtomizedName(32), runtime.GetAtomizedName(33));
         XmlQueryRuntime runtimeArg2 = default(XmlQueryRuntime);
-        XmlQueryNodeSequence sequence3 = default(XmlQueryNodeSequence);
-        XPathNavigator navigator3 = default(XPathNavigator);
+        XmlQueryNodeSequence attributes4 = default(XmlQueryNodeSequence);
+        XPathNavigator attribute4 = default(XPathNavigator);
         XmlQueryRuntime runtimeArg3 = default(XmlQueryRuntime);
-        XmlQueryNodeSequence sequence4 = default(XmlQueryNodeSequence);
-        XPathNavigator navigator4 = default(XPathNavigator);
+        XmlQueryNodeSequence attributes5 = default(XmlQueryNodeSequence);
+        XPathNavigator attribute5 = default(XPathNavigator);
         XmlQueryRuntime runtimeArg4 = default(XmlQueryRuntime);
-        XmlQueryNodeSequence sequence5 = default(XmlQueryNodeSequence);
-        XPathNavigator navigator5 = default(XPathNavigator);
+        XmlQueryNodeSequence attributes6 = default(XmlQueryNodeSequence);
+        XPathNavigator attribute6 = default(XPathNavigator);
         while (iter0.MoveNext()) {
             runtimeArg2 = ((XmlQueryRuntime)(runtime));
-            sequence3 = XmlQueryNodeSequence.CreateOrReuse(sequence3);
-            XmlQueryNodeSequence valuesArg2 = sequence3;
-            navigator3 = SyncToNavigator(navigator3, iter0.Current);
-            if (navigator3.MoveToAttribute(runtime.GetAtomizedName(34), runtime.GetAtomizedName(1))) {
-                valuesArg2.AddClone(navigator3);
-                valuesArg2 = sequence3;
+            attributes4 = XmlQueryNodeSequence.CreateOrReuse(attributes4);
+            XmlQueryNodeSequence tail4 = attributes4;
+            attribute4 = SyncToNavigator(attribute4, iter0.Current);
+            if (attribute4.MoveToAttribute(runtime.GetAtomizedName(34), runtime.GetAtomizedName(1))) {
+                tail4.AddClone(attribute4);
+                tail4 = attributes4;
             }
-            Requerido(runtimeArg2, sequence3);
+            Requerido(runtimeArg2, attributes4);
             runtimeArg3 = ((XmlQueryRuntime)(runtime));
-            sequence4 = XmlQueryNodeSequence.CreateOrReuse(sequence4);
-            XmlQueryNodeSequence valuesArg3 = sequence4;
-            navigator4 = SyncToNavigator(navigator4, iter0.Current);
-            if (navigator4.MoveToAttribute(runtime.GetAtomizedName(35), runtime.GetAtomizedName(1))) {
-                valuesArg3.AddClone(navigator4);
-                valuesArg3 = sequence4;
+            attributes5 = XmlQueryNodeSequence.CreateOrReuse(attributes5);
+            XmlQueryNodeSequence tail5 = attributes5;
+            attribute5 = SyncToNavigator(attribute5, iter0.Current);
+            if (attribute5.MoveToAttribute(runtime.GetAtomizedName(35), runtime.GetAtomizedName(1))) {
+                tail5.AddClone(attribute5);
+                tail5 = attributes5;
             }
-            Requerido(runtimeArg3, sequence4);
+            Requerido(runtimeArg3, attributes5);
             runtimeArg4 = ((XmlQueryRuntime)(runtime));
-            sequence5 = XmlQueryNodeSequence.CreateOrReuse(sequence5);
-            XmlQueryNodeSequence valuesArg4 = sequence5;
-            navigator5 = SyncToNavigator(navigator5, iter0.Current);
-            if (navigator5.MoveToAttribute(runtime.GetAtomizedName(21), runtime.GetAtomizedName(1))) {
-                valuesArg4.AddClone(navigator5);
-                valuesArg4 = sequence5;
+            attributes6 = XmlQueryNodeSequence.CreateOrReuse(attributes6);
+            XmlQueryNodeSequence tail6 = attributes6;
+            attribute6 = SyncToNavigator(attribute6, iter0.Current);
+            if (attribute6.MoveToAttribute(runtime.GetAtomizedName(21), runtime.GetAtomizedName(1))) {
+                tail6.AddClone(attribute6);
+                tail6 = attributes6;
             }
-            Requerido(runtimeArg4, sequence5);
+            Requerido(runtimeArg4, attributes6);
         }
         ElementContentIterator iter1 = default(ElementContentIterator);
-        iter1.Create(navigatorThis, runtime.GetAtomizedName(36), runtime.GetAtomizedName(33));
+        iter1.Create(context, runtime.GetAtomizedName(36), runtime.GetAtomizedName(33));
         XmlQueryRuntime runtimeArg5 = default(XmlQueryRuntime);
-        XmlQueryNodeSequence sequence6 = default(XmlQueryNodeSequence);
-        XPathNavigator navigator6 = default(XPathNavigator);
+        XmlQueryNodeSequence attributes7 = default(XmlQueryNodeSequence);
+        XPathNavigator attribute7 = default(XPathNavigator);
         XmlQueryRuntime runtimeArg6 = default(XmlQueryRuntime);
-        XmlQueryNodeSequence sequence7 = default(XmlQueryNodeSequence);
-        XPathNavigator navigator7 = default(XPathNavigator);
+        XmlQueryNodeSequence attributes8 = default(XmlQueryNodeSequence);
+        XPathNavigator attribute8 = default(XPathNavigator);
         XmlQueryRuntime runtimeArg7 = default(XmlQueryRuntime);
-        XmlQueryNodeSequence sequence8 = default(XmlQueryNodeSequence);
-        XPathNavigator navigator8 = default(XPathNavigator);
+        XmlQueryNodeSequence attributes9 = default(XmlQueryNodeSequence);
+        XPathNavigator attribute9 = default(XPathNavigator);
         while (iter1.MoveNext()) {
             runtimeArg5 = ((XmlQueryRuntime)(runtime));
-            sequence6 = XmlQueryNodeSequence.CreateOrReuse(sequence6);
-            XmlQueryNodeSequence valuesArg5 = sequence6;
-            navigator6 = SyncToNavigator(navigator6, iter1.Current);
-            if (navigator6.MoveToAttribute(runtime.GetAtomizedName(37), runtime.GetAtomizedName(1))) {
-                valuesArg5.AddClone(navigator6);
-                valuesArg5 = sequence6;
+            attributes7 = XmlQueryNodeSequence.CreateOrReuse(attributes7);
+            XmlQueryNodeSequence tail7 = attributes7;
+            attribute7 = SyncToNavigator(attribute7, iter1.Current);
+            if (attribute7.MoveToAttribute(runtime.GetAtomizedName(37), runtime.GetAtomizedName(1))) {
+                tail7.AddClone(attribute7);
+                tail7 = attributes7;
             }
-            Requerido(runtimeArg5, sequence6);
+            Requerido(runtimeArg5, attributes7);
             runtimeArg6 = ((XmlQueryRuntime)(runtime));
-            sequence7 = XmlQueryNodeSequence.CreateOrReuse(sequence7);
-            XmlQueryNodeSequence valuesArg6 = sequence7;
-            navigator7 = SyncToNavigator(navigator7, iter1.Current);
-            if (navigator7.MoveToAttribute(runtime.GetAtomizedName(38), runtime.GetAtomizedName(1))) {
-                valuesArg6.AddClone(navigator7);
-                valuesArg6 = sequence7;
+            attributes8 = XmlQueryNodeSequence.CreateOrReuse(attributes8);
+            XmlQueryNodeSequence tail8 = attributes8;
+            attribute8 = SyncToNavigator(attribute8, iter1.Current);
+            if (attribute8.MoveToAttribute(runtime.GetAtomizedName(38), runtime.GetAtomizedName(1))) {
+                tail8.AddClone(attribute8);
+                tail8 = attributes8;
             }
-            Requerido(runtimeArg6, sequence7);
+            Requerido(runtimeArg6, attributes8);
             runtimeArg7 = ((XmlQueryRuntime)(runtime));
-            sequence8 = XmlQueryNodeSequence.CreateOrReuse(sequence8);
-            XmlQueryNodeSequence valuesArg7 = sequence8;
-            navigator8 = SyncToNavigator(navigator8, iter1.Current);
-            if (navigator8.MoveToAttribute(runtime.GetAtomizedName(21), runtime.GetAtomizedName(1))) {
-                valuesArg7.AddClone(navigator8);
-                valuesArg7 = sequence8;
+            attributes9 = XmlQueryNodeSequence.CreateOrReuse(attributes9);
+            XmlQueryNodeSequence tail9 = attributes9;
+            attribute9 = SyncToNavigator(attribute9, iter1.Current);
+            if (attribute9.MoveToAttribute(runtime.GetAtomizedName(21), runtime.GetAtomizedName(1))) {
+                tail9.AddClone(attribute9);
+                tail9 = attributes9;
             }
-            Requerido(runtimeArg7, sequence8);
+            Requerido(runtimeArg7, attributes9);
         }
     }
     
-    private static void LeyendasFiscLeyendasFiscales(XmlQueryRuntime runtime, XPathNavigator navigatorThis) {
-        XmlQueryNodeSequence sequence0 = default(XmlQueryNodeSequence);
-        sequence0 = XmlQueryNodeSequence.CreateOrReuse(sequence0);
-        XmlQueryNodeSequence valuesArg = sequence0;
-        XPathNavigator navigator0 = default(XPathNavigator);
-        navigator0 = SyncToNavigator(navigator0, navigatorThis);
-        if (navigator0.MoveToAttribute(runtime.GetAtomizedName(25), runtime.GetAtomizedName(1))) {
-            valuesArg.AddClone(navigator0);
-            valuesArg = sequence0;
+    private static void LeyendasFiscLeyendasFiscales(XmlQueryRuntime runtime, XPathNavigator context) {
+        XmlQueryNodeSequence attributes1 = default(XmlQueryNodeSequence);
+        attributes1 = XmlQueryNodeSequence.CreateOrReuse(attributes1);
+        XmlQueryNodeSequence tail1 = attributes1;
+        XPathNavigator attribute1 = default(XPathNavigator);
+        attribute1 = SyncToNavigator(attribute1, context);
+        if (attribute1.MoveToAttribute(runtime.GetAtomizedName(25), runtime.GetAtomizedName(1))) {
+            tail1.AddClone(attribute1);
+            tail1 = attributes1;
         }
-        Requerido(runtime, sequence0);
+        Requerido(runtime, attributes1);
         ElementContentIterator iter0 = default(ElementContentIterator);
-        iter0.Create(navigatorThis, runtime.GetAtomizedName(39), runtime.GetAtomizedName(40));
+        iter0.Create(context, runtime.GetAtomizedName(39), runtime.GetAtomizedName(40));
         while (iter0.MoveNext()) {
             ApplyTemplates(runtime, iter0.Current);
         }
     }
     
-    private static void LeyendasFiscLeyenda(XmlQueryRuntime runtime, XPathNavigator navigatorThis) {
-        XmlQueryNodeSequence sequence0 = default(XmlQueryNodeSequence);
-        sequence0 = XmlQueryNodeSequence.CreateOrReuse(sequence0);
-        XmlQueryNodeSequence valuesArg = sequence0;
-        XPathNavigator navigator0 = default(XPathNavigator);
-        navigator0 = SyncToNavigator(navigator0, navigatorThis);
-        if (navigator0.MoveToAttribute(runtime.GetAtomizedName(41), runtime.GetAtomizedName(1))) {
-            valuesArg.AddClone(navigator0);
-            valuesArg = sequence0;
+    private static void LeyendasFiscLeyenda(XmlQueryRuntime runtime, XPathNavigator context) {
+        XmlQueryNodeSequence attributes1 = default(XmlQueryNodeSequence);
+        attributes1 = XmlQueryNodeSequence.CreateOrReuse(attributes1);
+        XmlQueryNodeSequence tail1 = attributes1;
+        XPathNavigator attribute1 = default(XPathNavigator);
+        attribute1 = SyncToNavigator(attribute1, context);
+        if (attribute1.MoveToAttribute(runtime.GetAtomizedName(41), runtime.GetAtomizedName(1))) {
+            tail1.AddClone(attribute1);
+            tail1 = attributes1;
         }
-        Opcional(runtime, sequence0);
-        XmlQueryNodeSequence sequence1 = default(XmlQueryNodeSequence);
-        sequence1 = XmlQueryNodeSequence.CreateOrReuse(sequence1);
-        XmlQueryNodeSequence valuesArg0 = sequence1;
-        XPathNavigator navigator1 = default(XPathNavigator);
-        navigator1 = SyncToNavigator(navigator1, navigatorThis);
-        if (navigator1.MoveToAttribute(runtime.GetAtomizedName(42), runtime.GetAtomizedName(1))) {
-            valuesArg0.AddClone(navigator1);
-            valuesArg0 = sequence1;
+        Opcional(runtime, attributes1);
+        XmlQueryNodeSequence attributes2 = default(XmlQueryNodeSequence);
+        attributes2 = XmlQueryNodeSequence.CreateOrReuse(attributes2);
+        XmlQueryNodeSequence tail2 = attributes2;
+        XPathNavigator attribute2 = default(XPathNavigator);
+        attribute2 = SyncToNavigator(attribute2, context);
+        if (attribute2.MoveToAttribute(runtime.GetAtomizedName(42), runtime.GetAtomizedName(1))) {
+            tail2.AddClone(attribute2);
+            tail2 = attributes2;
         }
-        Opcional(runtime, sequence1);
-        XmlQueryNodeSequence sequence2 = default(XmlQueryNodeSequence);
-        sequence2 = XmlQueryNodeSequence.CreateOrReuse(sequence2);
-        XmlQueryNodeSequence valuesArg1 = sequence2;
-        XPathNavigator navigator2 = default(XPathNavigator);
-        navigator2 = SyncToNavigator(navigator2, navigatorThis);
-        if (navigator2.MoveToAttribute(runtime.GetAtomizedName(43), runtime.GetAtomizedName(1))) {
-            valuesArg1.AddClone(navigator2);
-            valuesArg1 = sequence2;
+        Opcional(runtime, attributes2);
+        XmlQueryNodeSequence attributes3 = default(XmlQueryNodeSequence);
+        attributes3 = XmlQueryNodeSequence.CreateOrReuse(attributes3);
+        XmlQueryNodeSequence tail3 = attributes3;
+        XPathNavigator attribute3 = default(XPathNavigator);
+        attribute3 = SyncToNavigator(attribute3, context);
+        if (attribute3.MoveToAttribute(runtime.GetAtomizedName(43), runtime.GetAtomizedName(1))) {
+            tail3.AddClone(attribute3);
+            tail3 = attributes3;
         }
-        Requerido(runtime, sequence2);
+        Requerido(runtime, attributes3);
     }
 }
