@@ -5,7 +5,6 @@ using System.Xml.Xsl.Runtime;
 
 public static partial class cadenaoriginal_3_3 {
 
-    // Functions
     static void DecretoVehiculoUsadoEnajenadoPermAlFab(XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
         {
             XmlQueryNodeSequence attributes1 = null;
@@ -201,7 +200,6 @@ public static partial class cadenaoriginal_3_3 {
         }
     }
 
-    // Functions
     static void DestruccionCertificadodedestruccion(XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
         {
             XmlQueryNodeSequence attributes1 = null;
@@ -255,7 +253,6 @@ public static partial class cadenaoriginal_3_3 {
         }
     }
 
-    // Functions
     static void DestruccionVehiculoDestruido(XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
         {
             XmlQueryNodeSequence attributes1 = null;
@@ -367,7 +364,6 @@ public static partial class cadenaoriginal_3_3 {
         }
     }
 
-    // Functions
     static void DestruccionInformacionAduanera(XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
         {
             XmlQueryNodeSequence attributes1 = null;
@@ -407,7 +403,6 @@ public static partial class cadenaoriginal_3_3 {
         }
     }
 
-    // Functions
     static void ObrasarteObrasarteantiguedades(XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
         {
             XmlQueryNodeSequence attributes1 = null;
