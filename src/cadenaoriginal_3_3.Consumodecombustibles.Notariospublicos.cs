@@ -3,7 +3,7 @@ public static partial class cadenaoriginal_3_3
 	private static void ConsumodecombustiblesConsumoDeCombustibles(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes1);
+		attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail1 = attributes1;
 		System.Xml.XPath.XPathNavigator attribute1 = default(System.Xml.XPath.XPathNavigator);
 		attribute1 = SyncToNavigator(attribute1, context);
@@ -14,7 +14,7 @@ public static partial class cadenaoriginal_3_3
 		}
 		Requerido(runtime, attributes1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes2);
+		attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes2);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail2 = attributes2;
 		System.Xml.XPath.XPathNavigator attribute2 = default(System.Xml.XPath.XPathNavigator);
 		attribute2 = SyncToNavigator(attribute2, context);
@@ -25,7 +25,7 @@ public static partial class cadenaoriginal_3_3
 		}
 		Requerido(runtime, attributes2);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes3);
+		attributes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes3);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail3 = attributes3;
 		System.Xml.XPath.XPathNavigator attribute3 = default(System.Xml.XPath.XPathNavigator);
 		attribute3 = SyncToNavigator(attribute3, context);
@@ -36,7 +36,7 @@ public static partial class cadenaoriginal_3_3
 		}
 		Requerido(runtime, attributes3);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes4);
+		attributes4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes4);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail4 = attributes4;
 		System.Xml.XPath.XPathNavigator attribute4 = default(System.Xml.XPath.XPathNavigator);
 		attribute4 = SyncToNavigator(attribute4, context);
@@ -47,7 +47,7 @@ public static partial class cadenaoriginal_3_3
 		}
 		Opcional(runtime, attributes4);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes5 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes5);
+		attributes5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes5);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail5 = attributes5;
 		System.Xml.XPath.XPathNavigator attribute5 = default(System.Xml.XPath.XPathNavigator);
 		attribute5 = SyncToNavigator(attribute5, context);
@@ -58,25 +58,25 @@ public static partial class cadenaoriginal_3_3
 		}
 		Requerido(runtime, attributes5);
 		System.Xml.Xsl.Runtime.ElementContentIterator iterator = default(System.Xml.Xsl.Runtime.ElementContentIterator);
-		iterator.@Create(context, runtime.GetAtomizedName(6), runtime.GetAtomizedName(163));
-		for (; (iterator.@MoveNext() != false); )
+		iterator.Create(context, runtime.GetAtomizedName(6), runtime.GetAtomizedName(163));
+		for (; (iterator.MoveNext() != false); )
 		{
-			ApplyTemplates(runtime, iterator.@Current);
+			ApplyTemplates(runtime, iterator.Current);
 		}
 	}
 	private static void ConsumodecombustiblesConceptos(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
 		System.Xml.Xsl.Runtime.ElementContentIterator iterator = default(System.Xml.Xsl.Runtime.ElementContentIterator);
-		iterator.@Create(context, runtime.GetAtomizedName(164), runtime.GetAtomizedName(163));
-		for (; (iterator.@MoveNext() != false); )
+		iterator.Create(context, runtime.GetAtomizedName(164), runtime.GetAtomizedName(163));
+		for (; (iterator.MoveNext() != false); )
 		{
-			ApplyTemplates(runtime, iterator.@Current);
+			ApplyTemplates(runtime, iterator.Current);
 		}
 	}
 	private static void ConsumodecombustiblesConceptoConsumoDeCombustibles(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes1);
+		attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail1 = attributes1;
 		System.Xml.XPath.XPathNavigator attribute1 = default(System.Xml.XPath.XPathNavigator);
 		attribute1 = SyncToNavigator(attribute1, context);
@@ -87,7 +87,7 @@ public static partial class cadenaoriginal_3_3
 		}
 		Requerido(runtime, attributes1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes2);
+		attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes2);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail2 = attributes2;
 		System.Xml.XPath.XPathNavigator attribute2 = default(System.Xml.XPath.XPathNavigator);
 		attribute2 = SyncToNavigator(attribute2, context);
@@ -98,7 +98,7 @@ public static partial class cadenaoriginal_3_3
 		}
 		Requerido(runtime, attributes2);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes3);
+		attributes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes3);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail3 = attributes3;
 		System.Xml.XPath.XPathNavigator attribute3 = default(System.Xml.XPath.XPathNavigator);
 		attribute3 = SyncToNavigator(attribute3, context);
@@ -109,7 +109,7 @@ public static partial class cadenaoriginal_3_3
 		}
 		Requerido(runtime, attributes3);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes4);
+		attributes4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes4);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail4 = attributes4;
 		System.Xml.XPath.XPathNavigator attribute4 = default(System.Xml.XPath.XPathNavigator);
 		attribute4 = SyncToNavigator(attribute4, context);
@@ -120,7 +120,7 @@ public static partial class cadenaoriginal_3_3
 		}
 		Requerido(runtime, attributes4);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes5 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes5);
+		attributes5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes5);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail5 = attributes5;
 		System.Xml.XPath.XPathNavigator attribute5 = default(System.Xml.XPath.XPathNavigator);
 		attribute5 = SyncToNavigator(attribute5, context);
@@ -131,7 +131,7 @@ public static partial class cadenaoriginal_3_3
 		}
 		Requerido(runtime, attributes5);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes6 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes6);
+		attributes6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes6);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail6 = attributes6;
 		System.Xml.XPath.XPathNavigator attribute6 = default(System.Xml.XPath.XPathNavigator);
 		attribute6 = SyncToNavigator(attribute6, context);
@@ -142,7 +142,7 @@ public static partial class cadenaoriginal_3_3
 		}
 		Requerido(runtime, attributes6);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes7 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes7);
+		attributes7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes7);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail7 = attributes7;
 		System.Xml.XPath.XPathNavigator attribute7 = default(System.Xml.XPath.XPathNavigator);
 		attribute7 = SyncToNavigator(attribute7, context);
@@ -153,7 +153,7 @@ public static partial class cadenaoriginal_3_3
 		}
 		Requerido(runtime, attributes7);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes8 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes8);
+		attributes8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes8);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail8 = attributes8;
 		System.Xml.XPath.XPathNavigator attribute8 = default(System.Xml.XPath.XPathNavigator);
 		attribute8 = SyncToNavigator(attribute8, context);
@@ -164,7 +164,7 @@ public static partial class cadenaoriginal_3_3
 		}
 		Requerido(runtime, attributes8);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes9 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes9 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes9);
+		attributes9 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes9);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail9 = attributes9;
 		System.Xml.XPath.XPathNavigator attribute9 = default(System.Xml.XPath.XPathNavigator);
 		attribute9 = SyncToNavigator(attribute9, context);
@@ -175,25 +175,25 @@ public static partial class cadenaoriginal_3_3
 		}
 		Requerido(runtime, attributes9);
 		System.Xml.Xsl.Runtime.ElementContentIterator iterator = default(System.Xml.Xsl.Runtime.ElementContentIterator);
-		iterator.@Create(context, runtime.GetAtomizedName(170), runtime.GetAtomizedName(163));
-		for (; (iterator.@MoveNext() != false); )
+		iterator.Create(context, runtime.GetAtomizedName(170), runtime.GetAtomizedName(163));
+		for (; (iterator.MoveNext() != false); )
 		{
-			ApplyTemplates(runtime, iterator.@Current);
+			ApplyTemplates(runtime, iterator.Current);
 		}
 	}
 	private static void ConsumodecombustiblesDeterminados(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
 		System.Xml.Xsl.Runtime.ElementContentIterator iterator = default(System.Xml.Xsl.Runtime.ElementContentIterator);
-		iterator.@Create(context, runtime.GetAtomizedName(171), runtime.GetAtomizedName(163));
-		for (; (iterator.@MoveNext() != false); )
+		iterator.Create(context, runtime.GetAtomizedName(171), runtime.GetAtomizedName(163));
+		for (; (iterator.MoveNext() != false); )
 		{
-			ApplyTemplates(runtime, iterator.@Current);
+			ApplyTemplates(runtime, iterator.Current);
 		}
 	}
 	private static void ConsumodecombustiblesDeterminado(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes1);
+		attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail1 = attributes1;
 		System.Xml.XPath.XPathNavigator attribute1 = default(System.Xml.XPath.XPathNavigator);
 		attribute1 = SyncToNavigator(attribute1, context);
@@ -204,7 +204,7 @@ public static partial class cadenaoriginal_3_3
 		}
 		Requerido(runtime, attributes1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes2);
+		attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes2);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail2 = attributes2;
 		System.Xml.XPath.XPathNavigator attribute2 = default(System.Xml.XPath.XPathNavigator);
 		attribute2 = SyncToNavigator(attribute2, context);
@@ -215,7 +215,7 @@ public static partial class cadenaoriginal_3_3
 		}
 		Requerido(runtime, attributes2);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes3);
+		attributes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes3);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail3 = attributes3;
 		System.Xml.XPath.XPathNavigator attribute3 = default(System.Xml.XPath.XPathNavigator);
 		attribute3 = SyncToNavigator(attribute3, context);
@@ -229,7 +229,7 @@ public static partial class cadenaoriginal_3_3
 	private static void NotariospublicosNotariosPublicos(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes1);
+		attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail1 = attributes1;
 		System.Xml.XPath.XPathNavigator attribute1 = default(System.Xml.XPath.XPathNavigator);
 		attribute1 = SyncToNavigator(attribute1, context);
@@ -240,49 +240,49 @@ public static partial class cadenaoriginal_3_3
 		}
 		Requerido(runtime, attributes1);
 		System.Xml.Xsl.Runtime.ElementContentIterator iterator1 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
-		iterator1.@Create(context, runtime.GetAtomizedName(174), runtime.GetAtomizedName(175));
-		for (; (iterator1.@MoveNext() != false); )
+		iterator1.Create(context, runtime.GetAtomizedName(174), runtime.GetAtomizedName(175));
+		for (; (iterator1.MoveNext() != false); )
 		{
-			ApplyTemplates(runtime, iterator1.@Current);
+			ApplyTemplates(runtime, iterator1.Current);
 		}
 		System.Xml.Xsl.Runtime.ElementContentIterator iterator2 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
-		iterator2.@Create(context, runtime.GetAtomizedName(176), runtime.GetAtomizedName(175));
-		for (; (iterator2.@MoveNext() != false); )
+		iterator2.Create(context, runtime.GetAtomizedName(176), runtime.GetAtomizedName(175));
+		for (; (iterator2.MoveNext() != false); )
 		{
-			ApplyTemplates(runtime, iterator2.@Current);
+			ApplyTemplates(runtime, iterator2.Current);
 		}
 		System.Xml.Xsl.Runtime.ElementContentIterator iterator3 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
-		iterator3.@Create(context, runtime.GetAtomizedName(177), runtime.GetAtomizedName(175));
-		for (; (iterator3.@MoveNext() != false); )
+		iterator3.Create(context, runtime.GetAtomizedName(177), runtime.GetAtomizedName(175));
+		for (; (iterator3.MoveNext() != false); )
 		{
-			ApplyTemplates(runtime, iterator3.@Current);
+			ApplyTemplates(runtime, iterator3.Current);
 		}
 		System.Xml.Xsl.Runtime.ElementContentIterator iterator4 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
-		iterator4.@Create(context, runtime.GetAtomizedName(178), runtime.GetAtomizedName(175));
-		for (; (iterator4.@MoveNext() != false); )
+		iterator4.Create(context, runtime.GetAtomizedName(178), runtime.GetAtomizedName(175));
+		for (; (iterator4.MoveNext() != false); )
 		{
-			ApplyTemplates(runtime, iterator4.@Current);
+			ApplyTemplates(runtime, iterator4.Current);
 		}
 		System.Xml.Xsl.Runtime.ElementContentIterator iterator5 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
-		iterator5.@Create(context, runtime.GetAtomizedName(179), runtime.GetAtomizedName(175));
-		for (; (iterator5.@MoveNext() != false); )
+		iterator5.Create(context, runtime.GetAtomizedName(179), runtime.GetAtomizedName(175));
+		for (; (iterator5.MoveNext() != false); )
 		{
-			ApplyTemplates(runtime, iterator5.@Current);
+			ApplyTemplates(runtime, iterator5.Current);
 		}
 	}
 	private static void NotariospublicosDescInmuebles(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
 		System.Xml.Xsl.Runtime.ElementContentIterator iterator = default(System.Xml.Xsl.Runtime.ElementContentIterator);
-		iterator.@Create(context, runtime.GetAtomizedName(180), runtime.GetAtomizedName(175));
-		for (; (iterator.@MoveNext() != false); )
+		iterator.Create(context, runtime.GetAtomizedName(180), runtime.GetAtomizedName(175));
+		for (; (iterator.MoveNext() != false); )
 		{
-			ApplyTemplates(runtime, iterator.@Current);
+			ApplyTemplates(runtime, iterator.Current);
 		}
 	}
 	private static void NotariospublicosDescInmueble(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes1);
+		attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail1 = attributes1;
 		System.Xml.XPath.XPathNavigator attribute1 = default(System.Xml.XPath.XPathNavigator);
 		attribute1 = SyncToNavigator(attribute1, context);
@@ -293,7 +293,7 @@ public static partial class cadenaoriginal_3_3
 		}
 		Requerido(runtime, attributes1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes2);
+		attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes2);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail2 = attributes2;
 		System.Xml.XPath.XPathNavigator attribute2 = default(System.Xml.XPath.XPathNavigator);
 		attribute2 = SyncToNavigator(attribute2, context);
@@ -304,7 +304,7 @@ public static partial class cadenaoriginal_3_3
 		}
 		Requerido(runtime, attributes2);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes3);
+		attributes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes3);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail3 = attributes3;
 		System.Xml.XPath.XPathNavigator attribute3 = default(System.Xml.XPath.XPathNavigator);
 		attribute3 = SyncToNavigator(attribute3, context);
@@ -315,7 +315,7 @@ public static partial class cadenaoriginal_3_3
 		}
 		Opcional(runtime, attributes3);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes4);
+		attributes4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes4);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail4 = attributes4;
 		System.Xml.XPath.XPathNavigator attribute4 = default(System.Xml.XPath.XPathNavigator);
 		attribute4 = SyncToNavigator(attribute4, context);
@@ -326,7 +326,7 @@ public static partial class cadenaoriginal_3_3
 		}
 		Opcional(runtime, attributes4);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes5 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes5);
+		attributes5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes5);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail5 = attributes5;
 		System.Xml.XPath.XPathNavigator attribute5 = default(System.Xml.XPath.XPathNavigator);
 		attribute5 = SyncToNavigator(attribute5, context);
@@ -337,7 +337,7 @@ public static partial class cadenaoriginal_3_3
 		}
 		Opcional(runtime, attributes5);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes6 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes6);
+		attributes6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes6);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail6 = attributes6;
 		System.Xml.XPath.XPathNavigator attribute6 = default(System.Xml.XPath.XPathNavigator);
 		attribute6 = SyncToNavigator(attribute6, context);
@@ -348,7 +348,7 @@ public static partial class cadenaoriginal_3_3
 		}
 		Opcional(runtime, attributes6);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes7 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes7);
+		attributes7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes7);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail7 = attributes7;
 		System.Xml.XPath.XPathNavigator attribute7 = default(System.Xml.XPath.XPathNavigator);
 		attribute7 = SyncToNavigator(attribute7, context);
@@ -359,7 +359,7 @@ public static partial class cadenaoriginal_3_3
 		}
 		Opcional(runtime, attributes7);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes8 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes8);
+		attributes8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes8);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail8 = attributes8;
 		System.Xml.XPath.XPathNavigator attribute8 = default(System.Xml.XPath.XPathNavigator);
 		attribute8 = SyncToNavigator(attribute8, context);
@@ -370,7 +370,7 @@ public static partial class cadenaoriginal_3_3
 		}
 		Requerido(runtime, attributes8);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes9 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes9 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes9);
+		attributes9 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes9);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail9 = attributes9;
 		System.Xml.XPath.XPathNavigator attribute9 = default(System.Xml.XPath.XPathNavigator);
 		attribute9 = SyncToNavigator(attribute9, context);
@@ -381,7 +381,7 @@ public static partial class cadenaoriginal_3_3
 		}
 		Requerido(runtime, attributes9);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes10 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes10 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes10);
+		attributes10 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes10);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail10 = attributes10;
 		System.Xml.XPath.XPathNavigator attribute10 = default(System.Xml.XPath.XPathNavigator);
 		attribute10 = SyncToNavigator(attribute10, context);
@@ -392,7 +392,7 @@ public static partial class cadenaoriginal_3_3
 		}
 		Requerido(runtime, attributes10);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes11 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes11 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes11);
+		attributes11 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes11);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail11 = attributes11;
 		System.Xml.XPath.XPathNavigator attribute11 = default(System.Xml.XPath.XPathNavigator);
 		attribute11 = SyncToNavigator(attribute11, context);
@@ -406,7 +406,7 @@ public static partial class cadenaoriginal_3_3
 	private static void NotariospublicosDatosOperacion(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes1);
+		attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail1 = attributes1;
 		System.Xml.XPath.XPathNavigator attribute1 = default(System.Xml.XPath.XPathNavigator);
 		attribute1 = SyncToNavigator(attribute1, context);
@@ -417,7 +417,7 @@ public static partial class cadenaoriginal_3_3
 		}
 		Requerido(runtime, attributes1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes2);
+		attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes2);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail2 = attributes2;
 		System.Xml.XPath.XPathNavigator attribute2 = default(System.Xml.XPath.XPathNavigator);
 		attribute2 = SyncToNavigator(attribute2, context);
@@ -428,7 +428,7 @@ public static partial class cadenaoriginal_3_3
 		}
 		Requerido(runtime, attributes2);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes3);
+		attributes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes3);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail3 = attributes3;
 		System.Xml.XPath.XPathNavigator attribute3 = default(System.Xml.XPath.XPathNavigator);
 		attribute3 = SyncToNavigator(attribute3, context);
@@ -439,7 +439,7 @@ public static partial class cadenaoriginal_3_3
 		}
 		Requerido(runtime, attributes3);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes4);
+		attributes4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes4);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail4 = attributes4;
 		System.Xml.XPath.XPathNavigator attribute4 = default(System.Xml.XPath.XPathNavigator);
 		attribute4 = SyncToNavigator(attribute4, context);
@@ -450,7 +450,7 @@ public static partial class cadenaoriginal_3_3
 		}
 		Requerido(runtime, attributes4);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes5 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes5);
+		attributes5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes5);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail5 = attributes5;
 		System.Xml.XPath.XPathNavigator attribute5 = default(System.Xml.XPath.XPathNavigator);
 		attribute5 = SyncToNavigator(attribute5, context);
@@ -464,7 +464,7 @@ public static partial class cadenaoriginal_3_3
 	private static void NotariospublicosDatosNotario(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes1);
+		attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail1 = attributes1;
 		System.Xml.XPath.XPathNavigator attribute1 = default(System.Xml.XPath.XPathNavigator);
 		attribute1 = SyncToNavigator(attribute1, context);
@@ -475,7 +475,7 @@ public static partial class cadenaoriginal_3_3
 		}
 		Requerido(runtime, attributes1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes2);
+		attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes2);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail2 = attributes2;
 		System.Xml.XPath.XPathNavigator attribute2 = default(System.Xml.XPath.XPathNavigator);
 		attribute2 = SyncToNavigator(attribute2, context);
@@ -486,7 +486,7 @@ public static partial class cadenaoriginal_3_3
 		}
 		Requerido(runtime, attributes2);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes3);
+		attributes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes3);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail3 = attributes3;
 		System.Xml.XPath.XPathNavigator attribute3 = default(System.Xml.XPath.XPathNavigator);
 		attribute3 = SyncToNavigator(attribute3, context);
@@ -497,7 +497,7 @@ public static partial class cadenaoriginal_3_3
 		}
 		Requerido(runtime, attributes3);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes4);
+		attributes4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes4);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail4 = attributes4;
 		System.Xml.XPath.XPathNavigator attribute4 = default(System.Xml.XPath.XPathNavigator);
 		attribute4 = SyncToNavigator(attribute4, context);
@@ -516,7 +516,7 @@ public static partial class cadenaoriginal_3_3
 		System.Xml.Xsl.Runtime.ElementContentIterator iterator1 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 		System.Xml.Xsl.Runtime.ElementContentIterator probe2 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 		System.Xml.Xsl.Runtime.ElementContentIterator iterator2 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
-		attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes1);
+		attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail1 = attributes1;
 		attribute1 = SyncToNavigator(attribute1, context);
 		if (attribute1.MoveToAttribute(runtime.GetAtomizedName(201), runtime.GetAtomizedName(1)))
@@ -525,29 +525,29 @@ public static partial class cadenaoriginal_3_3
 			tail1 = attributes1;
 		}
 		Requerido(runtime, attributes1);
-		probe1.@Create(context, runtime.GetAtomizedName(202), runtime.GetAtomizedName(175));
-		if (probe1.@MoveNext())
+		probe1.Create(context, runtime.GetAtomizedName(202), runtime.GetAtomizedName(175));
+		if (probe1.MoveNext())
 		{
-			iterator1.@Create(context, runtime.GetAtomizedName(202), runtime.GetAtomizedName(175));
-			for (; (iterator1.@MoveNext() != false); )
+			iterator1.Create(context, runtime.GetAtomizedName(202), runtime.GetAtomizedName(175));
+			for (; (iterator1.MoveNext() != false); )
 			{
-				ApplyTemplates(runtime, iterator1.@Current);
+				ApplyTemplates(runtime, iterator1.Current);
 			}
 		}
-		probe2.@Create(context, runtime.GetAtomizedName(203), runtime.GetAtomizedName(175));
-		if (probe2.@MoveNext())
+		probe2.Create(context, runtime.GetAtomizedName(203), runtime.GetAtomizedName(175));
+		if (probe2.MoveNext())
 		{
-			iterator2.@Create(context, runtime.GetAtomizedName(203), runtime.GetAtomizedName(175));
-			for (; (iterator2.@MoveNext() != false); )
+			iterator2.Create(context, runtime.GetAtomizedName(203), runtime.GetAtomizedName(175));
+			for (; (iterator2.MoveNext() != false); )
 			{
-				ApplyTemplates(runtime, iterator2.@Current);
+				ApplyTemplates(runtime, iterator2.Current);
 			}
 		}
 	}
 	private static void NotariospublicosDatosUnEnajenante(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes1);
+		attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail1 = attributes1;
 		System.Xml.XPath.XPathNavigator attribute1 = default(System.Xml.XPath.XPathNavigator);
 		attribute1 = SyncToNavigator(attribute1, context);
@@ -558,7 +558,7 @@ public static partial class cadenaoriginal_3_3
 		}
 		Requerido(runtime, attributes1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes2);
+		attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes2);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail2 = attributes2;
 		System.Xml.XPath.XPathNavigator attribute2 = default(System.Xml.XPath.XPathNavigator);
 		attribute2 = SyncToNavigator(attribute2, context);
@@ -569,7 +569,7 @@ public static partial class cadenaoriginal_3_3
 		}
 		Requerido(runtime, attributes2);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes3);
+		attributes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes3);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail3 = attributes3;
 		System.Xml.XPath.XPathNavigator attribute3 = default(System.Xml.XPath.XPathNavigator);
 		attribute3 = SyncToNavigator(attribute3, context);
@@ -580,7 +580,7 @@ public static partial class cadenaoriginal_3_3
 		}
 		Opcional(runtime, attributes3);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes4);
+		attributes4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes4);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail4 = attributes4;
 		System.Xml.XPath.XPathNavigator attribute4 = default(System.Xml.XPath.XPathNavigator);
 		attribute4 = SyncToNavigator(attribute4, context);
@@ -591,7 +591,7 @@ public static partial class cadenaoriginal_3_3
 		}
 		Requerido(runtime, attributes4);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes5 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes5);
+		attributes5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes5);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail5 = attributes5;
 		System.Xml.XPath.XPathNavigator attribute5 = default(System.Xml.XPath.XPathNavigator);
 		attribute5 = SyncToNavigator(attribute5, context);
@@ -605,16 +605,16 @@ public static partial class cadenaoriginal_3_3
 	private static void NotariospublicosDatosEnajenantesCopSC(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
 		System.Xml.Xsl.Runtime.ElementContentIterator iterator = default(System.Xml.Xsl.Runtime.ElementContentIterator);
-		iterator.@Create(context, runtime.GetAtomizedName(208), runtime.GetAtomizedName(175));
-		for (; (iterator.@MoveNext() != false); )
+		iterator.Create(context, runtime.GetAtomizedName(208), runtime.GetAtomizedName(175));
+		for (; (iterator.MoveNext() != false); )
 		{
-			ApplyTemplates(runtime, iterator.@Current);
+			ApplyTemplates(runtime, iterator.Current);
 		}
 	}
 	private static void NotariospublicosDatosEnajenanteCopSC(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes1);
+		attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail1 = attributes1;
 		System.Xml.XPath.XPathNavigator attribute1 = default(System.Xml.XPath.XPathNavigator);
 		attribute1 = SyncToNavigator(attribute1, context);
@@ -625,7 +625,7 @@ public static partial class cadenaoriginal_3_3
 		}
 		Requerido(runtime, attributes1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes2);
+		attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes2);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail2 = attributes2;
 		System.Xml.XPath.XPathNavigator attribute2 = default(System.Xml.XPath.XPathNavigator);
 		attribute2 = SyncToNavigator(attribute2, context);
@@ -636,7 +636,7 @@ public static partial class cadenaoriginal_3_3
 		}
 		Opcional(runtime, attributes2);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes3);
+		attributes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes3);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail3 = attributes3;
 		System.Xml.XPath.XPathNavigator attribute3 = default(System.Xml.XPath.XPathNavigator);
 		attribute3 = SyncToNavigator(attribute3, context);
@@ -647,7 +647,7 @@ public static partial class cadenaoriginal_3_3
 		}
 		Opcional(runtime, attributes3);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes4);
+		attributes4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes4);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail4 = attributes4;
 		System.Xml.XPath.XPathNavigator attribute4 = default(System.Xml.XPath.XPathNavigator);
 		attribute4 = SyncToNavigator(attribute4, context);
@@ -658,7 +658,7 @@ public static partial class cadenaoriginal_3_3
 		}
 		Requerido(runtime, attributes4);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes5 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes5);
+		attributes5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes5);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail5 = attributes5;
 		System.Xml.XPath.XPathNavigator attribute5 = default(System.Xml.XPath.XPathNavigator);
 		attribute5 = SyncToNavigator(attribute5, context);
@@ -669,7 +669,7 @@ public static partial class cadenaoriginal_3_3
 		}
 		Opcional(runtime, attributes5);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes6 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes6);
+		attributes6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes6);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail6 = attributes6;
 		System.Xml.XPath.XPathNavigator attribute6 = default(System.Xml.XPath.XPathNavigator);
 		attribute6 = SyncToNavigator(attribute6, context);
@@ -688,7 +688,7 @@ public static partial class cadenaoriginal_3_3
 		System.Xml.Xsl.Runtime.ElementContentIterator iterator1 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 		System.Xml.Xsl.Runtime.ElementContentIterator probe2 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
 		System.Xml.Xsl.Runtime.ElementContentIterator iterator2 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
-		attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes1);
+		attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail1 = attributes1;
 		attribute1 = SyncToNavigator(attribute1, context);
 		if (attribute1.MoveToAttribute(runtime.GetAtomizedName(201), runtime.GetAtomizedName(1)))
@@ -697,29 +697,29 @@ public static partial class cadenaoriginal_3_3
 			tail1 = attributes1;
 		}
 		Requerido(runtime, attributes1);
-		probe1.@Create(context, runtime.GetAtomizedName(210), runtime.GetAtomizedName(175));
-		if (probe1.@MoveNext())
+		probe1.Create(context, runtime.GetAtomizedName(210), runtime.GetAtomizedName(175));
+		if (probe1.MoveNext())
 		{
-			iterator1.@Create(context, runtime.GetAtomizedName(210), runtime.GetAtomizedName(175));
-			for (; (iterator1.@MoveNext() != false); )
+			iterator1.Create(context, runtime.GetAtomizedName(210), runtime.GetAtomizedName(175));
+			for (; (iterator1.MoveNext() != false); )
 			{
-				ApplyTemplates(runtime, iterator1.@Current);
+				ApplyTemplates(runtime, iterator1.Current);
 			}
 		}
-		probe2.@Create(context, runtime.GetAtomizedName(211), runtime.GetAtomizedName(175));
-		if (probe2.@MoveNext())
+		probe2.Create(context, runtime.GetAtomizedName(211), runtime.GetAtomizedName(175));
+		if (probe2.MoveNext())
 		{
-			iterator2.@Create(context, runtime.GetAtomizedName(211), runtime.GetAtomizedName(175));
-			for (; (iterator2.@MoveNext() != false); )
+			iterator2.Create(context, runtime.GetAtomizedName(211), runtime.GetAtomizedName(175));
+			for (; (iterator2.MoveNext() != false); )
 			{
-				ApplyTemplates(runtime, iterator2.@Current);
+				ApplyTemplates(runtime, iterator2.Current);
 			}
 		}
 	}
 	private static void NotariospublicosDatosUnAdquiriente(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes1);
+		attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail1 = attributes1;
 		System.Xml.XPath.XPathNavigator attribute1 = default(System.Xml.XPath.XPathNavigator);
 		attribute1 = SyncToNavigator(attribute1, context);
@@ -730,7 +730,7 @@ public static partial class cadenaoriginal_3_3
 		}
 		Requerido(runtime, attributes1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes2);
+		attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes2);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail2 = attributes2;
 		System.Xml.XPath.XPathNavigator attribute2 = default(System.Xml.XPath.XPathNavigator);
 		attribute2 = SyncToNavigator(attribute2, context);
@@ -741,7 +741,7 @@ public static partial class cadenaoriginal_3_3
 		}
 		Opcional(runtime, attributes2);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes3);
+		attributes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes3);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail3 = attributes3;
 		System.Xml.XPath.XPathNavigator attribute3 = default(System.Xml.XPath.XPathNavigator);
 		attribute3 = SyncToNavigator(attribute3, context);
@@ -752,7 +752,7 @@ public static partial class cadenaoriginal_3_3
 		}
 		Opcional(runtime, attributes3);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes4);
+		attributes4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes4);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail4 = attributes4;
 		System.Xml.XPath.XPathNavigator attribute4 = default(System.Xml.XPath.XPathNavigator);
 		attribute4 = SyncToNavigator(attribute4, context);
@@ -763,7 +763,7 @@ public static partial class cadenaoriginal_3_3
 		}
 		Requerido(runtime, attributes4);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes5 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes5);
+		attributes5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes5);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail5 = attributes5;
 		System.Xml.XPath.XPathNavigator attribute5 = default(System.Xml.XPath.XPathNavigator);
 		attribute5 = SyncToNavigator(attribute5, context);
@@ -777,16 +777,16 @@ public static partial class cadenaoriginal_3_3
 	private static void NotariospublicosDatosAdquirientesCopSC(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
 		System.Xml.Xsl.Runtime.ElementContentIterator iterator = default(System.Xml.Xsl.Runtime.ElementContentIterator);
-		iterator.@Create(context, runtime.GetAtomizedName(212), runtime.GetAtomizedName(175));
-		for (; (iterator.@MoveNext() != false); )
+		iterator.Create(context, runtime.GetAtomizedName(212), runtime.GetAtomizedName(175));
+		for (; (iterator.MoveNext() != false); )
 		{
-			ApplyTemplates(runtime, iterator.@Current);
+			ApplyTemplates(runtime, iterator.Current);
 		}
 	}
 	private static void NotariospublicosDatosAdquirienteCopSC(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context)
 	{
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes1);
+		attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail1 = attributes1;
 		System.Xml.XPath.XPathNavigator attribute1 = default(System.Xml.XPath.XPathNavigator);
 		attribute1 = SyncToNavigator(attribute1, context);
@@ -797,7 +797,7 @@ public static partial class cadenaoriginal_3_3
 		}
 		Requerido(runtime, attributes1);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes2);
+		attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes2);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail2 = attributes2;
 		System.Xml.XPath.XPathNavigator attribute2 = default(System.Xml.XPath.XPathNavigator);
 		attribute2 = SyncToNavigator(attribute2, context);
@@ -808,7 +808,7 @@ public static partial class cadenaoriginal_3_3
 		}
 		Opcional(runtime, attributes2);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes3);
+		attributes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes3);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail3 = attributes3;
 		System.Xml.XPath.XPathNavigator attribute3 = default(System.Xml.XPath.XPathNavigator);
 		attribute3 = SyncToNavigator(attribute3, context);
@@ -819,7 +819,7 @@ public static partial class cadenaoriginal_3_3
 		}
 		Opcional(runtime, attributes3);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes4);
+		attributes4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes4);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail4 = attributes4;
 		System.Xml.XPath.XPathNavigator attribute4 = default(System.Xml.XPath.XPathNavigator);
 		attribute4 = SyncToNavigator(attribute4, context);
@@ -830,7 +830,7 @@ public static partial class cadenaoriginal_3_3
 		}
 		Requerido(runtime, attributes4);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes5 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes5);
+		attributes5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes5);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail5 = attributes5;
 		System.Xml.XPath.XPathNavigator attribute5 = default(System.Xml.XPath.XPathNavigator);
 		attribute5 = SyncToNavigator(attribute5, context);
@@ -841,7 +841,7 @@ public static partial class cadenaoriginal_3_3
 		}
 		Opcional(runtime, attributes5);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes6 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		attributes6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.@CreateOrReuse(attributes6);
+		attributes6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes6);
 		System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail6 = attributes6;
 		System.Xml.XPath.XPathNavigator attribute6 = default(System.Xml.XPath.XPathNavigator);
 		attribute6 = SyncToNavigator(attribute6, context);
