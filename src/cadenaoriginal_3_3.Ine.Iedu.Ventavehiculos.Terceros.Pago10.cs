@@ -6,7 +6,6 @@ using System.Xml.Xsl.Runtime;
 using System.CodeDom.Compiler;
 
 
-#pragma warning disable 437
 public static partial class cadenaoriginal_3_3 {
     private static void IneINE(XmlQueryRuntime runtime, XPathNavigator context) {
         XmlQueryNodeSequence attributes1 = null;
@@ -399,4 +398,3 @@ public static partial class cadenaoriginal_3_3 {
         }
     }
 }
-#pragma warning restore 437

@@ -1,4 +1,4 @@
-static public partial class cadenaoriginal_3_3 {
+public static partial class cadenaoriginal_3_3 {
     
     private static void VehiculousadoMatchRoot(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
